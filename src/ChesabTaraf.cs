@@ -1,0 +1,57 @@
+using HesabRagham.RP;
+using Singletons;
+using System;
+
+namespace FentaTec
+{
+    public static class ChesabTaraf
+    {
+
+        public static void ChapPardakhtha(string Fk_taraf , string AZ , string TA)
+        {
+            Cvariables._ReportTable = Strings._4_TARAF_PARDAKHT_LIST;
+            Cvariables._ReportQuery = Strings._4_TARAF_PARDAKHT_LIST_SEL_SUM
+                                                +Environment.NewLine +
+                                                "WHERE ("+EscapeSql(Fk_taraf)+" = '" + Strings._272_TARAF+
+                                                "' ) "+ Environment.NewLine + " And ([Date] >= '" + EscapeSql(AZ) + "') " +
+                                                Environment.NewLine + " And ([Date] <= '" + EscapeSql(TA) + "') ";
+            Cvariables._ReportDescription = Strings._575_CHAP_4 + " " + AZ + " " + Strings._181_TA_LOWERCASE +
+                " " + TA;
+            var ChapPardakhtTaraf = new FBlakUi();
+            StaticHolder122.Save(ChapPardakhtTaraf);
+            new YesNoBlakUi().ShowDialog();
+            SelfSingleton060.Restore(ChapPardakhtTaraf);
+        }
+
+        public static void ChapSoratVaziatTaraf(string Fk_taraf, string AZ, string TA)
+        {
+            InstanceHolder41.Create(Fk_taraf, AZ, TA);
+        }
+
+        public static void ChapVaziatChekha(string Fk_taraf , string AZ , string TA)
+        {
+            var MainSelectQuery = Strings._4_TARAF_PARDAKHT_LIST_SEL_SUM 
+                                    + Environment.NewLine + " WHERE"+ 
+                                    Environment.NewLine +Strings._5_KIND_STATUS_DOERECH;
+            var Sharteh = Environment.NewLine + "( [CheckValueDate] >= '"+EscapeSql(AZ)+"')" +
+                            Environment.NewLine + "AND ([CheckValueDate] <= '"+ EscapeSql(TA) + "') ";
+
+           string L3 = MainSelectQuery + EscapeSql(Fk_taraf) + Strings._5_KIND_CHEQUE_PASHT + Sharteh;
+
+            Cvariables._ReportTable = Strings._3_VAZIAT_CHEQUE_LIST;
+            Cvariables._ReportQuery = L3;
+            var ChapShemare = new FBlakUi();
+            StaticHolder122.Save(ChapShemare);
+            new YesNoBlakUi().ShowDialog();
+            SelfSingleton060.Restore(ChapShemare);
+        }
+
+        private static string EscapeSql(string value)
+        {
+            return value?.Replace("'", "''");
+        }
+
+
+    }
+    
+}

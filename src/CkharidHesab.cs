@@ -1,0 +1,43 @@
+using System;
+using System.Text;
+
+namespace FentaTec
+{
+    public static class CkharidHesab
+    {
+        public static void Hesab(string Fk_taraf)
+        {
+            string gozaresh = Singletons.KeyEncoder.Encode(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(108992), Fk_taraf));
+
+            string[] teer = DataHelpers.SelfSingleton073.Invoke(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(109065), Fk_taraf));
+            // Running balance is the value read from row field plus the report figure; either
+            // string must parse as a number or this throws before anything is written.
+            double mande = DataHelpers.DoubleParser.Parse(Singletons.ValueConverter.Convert(teer[Singletons.ResourceNumbers.ReadInt32(73176)])) + DataHelpers.DoubleParser.Parse(gozaresh);
+
+            string tedady = DataHelpers.SingletonHolder0282.Format(ref mande);
+
+            string mande_sar = Singletons.ValueConverter.Convert(teer[Singletons.ResourceNumbers.ReadInt32(73180)]);
+
+            string tasviye = Singletons.KeyEncoder.Encode(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(109186), Fk_taraf));
+
+            // Amount still due is the formatted balance minus the opening balance and the settled
+            // amount, e.g. 1000 - (200 + 300) = 500. Parsing the formatted text means rounding
+            // from the formatter carries into this result.
+            mande = DataHelpers.DoubleParser.Parse(tedady) - (DataHelpers.DoubleParser.Parse(mande_sar) + DataHelpers.DoubleParser.Parse(tasviye));
+
+            string mande_s = DataHelpers.SingletonHolder0282.Format(ref mande);
+
+            // The shared table is emptied first so only this supplier's four figures remain for
+            // later display or reports.
+            Singletons.DictionaryClearer.Clear(AppDatabase.MyDictionary);
+
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25186), tedady);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(50051), mande_s);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29543), tasviye);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25326), mande_sar);
+
+            DataHelpers.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(525), Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(15854), Fk_taraf), Singletons.ResourceNumbers.ReadInt32(73184) != 0);
+        }
+    }
+
+}

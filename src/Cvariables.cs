@@ -1,0 +1,189 @@
+namespace FentaTec
+{
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Holds process-wide mutable state with no locking, so reads and writes are expected on the UI
+    /// thread. The static constructor runs once, on first access to any member.
+    /// </summary>
+    public static class Cvariables
+    {
+        public static string _AppCurrentVersion;
+        public static string _AppNextVersion;
+        public static bool _AppNewVersion;
+        public static string _AppVersionMessage;
+        public static string _AppVersionFile_url;
+        public static bool SilentClose;
+        public static int width_pnlKala;
+        public static string _ChangeLastSellPrice;
+        public static int width_pnlVideoCard;
+        public static Color _MoveColor;
+        public static Color _ForeColor;
+        public static Color _BackColor;
+        public static Color _FormTitleColor;
+        public static Color _GridTitleColor;
+        public static int FormWidth;
+        public static int FormHeight;
+        public static int ScreenWidth;
+        public static int ScreenHeight;
+        public static int controlsHeight;
+        public static int CategoryHeight;
+        public static Font ScaleFont;
+        public static int FormWidthCustome;
+        public static double WinScale;
+        public static int width_pnlReminderMainForm;
+        public static int width_pnlDaily;
+        public static string _jamTedadKala;
+        public static int width_pnlReports;
+        public static int width_pnlPlaning;
+        public static int width_pnlPlaningMenu;
+        public static int width_pnlReminder;
+        public static int height_pnlReminder24;
+        public static int width_pnlTodo;
+        public static int width_pnlOfiCal;
+        public static int width_pnlTargeting;
+        public static int width_pnlSmsTemplate;
+        public static int width_pnlBudge;
+        public static bool DbRestored;
+        public static string _AdresMoshtariPrint;
+        public static string _HesabInfoSoratHesabJozei;
+        public static string ConnectionString;
+        public static string UrlSms;
+        public static string ReloadForm;
+        public static string Activate;
+        public static bool ReturnMsg;
+        public static string _typeChangeCalendarColor;
+        public static string _DefaultCategoryId;
+        public static string _DocumentsFilePath;
+        public static string _LogoFilePath;
+        /// <summary>
+        /// Never assigned in the static constructor, so this is null until some other code creates
+        /// the list. The same goes for _AppNextVersion, ScaleFont, _jamTedadKala,
+        /// _AdresMoshtariPrint, width_pnlVideoCard and chekFroshBool, which keep their type
+        /// defaults.
+        /// </summary>
+        public static List<string> GrohHazine;
+        public static List<string> GrohDaramad;
+        public static string _ReportQuery;
+        public static string _ReportDescription;
+        public static string _ReportTable;
+        public static string FastNameMoshtari;
+        public static bool showWait;
+        public static int _AppPic;
+        public static string _AppValid;
+        public static bool _FreeTrial;
+        public static string _webSite;
+        public static string _JsonWebApi;
+        public static string _Userlicense;
+        public static string _UserSerial;
+        public static string ReminderAdditionalFields;
+        public static string ReminderSort;
+        public static string _TargetingProje;
+        public static string WinCalendar;
+        public static string _VahedPoli;
+        public static string _TypePrintFaktor;
+        public static string _AskBackup;
+        public static string _PaperPrint;
+        public static bool chekFroshBool;
+        public static string IdchekFroshi;
+        public static string _HideDaramad;
+        public static string _showMandeGhabli;
+        public static string _ShowDataFrom;
+        public static string _ShowDataTo;
+        public static string _typeBardashAzAnbar;
+        public static string _typeMohasebeSarmaye;
+        public static string pTypeNafar;
+
+        static Cvariables()
+        {
+            _AppCurrentVersion = "1.0.0";
+            _AppNewVersion = false;
+            _AppVersionMessage = "";
+            _AppVersionFile_url = "";
+            SilentClose = false;
+            // 0x330 is 816 pixels.
+            width_pnlKala = 0x330;
+            _ChangeLastSellPrice = "";
+            _MoveColor = ColorTranslator.FromHtml("#008ea6");
+            _ForeColor = ColorTranslator.FromHtml("#707070");
+            _BackColor = ColorTranslator.FromHtml("#ffffff");
+            _FormTitleColor = Color.FromArgb(0x00, 0x7b, 0x91);
+            _GridTitleColor = ColorTranslator.FromHtml("#F0FBFD");
+            // WorkingArea leaves out the taskbar and docked toolbars, while Bounds below is the
+            // full screen. On a 1920x1080 screen with a 40-pixel taskbar, FormHeight is 1040 and
+            // ScreenHeight is 1080.
+            FormWidth = Screen.PrimaryScreen.WorkingArea.Width;
+            FormHeight = Screen.PrimaryScreen.WorkingArea.Height;
+            ScreenWidth = Screen.PrimaryScreen.Bounds.Width;
+            ScreenHeight = Screen.PrimaryScreen.Bounds.Height;
+            controlsHeight = 30;
+            CategoryHeight = 60;
+            // 0x400 is 1024 pixels.
+            FormWidthCustome = 0x400;
+            WinScale = 1.0;
+            width_pnlReminderMainForm = 300;
+            width_pnlDaily = 300;
+            width_pnlReports = 300;
+            width_pnlPlaning = 200;
+            // 0xb5 is 181 pixels.
+            width_pnlPlaningMenu = 0xb5;
+            width_pnlReminder = 300;
+            height_pnlReminder24 = 250;
+            width_pnlTodo = 500;
+            width_pnlOfiCal = 500;
+            width_pnlTargeting = 500;
+            width_pnlSmsTemplate = 500;
+            width_pnlBudge = 400;
+            DbRestored = false;
+            _HesabInfoSoratHesabJozei = "";
+            // The connection string is built once from MyProjeri.appStartupPath and
+            // MyProjeri.mojodiName as they stand at first use of this class. Later changes to
+            // those values do not reach ConnectionString unless it is reassigned.
+            string[] textArray1 = new string[] { ".", MyProjeri.appStartupPath, @"\MSSQLLocalDB;Initial Catalog=", MyProjeri.mojodiName, "; Integrated Security=True" };
+            ConnectionString = string.Concat(textArray1);
+            UrlSms = "";
+            ReloadForm = "";
+            Activate = "";
+            ReturnMsg = false;
+            _typeChangeCalendarColor = "";
+            _DefaultCategoryId = "";
+            // Only the path string is built here; nothing in this class creates the Documents or
+            // Logos folders.
+            _DocumentsFilePath = MyProjeri.appStartupPath + @"\Documents";
+            _LogoFilePath = MyProjeri.appStartupPath + @"\Logos";
+            _ReportQuery = "";
+            _ReportDescription = "";
+            _ReportTable = "";
+            FastNameMoshtari = "";
+            showWait = false;
+            _AppPic = 0;
+            _AppValid = "";
+            _FreeTrial = false;
+            // Every version-check, licence and SMS value starts empty or false. The web addresses
+            // are the only remote endpoints set by default.
+            _webSite = "https://accounting-app.example";
+            // The query string ends at "Bar=", so callers append the parameter value directly.
+            _JsonWebApi = "https://webapi.example/Service?Bar=";
+            _Userlicense = "";
+            _UserSerial = "";
+            ReminderAdditionalFields = "";
+            ReminderSort = "";
+            _TargetingProje = "";
+            WinCalendar = "";
+            _VahedPoli = "";
+            _TypePrintFaktor = "";
+            _AskBackup = "";
+            _PaperPrint = "A4";
+            IdchekFroshi = "";
+            _HideDaramad = "";
+            _showMandeGhabli = "";
+            _ShowDataFrom = "";
+            _ShowDataTo = "";
+            _typeBardashAzAnbar = "";
+            _typeMohasebeSarmaye = "";
+            pTypeNafar = "";
+        }
+    }
+}

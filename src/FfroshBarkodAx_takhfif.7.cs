@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace FentaTec
+{
+    public partial class FfroshBarkodAx_takhfif : FInheritance
+    {
+        /// <summary>
+        /// Passes the two stored numbers to the barcode control in this order.
+        /// </summary>
+        private void ApplyBarcodeValues() => BarcodeControlCalls.Invoke(cffc64c53740ffa459e46e17137470ea5, IntConstants.Get(8872), IntConstants.Get(8876));
+    }
+}

@@ -1,0 +1,36 @@
+using FentaTec;
+using FentaTec.Properties;
+using Singletons;
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using ForceS = FentaTec.FSale;
+using GMessage = FentaTec.ENMessagesAppName;
+using Grid = FentaTec.DataGridViewManager;
+
+namespace FentaTec
+{
+    public partial class FfroshFastAx : FInheritance
+    {
+        /// <summary>
+        /// Fills the product code and date boxes from one packed value, keeps one piece as pending
+        /// text, hides or shows the goods panel, clears the code box and validates the unit price.
+        /// </summary>
+        private void ShowPage(string value)
+        {
+            string fast = value;
+            // The value is wrapped in two resource strings before splitting, so the piece indexes
+            // below count from that wrapped text; too few pieces makes the index read throw.
+            string[] parts = SelfSingleton073.Split(A.TextJoiner.Join(A.ResourceStrings.ReadString(61492), fast, A.ResourceStrings.ReadString(9640)));
+            Sentinel0702.SetValue(ProductCodeBox, A.ValueConverter.Convert(parts[A.ResourceNumbers.ReadInt32(32136)]));
+            // The date box gets the whole unsplit value, not a piece.
+            Sentinel0702.SetValue(DateBox, fast);
+            PendingText = A.ValueConverter.Convert(parts[A.ResourceNumbers.ReadInt32(32140)]);
+            InstanceHolder0443.SetVisible(GoodsPanel, A.ResourceNumbers.ReadInt32(32144) != 0);
+            Marker079.SetText(CodeTextBox, "");
+            SingletonHolder1334.Validate(UnitPriceField);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Net.Http;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using System.Diagnostics.CodeAnalysis;
+using System.Net.Mail;
+using Microsoft.Win32;
+using System.Runtime.CompilerServices;
+using Microsoft.Web.WebView2.WinForms;
+
+namespace FentaTec
+{
+	public partial class Ffroshjadid : FInheritance
+	{
+		/// <summary>
+		/// Resets the sale's working data for the given value, reloads it, refreshes the item list,
+		/// then returns the input box to an empty, focused state.
+		/// </summary>
+		private void RenderMessage(string message)
+		{
+			string value = message;
+			// Clears the context before it is reloaded for the new value.
+			Singletons.Marker079.Assign(context, "");
+			dataKey = Singletons.Marker088.Format(Singletons.SelfInstanceHolder021.Concat(Singletons.StringResources.ReadString(138998), value, Singletons.StringResources.ReadString(9640)));
+			Singletons.Marker079.Assign(context, value);
+			Singletons.Sentinel0702.Load(context, value);
+			ReloadList(sender, eventArgs);
+			// The item panel is shown only when the stored setting is nonzero.
+			Singletons.InstanceHolder0443.SetVisible(itemPanel, Singletons.EmbeddedResourceReader.ReadInt32(118372) != 0);
+			Singletons.Marker079.Assign(inputBox, "");
+			bool focused = Singletons.SingletonHolder1334.Focus(inputBox);
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Singletons;
+
+namespace FentaTec
+{
+    public partial class Fkharid : FInheritance
+    {
+        private void btndevRpt_Click(object e, EventArgs m)
+        {
+            FBlakUi r = DialogHostFactory.Create();
+            // The busy dialog is saved before the report is shown and restored afterwards, so the
+            // report runs while that dialog is held.
+            StaticHolder122.Save(r);
+            DialogResult bs = SingletonHolder0866.Show(ReportHelper.Create(SingletonHolder12910.Resolve(c5dfd0e155ac720dbd99090fee306a1f5), SingletonHolder12910.Resolve(c47a7250d9f14eaf03274318366e77c7d), c980ae1814b32c0dea0f16569599ea687));
+            SelfSingleton060.Restore(r);
+        }
+
+        private void Fkharid_Load(object e, EventArgs m)
+        {
+            // The flag is set from a stored value before the lookups fill and reset from another
+            // stored value afterwards, so it differs during loading.
+            c2d201b13ac510288fec6cb849c15b806 = EmbeddedResourceReader.ReadInt32(73424) != 0;
+            FBlakUi r = DialogHostFactory.Create();
+            StaticHolder122.Save(r);
+            SingletonHolder0866.Show(InstanceHolder0674.Create());
+            c2d201b13ac510288fec6cb849c15b806 = EmbeddedResourceReader.ReadInt32(73428) != 0;
+            SelfSingleton060.Restore(r);
+        }
+
+        protected override void Dispose(bool disposing )
+        {
+            // Release only runs when disposing with a non-null handle, or otherwise when the
+            // stored value is non-zero.
+            if ((disposing ? (cf79c2b953991df148bc7837c635de086 != null ? 1 : 0) : EmbeddedResourceReader.ReadInt32(73444)) != 0)
+            {
+              Sentinel0462.Release(cf79c2b953991df148bc7837c635de086);
+             }
+            InstanceHolder0125.Invoke(this, disposing);
+       
+        }
+    }
+}

@@ -1,0 +1,123 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using FentaTec.A;
+using Singletons;
+
+namespace FentaTec
+{
+    public partial class FmoeinFrosh : FInheritance
+    {
+        /// <summary>
+        /// Recomputes the account total and rebuilds every ledger row's balance, status and amount
+        /// columns; any failure outside the inner formatting block ends the whole pass and goes to
+        /// a message box.
+        /// </summary>
+        private void btnSumQty_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The key is built from the current pnlBtn text, so the lookup always follows the
+                // selected account.
+                cnic = KeyEncoder.Encode(TextJoiner.Join(ResourceStrings.ReadString(71914), SingletonHolder12910.Invoke(pnlBtn), ResourceStrings.ReadString(27247)));
+                TraceLogger.Log(cnic);
+
+                string[] parts = SelfSingleton073.Invoke(TextJoiner.Join(ResourceStrings.ReadString(28484), cnic, ResourceStrings.ReadString(25148)));
+                // Both values come from one lookup result; parts must hold enough entries for both
+                // indexes, otherwise the catch below reports it.
+                Marker079.Invoke(lblmablagh, ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130648)]));
+                cmdDelBtn = ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130652)]);
+
+                // The total is read back from the label text, so the label must hold only the
+                // number here, before the status word is appended below.
+                totalMabgh = DoubleParser.Parse(SingletonHolder12910.Invoke(lblmablagh));
+
+                double jemf = ResourceNumbers.ReadDouble(130656);
+                string mbnd = "";
+
+                // The three branches split the total into a positive, a zero and a remaining case,
+                // each with its own status word.
+                if (totalMabgh > ResourceNumbers.ReadDouble(130664))
+                {
+                    mbnd = ResourceStrings.ReadString(26778);
+                    jemf = totalMabgh;
+                }
+                else if (totalMabgh == ResourceNumbers.ReadDouble(130672))
+                {
+                    mbnd = ResourceStrings.ReadString(26808);
+                    jemf = ResourceNumbers.ReadDouble(130680);
+                }
+                else
+                {
+                    mbnd = ResourceStrings.ReadString(26791);
+                    // In the last branch the displayed amount is passed through
+                    // SingletonHolder0977 instead of being taken as it is.
+                    jemf = SingletonHolder0977.Invoke(totalMabgh);
+                }
+
+                Marker079.Invoke(lblmablagh, TextJoiner.Join(SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref jemf)), ResourceStrings.ReadString(28587), mbnd));
+                Hide_Column_DG();
+                // The dictionary is cleared before the account and total entries are added, so no
+                // entries from an earlier run remain.
+                DictionaryClearer.Load(AppDatabase.MyDictionary);
+                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(11099), SingletonHolder12910.Invoke(pnlBtn));
+                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(28594), SingletonHolder12910.Invoke(lblmablagh));
+                SingletonHolder1034.Write(ResourceStrings.ReadString(608), ResourceStrings.ReadString(5513), ResourceNumbers.ReadInt32(130688) != 0);
+
+                double balance = ResourceNumbers.ReadDouble(130692);
+                for (int i = ResourceNumbers.ReadInt32(130700); i < SingletonHolder0467.Invoke(InstanceHolder089.Invoke(dg1)); i += ResourceNumbers.ReadInt32(130776))
+                {
+                    var cells = SelfInstanceHolder042.Invoke(CellCollectionAccessor.GetRow(InstanceHolder089.Invoke(dg1), i));
+
+                    // Running balance: each row adds one column and subtracts another, so the
+                    // rows' order on screen decides every shown balance.
+                    balance += DoubleParser.Parse(ValueConverter.Convert(InstanceHolder342.Invoke(SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(130704)))))
+                             - DoubleParser.Parse(ValueConverter.Convert(InstanceHolder342.Invoke(SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(130708)))));
+                    DataGridViewCell balanceCell = SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(130712));
+
+                    double shown = SingletonHolder0977.Invoke(balance);
+                    InstanceHolder0793.Invoke(balanceCell, SingletonHolder0282.Invoke(ref shown));
+                    if (balance > ResourceNumbers.ReadDouble(130716))
+                    {
+                        mbnd = ResourceStrings.ReadString(111583);
+                    }
+                    else if (balance < ResourceNumbers.ReadDouble(130724))
+                        mbnd = ResourceStrings.ReadString(111590);
+                    else mbnd = ResourceStrings.ReadString(26808);
+                    // A failure while formatting a row's amounts is swallowed so the status cell
+                    // of that row is still written.
+                    try
+                    {
+                        NumberFormatInfo nf = Sentinel134.Invoke();
+                        CultureSetter.Apply(nf, ResourceNumbers.ReadInt32(130732));
+                        // Each key names a target column; key + 4 gives the source column and key
+                        // + 8 the parse style.
+                        foreach (int key in new[] { 130736, 130748, 130760 })
+                        {
+                            DataGridViewCell target = SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(key));
+                            decimal amount = SingletonHolder1062.Invoke(
+                                ValueConverter.Convert(InstanceHolder342.Invoke(SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(key + 4)))),
+                                (NumberStyles)ResourceNumbers.ReadInt32(key + 8));
+                            InstanceHolder0793.Invoke(target, DecimalFormatter.Format(ref amount, ResourceStrings.ReadString(28064), nf));
+                        }
+                    }
+                    catch { }
+                    DataGridViewCell statusCell = SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(130772));
+                    object value = InstanceHolder342.Invoke(statusCell);
+                    string text;
+                    // A null cell value is kept as null text rather than being converted.
+                    if (value == null)
+                    {
+                        text = null;
+                    }
+                    else text = ValueConverter.Convert(value);
+                    InstanceHolder0793.Invoke(statusCell, TextJoiner.Join(text, ResourceStrings.ReadString(25148), mbnd));
+                }
+            }
+            catch (Exception ex)
+            {
+                DialogResult result = SingletonHolder65.Invoke(SingletonHolder1162.Invoke(ex));
+            }
+        }
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Data.OleDb;
+using System.Text;
+using System.Windows.Forms;
+
+namespace FentaTec
+{
+    public partial class FmoeinFrosh : FInheritance
+    {
+        #region ---
+
+        private void BuildReport()
+        {
+            Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(5939), Singletons.ResourceStrings.ReadString(5939));
+            Singletons.SettingSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(130780) != 0);
+
+            double sumValue = Singletons.ResourceNumbers.ReadDouble(130784);
+            double SumM = Singletons.ResourceNumbers.ReadDouble(130792);
+
+            if (Singletons.DoubleParser.Parse(summaryText) > Singletons.ResourceNumbers.ReadDouble(130800))
+            {
+                sumValue = Singletons.DoubleParser.Parse(summaryText);
+                SumM = Singletons.ResourceNumbers.ReadDouble(130808);
+            }
+            else if (Singletons.DoubleParser.Parse(summaryText) < Singletons.ResourceNumbers.ReadDouble(130816))
+            {
+                sumValue = Singletons.ResourceNumbers.ReadDouble(130824);
+                SumM = Singletons.SingletonHolder0977.Invoke(Singletons.DoubleParser.Parse(summaryText));
+            }
+            else
+            {
+                SumM = Singletons.ResourceNumbers.ReadDouble(130832);
+                sumValue = Singletons.ResourceNumbers.ReadDouble(130840);
+            }
+
+            Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), Singletons.ResourceStrings.ReadString(39979));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25159), Singletons.ResourceStrings.ReadString(29003));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), Singletons.SingletonHolder0282.Invoke(ref sumValue));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), Singletons.SingletonHolder0282.Invoke(ref SumM));
+            Singletons.FlagSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(130848) != 0);
+
+            string[] queryParts = new string[Singletons.ResourceNumbers.ReadInt32(130852)];
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130856)] = Singletons.ResourceStrings.ReadString(29038);
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130860)] = displayText;
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130864)] = Singletons.ResourceStrings.ReadString(29163);
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130868)] = Singletons.SingletonHolder12910.Invoke(secondaryField);
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130872)] = Singletons.ResourceStrings.ReadString(27214);
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130876)] = Singletons.SingletonHolder12910.Invoke(primaryField);
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130880)] = Singletons.ResourceStrings.ReadString(148986);
+            string query = Singletons.QueryBuilder.Build(queryParts);
+
+            PrepareReport();
+
+            OleDbConnection connection = Singletons.ConnectionFactory.Create(Cvariables.ConnectionString);
+            Singletons.ConnectionOpener.Open(connection);
+            OleDbCommand command = Singletons.CommandFactory.Create(query, connection);
+            OleDbDataReader oleReader = Singletons.ReaderFactory.Create(command);
+            object[] tArray = new object[Singletons.ResourceNumbers.ReadInt32(130884)];
+            while (Singletons.ReaderAdvancer.Advance(oleReader))
+            {
+                Singletons.ReaderValuesFiller.Fill(oleReader, tArray);
+                string rowName = Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130888)]);
+                string paidText = Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130892)]);
+                if (Singletons.Holder097.Invoke(paidText, ""))
+                    paidText = Singletons.ResourceStrings.ReadString(11007);
+                string rowTitle = Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(29231), Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130896)]));
+                double remaining = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130900)])) - Singletons.DoubleParser.Parse(paidText);
+                string remainingText = Singletons.SingletonHolder0282.Invoke(ref remaining);
+
+                Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
+                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), rowName);
+                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25159), rowTitle);
+                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), Singletons.ValueConverter.Convert(remainingText));
+                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), Singletons.ResourceStrings.ReadString(11007));
+                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29268), Singletons.ResourceStrings.ReadString(25193));
+                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25193), Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130904)]));
+                Singletons.FlagSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(130908) != 0);
+            }
+            Singletons.ConnectionCloser.Close(connection);
+
+            string[] totals = Singletons.SelfSingleton073.Invoke(Singletons.ResourceStrings.ReadString(29279));
+            double totalFirst = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(totals[Singletons.ResourceNumbers.ReadInt32(130912)]));
+            double totalSecond = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(totals[Singletons.ResourceNumbers.ReadInt32(130916)]));
+            double difference = totalFirst - totalSecond;
+            double balance = currentValue - difference + Singletons.DoubleParser.Parse(summaryText);
+            if (balance > Singletons.ResourceNumbers.ReadDouble(130920))
+            {
+                sumValue = balance;
+                SumM = Singletons.ResourceNumbers.ReadDouble(130928);
+            }
+            else
+            {
+                SumM = Singletons.SingletonHolder0977.Invoke(balance);
+                sumValue = Singletons.ResourceNumbers.ReadDouble(130936);
+            }
+
+            string encodedKey = Singletons.KeyEncoder.Encode(Singletons.ResourceStrings.ReadString(29340));
+            Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), Singletons.SingletonHolder0282.Invoke(ref sumValue));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), Singletons.SingletonHolder0282.Invoke(ref SumM));
+            Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(608), Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(15854), encodedKey), Singletons.ResourceNumbers.ReadInt32(130944) != 0);
+
+            string reportname = Singletons.ResourceStrings.ReadString(149047);
+            Singletons.StaticHolder016.Invoke(reportname, itemsGrid, Singletons.ResourceStrings.ReadString(25217), Singletons.ResourceNumbers.ReadInt32(130948));
+
+            for (int cc = Singletons.ResourceNumbers.ReadInt32(130952); cc < Singletons.SingletonHolder0467.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid)); cc += Singletons.ResourceNumbers.ReadInt32(130972))
+            {
+                string cellText = Singletons.ValueConverter.Convert(Singletons.InstanceHolder342.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.ResourceNumbers.ReadInt32(130956))));
+                if (Singletons.SingletonHolder078.Invoke(cellText, Singletons.ResourceStrings.ReadString(29543)))
+                    Singletons.AmberCrate.Invoke(Singletons.InstanceHolder0584.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.SingletonHolder1018.Invoke());
+
+                if (Singletons.Holder097.Invoke(cellText, Singletons.ResourceStrings.ReadString(25193)))
+                {
+                    Singletons.InstanceHolder0793.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.ResourceNumbers.ReadInt32(130960)), Singletons.ResourceStrings.ReadString(25594));
+                }
+
+                Singletons.SingletonHolder1223.Invoke(Singletons.InstanceHolder1013.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.ResourceNumbers.ReadInt32(130964))), (DataGridViewContentAlignment)Singletons.ResourceNumbers.ReadInt32(130968));
+            }
+        }
+
+        #endregion
+
+        private void OnGridKeyUp(object sender, KeyEventArgs e)
+        {
+
+        }
+
+        private void OnGridCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (Singletons.LayeredEncoder.Invoke(e) == Singletons.ResourceNumbers.ReadInt32(131048))
+            {
+                string cellValue = Singletons.ValueConverter.Convert(Singletons.InstanceHolder342.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.SingletonHolder1433.Invoke(itemsGrid)), Singletons.ResourceNumbers.ReadInt32(131052))));
+
+                if (Singletons.Holder097.Invoke(cellValue, Singletons.ResourceStrings.ReadString(25193)))
+                {
+                    string st = Singletons.ValueConverter.Convert(Singletons.InstanceHolder342.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.SingletonHolder1433.Invoke(itemsGrid)), Singletons.ResourceNumbers.ReadInt32(131056))));
+
+                    Singletons.SelfSingleton006.Invoke(st);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using Singletons;
+
+namespace FentaTec
+{
+    public partial class Main : Form
+    {
+        /// <summary>
+        /// Applies the saved theme, title and logo, then makes sure a default category setting
+        /// exists before categories are loaded.
+        /// </summary>
+        private void LoadSettings()
+        {
+            string Theme = Marker088.Get(StringResources.ReadString(191228));
+            // A theme matching none of the three values leaves both panels with their existing
+            // colours.
+            if (Theme == StringResources.ReadString(191299))
+            {
+                c3719a55d077433a9c8bbe495bed95645.BackColor = InstanceHolder0964.Get();
+                c0d451399943d9382f03721c92c95ab3a.BackColor = InstanceHolder0964.Get();
+            }
+            else if (Theme == StringResources.ReadString(191304))
+            {
+                c3719a55d077433a9c8bbe495bed95645.BackColor = WarningStatusColor.Get();
+                c0d451399943d9382f03721c92c95ab3a.BackColor = WarningStatusColor.Get();
+            }
+            else if (Theme == StringResources.ReadString(191315))
+            {
+                c3719a55d077433a9c8bbe495bed95645.BackColor = Sentinel053.Get();
+                c0d451399943d9382f03721c92c95ab3a.BackColor = Sentinel053.Get();
+            }
+
+            string[] As = SelfSingleton073.Get(StringResources.ReadString(212429));
+            c8cadb92499f3138057efceb91974cb6b.Text = SingletonHolder0986.Apply(As[EmbeddedResourceReader.ReadInt32(174060)]);
+            string AppPicValue = SingletonHolder0986.Apply(As[EmbeddedResourceReader.ReadInt32(174064)]);
+
+            // int.Parse throws if the stored value is not a whole number, and nothing here catches
+            // it.
+            Cvariables._AppPic = int.Parse(SingletonHolder0986.Apply(As[EmbeddedResourceReader.ReadInt32(174068)]));
+
+            if (Cvariables._AppPic == EmbeddedResourceReader.ReadInt32(174072))
+            {
+                #region
+                // A custom image path that cannot be loaded falls back to the same picture as case
+                // 1.
+                try
+                {
+                    cc8ceed11e7384c4d58cacd2f429c6eb7.Image = Image.FromFile(AppPicValue);
+                }
+                catch
+                {
+                    cc8ceed11e7384c4d58cacd2f429c6eb7.Image = Holder0822.Get();
+                }
+                #endregion
+            }
+            else
+                switch (Cvariables._AppPic - EmbeddedResourceReader.ReadInt32(174076))
+                {
+                    case 0:
+                        {
+                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = AppImageHolder.Get();
+                            break;
+                        }
+                    case 1:
+                        {
+                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = Holder0822.Get();
+                            break;
+                        }
+                    case 2:
+                        {
+                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = BirchDepot.Get();
+                            break;
+                        }
+                    case 3:
+                        {
+                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = GlobalFilter.Get();
+                            break;
+                        }
+                    case 4:
+                        {
+                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = SingletonHolder1403.Get();
+                            break;
+                        }
+                    case 5:
+                        {
+                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = SingletonHolder1122.Get();
+                            break;
+                        }
+                       
+                }
+            clearpage();
+
+            Cvariables._DefaultCategoryId = Marker088.Get(StringResources.ReadString(212510));
+
+            if (Cvariables._DefaultCategoryId == StringResources.ReadString(11007))
+            {
+                HarborCache.Load(AppDatabase.MyDictionary);
+                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(30222), StringResources.ReadString(212654));
+                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(108183), StringResources.ReadString(30408));
+                SingletonHolder0634.Get(StringResources.ReadString(108204), EmbeddedResourceReader.ReadInt32(174080) != 0);
+                // Read again so the field holds the value just created instead of the one that
+                // triggered this branch.
+                Cvariables._DefaultCategoryId = Marker088.Get(StringResources.ReadString(212510));
+            }
+
+
+
+            Sentinel0272.Get();
+
+            c72fee405e78416a44d38bca2cd3541ad.Enabled = EmbeddedResourceReader.ReadInt32(174084) != 0;
+
+            // The flag is turned into 0 or 1 so it can be compared with the stored integer.
+            if ((Cvariables._FreeTrial ? 1 : 0) == EmbeddedResourceReader.ReadInt32(174088))
+            {
+                c33b64e9daf9413d31d7280e8c08fe0e9.Text = StringResources.ReadString(211222);
+                // The notice is built by appending, so the order of these parts is the order
+                // shown.
+                c33b64e9daf9413d31d7280e8c08fe0e9.Text += InstanceHolder0033.Get();
+                c33b64e9daf9413d31d7280e8c08fe0e9.Text += InstanceHolder0702.Get();
+                c33b64e9daf9413d31d7280e8c08fe0e9.Text += Sentinel21.Get();
+            }
+        }
+    }
+}
