@@ -163,7 +163,7 @@ namespace FentaTec
             _FreeTrial = false;
             // Every version-check, licence and SMS value starts empty or false. The web addresses
             // are the only remote endpoints set by default.
-            _webSite = "https://accounting-app.example";
+            _webSite = System.Configuration.ConfigurationManager.AppSettings["webSite"] ?? "https://accounting-app.example";
             // The query string ends at "Bar=", so callers append the parameter value directly.
             _JsonWebApi = "https://webapi.example/Service?Bar=";
             _Userlicense = "";

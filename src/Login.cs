@@ -1,0 +1,24 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace FentaTec
+{
+    /// <summary>
+    /// The form that the registered program runs.
+    /// </summary>
+    public class Login : Form
+    {
+        Button btnEnter;
+
+        public Login()
+        {
+            btnEnter = new Button { Location = new Point(20, 20), Size = new Size(200, 40), Text = "ورود" };
+            Controls.Add(btnEnter);
+            ClientSize = new Size(240, 80);
+            RightToLeft = RightToLeft.Yes;
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "ورود";
+        }
+    }
+}
