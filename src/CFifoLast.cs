@@ -1,4 +1,3 @@
-using Microsoft.Web.WebView2.Core;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
@@ -119,7 +118,7 @@ namespace FentaTec
         {
             // Batch quantities come already capped so their sum does not exceed currentStock; the
             // sale can therefore outrun the batches.
-            List<KharidRecord> e = CFifo.Get_buys_for_stock(kalaId, currentStock);
+            List<KharidRecord> e = GetPurchasesForCurrentStock(kalaId, currentStock);
 
             double _qty = saleQty;
             double _costTotal = 0.0;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using Singletons;
 using System.Windows.Forms;
 
 

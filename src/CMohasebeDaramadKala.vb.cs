@@ -45,7 +45,7 @@ namespace FentaTec
                     // the explanation stay empty.
                     try
                     {
-                        var argValues = CFifoLast.FindHowManyFromWhichBAarCode(Convert.ToInt32(_IDkala), Convert.ToDouble(TedadFrosh), MojodiKala);
+                        var argValues = CFifoLast.DoSaleFIFO(Convert.ToInt32(_IDkala), Convert.ToDouble(TedadFrosh), MojodiKala);
                         var fifoDetails = argValues.Item1;
                         double remainCount = argValues.Item2;
                         string idSalePrice = argValues.Item3;

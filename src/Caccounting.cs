@@ -257,7 +257,7 @@ namespace FentaTec
 
 		public static double GetAveragePriceOfStock(int kalaId, double currentStock)
 		{
-			List<CFifoLast.KharidRecord> list = CFifoLast.GetKharidRecords(kalaId, currentStock);
+			List<CFifoLast.KharidRecord> list = CFifoLast.GetPurchasesForCurrentStock(kalaId, currentStock);
 			if (list.Count == 0 || currentStock <= 0.0)
 			{
 				return 0.0;
@@ -265,7 +265,7 @@ namespace FentaTec
 			double num = 0.0;
 			foreach (CFifoLast.KharidRecord item in list)
 			{
-				num += item.Quantity * item.Price;
+				num += item.Tedad * item.Fi;
 			}
 			return num / currentStock;
 		}

@@ -185,5 +185,9 @@ namespace FentaTec
             _typeMohasebeSarmaye = "";
             pTypeNafar = "";
         }
+
+        public static string ExecuteScalar(string sql) => DB.GetValue(sql);
+
+        public static List<string> ExecuteList(string sql) => DB.DLookUPAsListString(sql);
     }
 }

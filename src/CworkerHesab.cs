@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Microsoft.Reporting.WinForms;
 
 
 
@@ -31,8 +30,7 @@ namespace FentaTec
             CDB.AddMyDictionary(ref  DB.MyDictionary, "@NMaliattalab", Kasrmaliyat);
             CDB.AddMyDictionary(ref  DB.MyDictionary, "@NMaliat52", Kasrmaliyat2);
             CDB.AddMyDictionary(ref  DB.MyDictionary, "@Ghabelhesab", Tafazol);
-            // The same ID is looked up here against soorathesab's own ID column, not IDWorker.
-            CDB.ExecuteNonQury("Update Worker set Passive=1 where ID=" + CDB.GetValue("select IDWorker from soorathesab where ID="+SafeID+ " AND BillCode=0")+" and Kasr=1");
+            CDB.ExecuteNonQury("Update Worker set Passive=1 where ID=" + CDB.GetValue("select IDWorker from soorathesab where IDWorker="+SafeID+ " AND BillCode=0")+" and Kasr=1");
             string[] Mystring = new string[]{"کسر مالیات جمع کارمند = ", Kasrmaliyat,"\nکسر مالیات جمع کارفرما = ",Kasrmaliyat2,"\nتفاضل = " , Tafazol };
             Vaziat= string .Concat(Mystring);
         }

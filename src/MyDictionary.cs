@@ -23,5 +23,9 @@ namespace FentaTec
                 return DateTime.Parse(value, CultureInfo.InvariantCulture).ToString(format, CultureInfo.InvariantCulture);
             return value;
         }
+
+        public void Refresh() => Clear();
+
+        public void AddOrUpdate(string key, object value) => this[key] = value;
     }
 }

@@ -1,0 +1,141 @@
+// Stand-in for System.Data.OleDb: the program opens OleDbConnection(Cvariables.ConnectionString)
+// and means SQL Server or Access, neither of which can be had here (and Mono's OleDb opens nothing).
+// These types take the framework's place and hand on to SQLite through Mono.Data.Sqlite. The
+// database is the file <Initial Catalog>.db in the program's folder, created from
+// Database/schema.sql there when it is missing. Of the given SQL only what SQLite lacks is
+// mapped: ISNULL(a,b), CSTR(x), TOP n, and ? placeholders bound by position (@names bind by name).
+using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using Mono.Data.Sqlite;
+
+namespace System.Data.OleDb
+{
+    public enum OleDbType { Integer = 3 }
+
+    public static class OleDbSchemaGuid
+    {
+        public static readonly Guid Tables = new Guid("c8b52229-5cf3-11ce-ade5-00aa0044773d");
+    }
+
+    public class OleDbConnection : IDisposable
+    {
+        internal readonly SqliteConnection Sqlite;
+        readonly string file;
+
+        public OleDbConnection(string connectionString)
+        {
+            var catalog = Regex.Match(connectionString, "Initial Catalog=([^;]+)", RegexOptions.IgnoreCase);
+            if (!catalog.Success)
+                throw new NotSupportedException("Only the program's own database can be opened here.");
+            file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, catalog.Groups[1].Value.Trim() + ".db");
+            Sqlite = new SqliteConnection("Data Source=" + file);
+        }
+
+        public void Open()
+        {
+            bool create = !File.Exists(file);
+            Sqlite.Open();
+            if (create)
+                new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "schema.sql")), Sqlite).ExecuteNonQuery();
+        }
+
+        public void Close() => Sqlite.Close();
+
+        public void Dispose() => Sqlite.Dispose();
+
+        public DataTable GetOleDbSchemaTable(Guid schema, object[] restrictions)
+        {
+            var table = new DataTable();
+            new OleDbDataAdapter(new OleDbCommand("SELECT name AS TABLE_NAME FROM sqlite_master WHERE type='table'", this)).Fill(table);
+            return table;
+        }
+    }
+
+    public class OleDbCommand : IDisposable
+    {
+        readonly string text;
+        readonly OleDbConnection connection;
+
+        public OleDbCommand(string cmdText, OleDbConnection connection)
+        {
+            text = cmdText;
+            this.connection = connection;
+        }
+
+        public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
+
+        internal SqliteCommand Sqlite()
+        {
+            string sql = Regex.Replace(text, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bCSTR\s*\(", "''||(", RegexOptions.IgnoreCase);
+            var top = Regex.Match(sql, @"\bTOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
+            if (top.Success)
+                sql = sql.Remove(top.Index, top.Length).TrimEnd().TrimEnd(';') + " LIMIT " + top.Groups[1].Value;
+            bool positional = Regex.Replace(sql, "'[^']*'", "").Contains("?");
+            var command = new SqliteCommand(sql, connection.Sqlite);
+            foreach (var p in Parameters.Items)
+                command.Parameters.Add(new SqliteParameter(positional ? null : "@" + p.ParameterName.TrimStart('@'), p.Value));
+            return command;
+        }
+
+        public OleDbDataReader ExecuteReader() => new OleDbDataReader(Sqlite().ExecuteReader());
+
+        public int ExecuteNonQuery()
+        {
+            using (var command = Sqlite())
+                return command.ExecuteNonQuery();
+        }
+
+        public object ExecuteScalar()
+        {
+            using (var command = Sqlite())
+                return command.ExecuteScalar();
+        }
+
+        public void Dispose() { }
+    }
+
+    public class OleDbParameter
+    {
+        public string ParameterName { get; set; }
+        public object Value { get; set; }
+    }
+
+    public class OleDbParameterCollection
+    {
+        internal readonly List<OleDbParameter> Items = new List<OleDbParameter>();
+
+        public OleDbParameter AddWithValue(string parameterName, object value)
+        {
+            var parameter = new OleDbParameter { ParameterName = parameterName, Value = value };
+            Items.Add(parameter);
+            return parameter;
+        }
+
+        public OleDbParameter Add(string parameterName, OleDbType oleDbType) => AddWithValue(parameterName, null);
+    }
+
+    public class OleDbDataReader : IDisposable
+    {
+        readonly SqliteDataReader reader;
+
+        internal OleDbDataReader(SqliteDataReader reader) => this.reader = reader;
+
+        public object this[string name] => reader[name];
+        public object this[int i] => reader[i];
+        public int FieldCount => reader.FieldCount;
+        public bool Read() => reader.Read();
+        public int GetValues(object[] values) => reader.GetValues(values);
+        public void Dispose() => reader.Dispose();
+    }
+
+    public class OleDbDataAdapter
+    {
+        readonly OleDbCommand command;
+
+        public OleDbDataAdapter(OleDbCommand selectCommand) => command = selectCommand;
+
+        public int Fill(DataTable dataTable) => new SqliteDataAdapter(command.Sqlite()).Fill(dataTable);
+    }
+}
