@@ -96,6 +96,7 @@ namespace FentaTec
         public static void SubmitData(string table, bool flag) => InsertRecord(table, flag);
         public static void SubmitData(string table, string where, bool flag) => UpdateRecord(table, where, flag);
         public static void Update(string table, string where, bool flag) => UpdateRecord(table, where, flag);
+        public static bool CheckData(string table, bool flag) => DeleteRecord(table);
     }
 
     public static class CDB
