@@ -19,7 +19,7 @@ namespace FentaTec
                 " " + TA;
             var ChapPardakhtTaraf = new FBlakUi();
             StaticHolder122.Save(ChapPardakhtTaraf);
-            new YesNoBlakUi().ShowDialog();
+            DialogButtonsProvider.Create().ShowDialog();
             SelfSingleton060.Restore(ChapPardakhtTaraf);
         }
 
@@ -42,7 +42,7 @@ namespace FentaTec
             Cvariables._ReportQuery = L3;
             var ChapShemare = new FBlakUi();
             StaticHolder122.Save(ChapShemare);
-            new YesNoBlakUi().ShowDialog();
+            DialogButtonsProvider.Create().ShowDialog();
             SelfSingleton060.Restore(ChapShemare);
         }
 

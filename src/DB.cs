@@ -73,6 +73,14 @@ namespace FentaTec
             combo.Items.AddRange(DLookUPAsListString(sql).ToArray());
         }
 
+        /// <summary>Fills the grid's columns by position with the rows of the query.</summary>
+        public static void FillGrid(string sql, DataGridView grid)
+        {
+            grid.Rows.Clear();
+            foreach (DataRow row in GetDataTable(sql).Rows)
+                grid.Rows.Add(row.ItemArray);
+        }
+
         static IEnumerable<string> Columns => MyDictionary.Keys.Select(k => "[" + k.TrimStart('@') + "]");
 
         public static void InsertRecord(string table, bool flag) =>
@@ -164,5 +172,23 @@ namespace FentaTec
     public static partial class CAdad
     {
         public static string ReadAmount(string sql) => DB.GetValue(sql);
+        /// <summary>The amount in the text; 0 for an empty or unreadable text.</summary>
+        public static double MyToDouble(string text) => double.TryParse(text?.Replace(",", ""), out double value) ? value : 0;
+        public static double RoundMoney(double amount) => Math.Round(amount);
+        /// <summary>Rounds the amount in place and gives its text.</summary>
+        public static string Round(ref double amount) => (amount = Math.Round(amount)).ToString();
+        public static string FormatMoney(string amount) => Fapp.RLNG(amount);
+        public static double Abs(double amount) => Math.Abs(amount);
+    }
+
+    public static class CMyDictionary
+    {
+        public static void Clear(MyDictionary dictionary) => dictionary.Clear();
+        public static void Add(MyDictionary dictionary, string key, object value) => dictionary.Add(key, value);
+    }
+
+    public static class CLink
+    {
+        public static void ModifyLink(string table, string where, bool flag) => DB.UpdateRecord(table, where, flag);
     }
 }

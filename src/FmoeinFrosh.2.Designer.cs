@@ -203,7 +203,7 @@ namespace FentaTec
             this.hostForm.ReadOnly = EmbeddedResourceReader.ReadInt32(131588) != 0;
             this.hostForm.Size = new System.Drawing.Size(EmbeddedResourceReader.ReadInt32(131592), EmbeddedResourceReader.ReadInt32(131596));
             this.hostForm.TabIndex = EmbeddedResourceReader.ReadInt32(131600);
-            this.hostForm.SelectedIndexChanged += new System.EventHandler(this.OnRunReportClick);
+            this.hostForm.SelectedIndexChanged += new System.EventHandler(this.btnSumQty_Click);
             // 
             // deleteButton
             // 

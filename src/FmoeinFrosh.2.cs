@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using FentaTec.A;
 using Singletons;
 
 namespace FentaTec
@@ -17,32 +16,32 @@ namespace FentaTec
         {
             try
             {
-                // The key is built from the current pnlBtn text, so the lookup always follows the
+                // The key is built from the current hostForm text, so the lookup always follows the
                 // selected account.
-                cnic = KeyEncoder.Encode(TextJoiner.Join(ResourceStrings.ReadString(71914), SingletonHolder12910.Invoke(pnlBtn), ResourceStrings.ReadString(27247)));
-                TraceLogger.Log(cnic);
+                displayText = KeyEncoder.Encode(TextJoiner.Join(ResourceStrings.ReadString(71914), SingletonHolder12910.Invoke(hostForm), ResourceStrings.ReadString(27247)));
+                TraceLogger.Log(displayText);
 
-                string[] parts = SelfSingleton073.Invoke(TextJoiner.Join(ResourceStrings.ReadString(28484), cnic, ResourceStrings.ReadString(25148)));
+                string[] parts = SelfSingleton073.Invoke(TextJoiner.Join(ResourceStrings.ReadString(28484), displayText, ResourceStrings.ReadString(25148)));
                 // Both values come from one lookup result; parts must hold enough entries for both
                 // indexes, otherwise the catch below reports it.
-                Marker079.Invoke(lblmablagh, ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130648)]));
-                cmdDelBtn = ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130652)]);
+                Marker079.Invoke(titleLabel, ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130648)]));
+                summaryText = ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130652)]);
 
                 // The total is read back from the label text, so the label must hold only the
                 // number here, before the status word is appended below.
-                totalMabgh = DoubleParser.Parse(SingletonHolder12910.Invoke(lblmablagh));
+                currentValue = DoubleParser.Parse(SingletonHolder12910.Invoke(titleLabel));
 
                 double jemf = ResourceNumbers.ReadDouble(130656);
                 string mbnd = "";
 
                 // The three branches split the total into a positive, a zero and a remaining case,
                 // each with its own status word.
-                if (totalMabgh > ResourceNumbers.ReadDouble(130664))
+                if (currentValue > ResourceNumbers.ReadDouble(130664))
                 {
                     mbnd = ResourceStrings.ReadString(26778);
-                    jemf = totalMabgh;
+                    jemf = currentValue;
                 }
-                else if (totalMabgh == ResourceNumbers.ReadDouble(130672))
+                else if (currentValue == ResourceNumbers.ReadDouble(130672))
                 {
                     mbnd = ResourceStrings.ReadString(26808);
                     jemf = ResourceNumbers.ReadDouble(130680);
@@ -52,22 +51,22 @@ namespace FentaTec
                     mbnd = ResourceStrings.ReadString(26791);
                     // In the last branch the displayed amount is passed through
                     // SingletonHolder0977 instead of being taken as it is.
-                    jemf = SingletonHolder0977.Invoke(totalMabgh);
+                    jemf = SingletonHolder0977.Invoke(currentValue);
                 }
 
-                Marker079.Invoke(lblmablagh, TextJoiner.Join(SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref jemf)), ResourceStrings.ReadString(28587), mbnd));
-                Hide_Column_DG();
+                Marker079.Invoke(titleLabel, TextJoiner.Join(SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref jemf)), ResourceStrings.ReadString(28587), mbnd));
+                BuildReport();
                 // The dictionary is cleared before the account and total entries are added, so no
                 // entries from an earlier run remain.
                 DictionaryClearer.Load(AppDatabase.MyDictionary);
-                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(11099), SingletonHolder12910.Invoke(pnlBtn));
-                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(28594), SingletonHolder12910.Invoke(lblmablagh));
+                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(11099), SingletonHolder12910.Invoke(hostForm));
+                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(28594), SingletonHolder12910.Invoke(titleLabel));
                 SingletonHolder1034.Write(ResourceStrings.ReadString(608), ResourceStrings.ReadString(5513), ResourceNumbers.ReadInt32(130688) != 0);
 
                 double balance = ResourceNumbers.ReadDouble(130692);
-                for (int i = ResourceNumbers.ReadInt32(130700); i < SingletonHolder0467.Invoke(InstanceHolder089.Invoke(dg1)); i += ResourceNumbers.ReadInt32(130776))
+                for (int i = ResourceNumbers.ReadInt32(130700); i < SingletonHolder0467.Invoke(InstanceHolder089.Invoke(itemsGrid)); i += ResourceNumbers.ReadInt32(130776))
                 {
-                    var cells = SelfInstanceHolder042.Invoke(CellCollectionAccessor.GetRow(InstanceHolder089.Invoke(dg1), i));
+                    var cells = SelfInstanceHolder042.Invoke(CellCollectionAccessor.GetRow(InstanceHolder089.Invoke(itemsGrid), i));
 
                     // Running balance: each row adds one column and subtracts another, so the
                     // rows' order on screen decides every shown balance.

@@ -51,7 +51,7 @@ namespace FentaTec
             queryParts[Singletons.ResourceNumbers.ReadInt32(130880)] = Singletons.ResourceStrings.ReadString(148986);
             string query = Singletons.QueryBuilder.Build(queryParts);
 
-            PrepareReport();
+            ConfigureGridColumns();
 
             OleDbConnection connection = Singletons.ConnectionFactory.Create(Cvariables.ConnectionString);
             Singletons.ConnectionOpener.Open(connection);
@@ -125,6 +125,10 @@ namespace FentaTec
         private void OnGridKeyUp(object sender, KeyEventArgs e)
         {
 
+        }
+
+        private void OnGridCellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
         }
 
         private void OnGridCellClick(object sender, DataGridViewCellEventArgs e)

@@ -86,7 +86,7 @@ namespace FentaTec
         {
             // The selection-changed handling runs first, so the dictionary below is filled after
             // any state it changes.
-            HandleSelectionChanged(sender, e);
+            btnSumQty_Click(sender, e);
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
             Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23512), Singletons.SingletonHolder12910.GetText(secondaryField));
             Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23517), Singletons.SingletonHolder12910.GetText(primaryField));

@@ -38,6 +38,7 @@ namespace FentaTec
                 {
                     cmd.Parameters.AddWithValue("a", "%" + searchText + "%");
                     cmd.Parameters.AddWithValue("b", "%" + searchText + "%");
+                    cmd.Parameters.AddWithValue("c", searchText);
                     cmd.Parameters.AddWithValue("x", "%" + searchText + "%");
                     cmd.Parameters.AddWithValue("y", searchText + "%");
 

@@ -29,7 +29,7 @@ namespace FentaTec
             // Text must contain a '-', or x[1] throws IndexOutOfRangeException.
             c008a84b0764d1d6bcc5a4437e877a1f8 = string.Copy(x[0]);
             ccb976372a8c1a56f0635720c06aff7e7 = string.Copy(x[1]);
-            c5b5caafb86d01151a4b0472564225c1e();
+            Gridmunesdblcle();
         }
 
 
@@ -116,7 +116,7 @@ namespace FentaTec
 
         private void DGl_ColumnHeaderMouseClick(object sender, EventArgs e)
         {
-            c5b5caafb86d01151a4b0472564225c1e();
+            Gridmunesdblcle();
         }
 
     }

@@ -1,10 +1,8 @@
-using FentaTec.Payroll;
 using System;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Web.Caching;
 using System.Web;
-using static FentaTec.Payroll.ConstClass;
 
 
 namespace FentaTec
@@ -106,7 +104,7 @@ namespace FentaTec
 
         private void cb114463a27ec81cf26061f7b4582180d(Object L, EventArgs M)
         {
-            cbf251610fd615a44c2556e343c54a759();
+            FmojodiHesabOR_SizeChanged();
             cf9b7cddd214a59e539896e7c074aafcc.Text = Cvariables._ShowDataFrom;
             cd753c7859ff1156dafdc4ea86f14ea1b.Text = Cvariables._ShowDataTo;
             C1.FillReportTable("", cb29487eab9991e62b8ffeec379fdce86);

@@ -5,3 +5,14 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class Holder097
+{
+    public static bool AreEqual(string a, string b) => a == b;
+    public static bool Invoke(string a, string b) => a == b;
+}
+
+// Forms of other issues' files, or not known: they create nothing until they are joined.
+public static partial class Holder0192 { public static Form Create() => null; }
+public static partial class Holder021 { public static Form Create() => null; }
+public static partial class Holder0632 { public static Form Create() => null; }

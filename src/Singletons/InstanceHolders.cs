@@ -5,3 +5,111 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class InstanceHolder0445
+{
+    public static Color Get() => Color.Black;
+}
+
+public static partial class InstanceHolder0702
+{
+    public static Color Get() => Color.White;
+}
+
+public static partial class InstanceHolder0742
+{
+    public static Cursor Get() => Cursors.Default;
+}
+
+public static partial class InstanceHolder1054
+{
+    public static string[] Invoke(string sql) => DB.GetDtRow(sql);
+}
+
+public static partial class InstanceHolder1033
+{
+    public static void Apply(Timer timer, EventHandler handler) => timer.Tick += handler;
+}
+
+public static partial class InstanceHolder089
+{
+    public static DataGridViewRowCollection Invoke(DataGridView grid) => grid.Rows;
+    public static DataGridViewRowCollection GetRows(DataGridView grid) => grid.Rows;
+}
+
+public static partial class InstanceHolder342
+{
+    public static object Invoke(DataGridViewCell cell) => cell.Value;
+    public static object GetValue(DataGridViewCell cell) => cell.Value;
+}
+
+public static partial class InstanceHolder0793
+{
+    public static void Invoke(DataGridViewCell cell, object value) => cell.Value = value;
+}
+
+public static partial class InstanceHolder0584
+{
+    public static DataGridViewCellStyle Invoke(DataGridViewRow row) => row.DefaultCellStyle;
+}
+
+public static partial class InstanceHolder1013
+{
+    public static DataGridViewCellStyle Invoke(DataGridViewCell cell) => cell.Style;
+}
+
+public static partial class InstanceHolder0935
+{
+    public static bool NotEqual(string a, string b) => a != b;
+}
+
+public static partial class InstanceHolder0443
+{
+    public static void SetVisible(Control control, bool visible) => control.Visible = visible;
+}
+
+public static partial class InstanceHolder130
+{
+    public static void Clear(Control.ControlCollection controls) => controls.Clear();
+}
+
+public static partial class InstanceHolder0242
+{
+    public static UC_Kala Create() => new UC_Kala();
+}
+
+public static partial class InstanceHolder1243
+{
+    public static void SetHandler(UC_Kala item, Action<string> handler) => item.ClickOver = handler;
+}
+
+public static partial class InstanceHolder1163
+{
+    public static int GetCount(System.Collections.Generic.List<string> items) => items.Count;
+}
+
+public static partial class InstanceHolder473
+{
+    public static object Invoke(Control control, Delegate method) => control.Invoke(method);
+}
+
+public static partial class InstanceHolder0792
+{
+    public static void Start(System.Threading.Thread thread) => thread.Start();
+}
+
+// Forms and print jobs of other issues' files, or not known: they do nothing until they are joined.
+public static partial class InstanceHolder0783 { public static Form Create(string kind) => null; }
+public static partial class InstanceHolder0542 { public static Form Create(string kind) => null; }
+public static partial class InstanceHolder1272 { public static Form Create() => null; }
+public static partial class InstanceHolder123 { public static Form Create() => null; }
+public static partial class InstanceHolder0115 { public static Form Create() => null; }
+public static partial class InstanceHolder0592 { public static Form Create() => null; }
+public static partial class InstanceHolder6 { public static Form Create() => null; }
+public static partial class InstanceHolder382 { public static Form Create() => null; }
+public static partial class InstanceHolder092 { public static Form Create() => null; }
+public static partial class InstanceHolder093 { public static Form Create() => null; }
+public static partial class InstanceHolder086 { public static Form Create() => null; }
+public static partial class InstanceHolder41 { public static void Create(string party, string from, string to) { } }
+public static partial class InstanceHolder1143 { public static void Run(string person, string from, string to) { } }
+public static partial class InstanceHolder014 { public static void Run(string person, string from, string to, string kind) { } }

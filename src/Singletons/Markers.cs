@@ -5,3 +5,28 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class Marker079
+{
+    public static void Apply(Control control, string text) => control.Text = text;
+    public static void Invoke(Control control, string text) => control.Text = text;
+    public static void SetText(Control control, string text) => control.Text = text;
+}
+
+public static partial class Marker088
+{
+    public static string Invoke(string sql) => DB.GetValue(sql);
+}
+
+public static partial class Marker064
+{
+    public static void Stop(Timer timer) => timer.Stop();
+}
+
+public static partial class Marker140
+{
+    public static void SetLocation(Control control, Point location) => control.Location = location;
+}
+
+// A form of another issue's files, or not known: it creates nothing until it is joined.
+public static partial class Marker003 { public static Form Create() => null; }

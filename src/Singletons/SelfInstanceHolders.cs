@@ -5,3 +5,23 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class SelfInstanceHolder063
+{
+    public static string Invoke(string a, string b) => a + b;
+}
+
+public static partial class SelfInstanceHolder042
+{
+    public static DataGridViewCellCollection Invoke(DataGridViewRow row) => row.Cells;
+    public static DataGridViewCellCollection GetCells(DataGridViewRow row) => row.Cells;
+}
+
+public static partial class SelfInstanceHolder019
+{
+    public static bool IsChecked(RadioButton radio) => radio.Checked;
+}
+
+// Forms of other issues' files, or not known: they create nothing until they are joined.
+public static partial class SelfInstanceHolder010 { public static Form Create() => null; }
+public static partial class SelfInstanceHolder116 { public static Form Create(string caption, string text, string note, string yes, string no) => null; }

@@ -5,3 +5,36 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class SelfSingleton004
+{
+    public static void Invoke(string sql, ComboBox combo) => DB.FillCombo(sql, combo);
+    public static void Apply(string sql, ComboBox combo) => DB.FillCombo(sql, combo);
+}
+
+public static partial class SelfSingleton073
+{
+    public static string[] Invoke(string sql) => DB.GetDtRow(sql);
+}
+
+public static partial class SelfSingleton060
+{
+    public static void Restore(Form form) => form.Close();
+    public static void Apply(Form form) => form.Close();
+}
+
+public static partial class SelfSingleton023
+{
+    public static System.Collections.Generic.List<string> Search(string text) => FmoeinFrosh.GetTop10Kala(text);
+}
+
+// The program holds no images (Properties.Resources is empty).
+public static partial class SelfSingleton117
+{
+    public static Image Get() => null;
+}
+
+// Forms and jobs of other issues' files, or not known: they do nothing until they are joined.
+public static partial class SelfSingleton106 { public static Form Create() => null; }
+public static partial class SelfSingleton122 { public static Form Create() => null; }
+public static partial class SelfSingleton006 { public static void Invoke(string document) { } }

@@ -5,3 +5,199 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class SingletonHolder0866
+{
+    public static DialogResult Show(Form form) => form.ShowDialog();
+}
+
+public static partial class SingletonHolder12910
+{
+    public static string GetText(Control control) => control.Text;
+    public static string Invoke(Control control) => control.Text;
+}
+
+public static partial class SingletonHolder0986
+{
+    public static string Apply(object value) => Convert.ToString(value);
+}
+
+public static partial class SingletonHolder1212
+{
+    public static void Apply(Timer timer, int interval) => timer.Interval = interval;
+}
+
+public static partial class SingletonHolder0977
+{
+    public static double Invoke(double value) => Math.Abs(value);
+}
+
+public static partial class SingletonHolder0282
+{
+    public static string Invoke(ref double value) => value.ToString();
+}
+
+public static partial class SingletonHolder0128
+{
+    public static string Invoke(string number) => Fapp.RLNG(number);
+}
+
+public static partial class SingletonHolder1034
+{
+    public static void Write(string table, string where, bool flag) => DB.UpdateRecord(table, where, flag);
+}
+
+public static partial class SingletonHolder0467
+{
+    public static int Invoke(DataGridViewRowCollection rows) => rows.Count;
+    public static int GetCount(DataGridViewRowCollection rows) => rows.Count;
+}
+
+public static partial class SingletonHolder0207
+{
+    public static DataGridViewCell Invoke(DataGridViewCellCollection cells, int index) => cells[index];
+    public static DataGridViewCell GetCell(DataGridViewCellCollection cells, int index) => cells[index];
+}
+
+public static partial class SingletonHolder1062
+{
+    public static decimal Invoke(string text, System.Globalization.NumberStyles style) => decimal.Parse(text, style);
+}
+
+public static partial class SingletonHolder65
+{
+    public static DialogResult Invoke(string text) => MessageBox.Show(text);
+}
+
+public static partial class SingletonHolder1162
+{
+    public static string Invoke(Exception ex) => ex.Message;
+}
+
+public static partial class SingletonHolder078
+{
+    public static bool Invoke(string text, string part) => text.Contains(part);
+}
+
+public static partial class SingletonHolder1018
+{
+    public static Color Get() => Color.Red;
+    public static Color Invoke() => Color.Red;
+}
+
+public static partial class SingletonHolder1223
+{
+    public static void Invoke(DataGridViewCellStyle style, DataGridViewContentAlignment alignment) => style.Alignment = alignment;
+}
+
+public static partial class SingletonHolder1433
+{
+    public static DataGridViewRow Invoke(DataGridView grid) => grid.CurrentRow;
+}
+
+public static partial class SingletonHolder0457
+{
+    public static object GetSelectedValue(ComboBox combo) => combo.SelectedItem;
+}
+
+public static partial class SingletonHolder0262
+{
+    public static void Start(Timer timer) => timer.Start();
+}
+
+public static partial class SingletonHolder0878
+{
+    public static string Normalize(string text) => text.Trim();
+}
+
+public static partial class SingletonHolder0947
+{
+    public static int GetLength(string text) => text.Length;
+}
+
+public static partial class SingletonHolder0728
+{
+    public static void Suspend(Control control) => control.SuspendLayout();
+}
+
+public static partial class SingletonHolder051
+{
+    public static void Resume(Control control) => control.ResumeLayout();
+}
+
+public static partial class SingletonHolder1155
+{
+    public static void SetText(UC_Kala item, string text) => item.SetName(text);
+}
+
+public static partial class SingletonHolder1388
+{
+    public static void Add(Control.ControlCollection controls, Control control) => controls.Add(control);
+}
+
+public static partial class SingletonHolder0103
+{
+    public static int GetHeight(Control control) => control.Height;
+}
+
+public static partial class SingletonHolder1334
+{
+    public static bool Apply(Control control) => control.Focus();
+    public static bool Check(Control control) => control.Focus();
+}
+
+public static partial class SingletonHolder0494
+{
+    public static System.Threading.Thread Create(System.Threading.ThreadStart start) => new System.Threading.Thread(start);
+}
+
+public static partial class SingletonHolder0765
+{
+    public static void SetEnabled(Timer timer, bool enabled) => timer.Enabled = enabled;
+}
+
+public static partial class SingletonHolder1185
+{
+    public static void Start(string file, string arguments) => System.Diagnostics.Process.Start(file, arguments);
+}
+
+public static partial class SingletonHolder0768
+{
+    public static Color Get() => Color.WhiteSmoke;
+}
+
+public static partial class SingletonHolder1134
+{
+    public static Color Get() => Color.Gainsboro;
+}
+
+public static partial class SingletonHolder059
+{
+    public static Color Get() => Color.Silver;
+}
+
+public static partial class SingletonHolder0488
+{
+    public static Color Get() => Color.DimGray;
+}
+
+// The program holds no images (Properties.Resources is empty).
+public static partial class SingletonHolder0506
+{
+    public static Image Get() => null;
+}
+
+public static partial class SingletonHolder0609
+{
+    public static FmoeinFrosh Create() => new FmoeinFrosh();
+}
+
+// Forms of other issues' files, or not known: they create nothing until they are joined.
+public static partial class SingletonHolder0962 { public static Form Create() => null; }
+public static partial class SingletonHolder013 { public static Form Create() => null; }
+public static partial class SingletonHolder0518 { public static Form Create() => null; }
+public static partial class SingletonHolder0114 { public static Form Create() => null; }
+public static partial class SingletonHolder1065 { public static Form Create() => null; }
+public static partial class SingletonHolder0499 { public static Form Create() => null; }
+public static partial class SingletonHolder118 { public static Form Create() => null; }
+public static partial class SingletonHolder138 { public static Form Create() => null; }

@@ -5,3 +5,16 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class StaticHolder122
+{
+    public static void Save(FBlakUi backdrop) => backdrop.Show();
+}
+
+public static partial class StaticHolder016
+{
+    public static void Invoke(string sql, DataGridView grid, string key, int mode) => DB.FillGrid(sql, grid);
+}
+
+// A form of another issue's files, or not known: it creates nothing until it is joined.
+public static partial class StaticHolder037 { public static Form Create() => null; }
