@@ -96,6 +96,11 @@ namespace FentaTec
         public static string _typeMohasebeSarmaye;
         public static string pTypeNafar;
 
+        public static DataGridView dgv;
+        public static int _DropDownMax;
+        public static int _ModeTypeBackGroundLabel;
+        public static string _CanChangeFroshPrice;
+        public static string _UseBarcodeKharid;
         static Cvariables()
         {
             _AppCurrentVersion = "1.0.0";
@@ -189,5 +194,7 @@ namespace FentaTec
         public static string ExecuteScalar(string sql) => DB.GetValue(sql);
 
         public static List<string> ExecuteList(string sql) => DB.DLookUPAsListString(sql);
+        // A line dialog leaves by this once its line is saved or deleted.
+        public static void cancelsave(Form form) => form.Close();
     }
 }

@@ -67,6 +67,14 @@ namespace FentaTec
             return table;
         }, new object[0]);
 
+        /// <summary>Fills the grid's rows with the query's rows, column by column.</summary>
+        public static void FillGrid(string sql, DataGridView grid)
+        {
+            grid.Rows.Clear();
+            foreach (DataRow row in GetDataTable(sql).Rows)
+                grid.Rows.Add(row.ItemArray.Take(grid.ColumnCount).ToArray());
+        }
+
         public static void FillCombo(string sql, ComboBox combo)
         {
             combo.Items.Clear();
@@ -153,6 +161,9 @@ namespace FentaTec
     {
         public static string EjraSqlAndReturnSingleValue(string sql) => DB.GetValue(sql);
         public static string[] EjraSqlAndReturnArray(string sql) => DB.GetDtRow(sql);
+        /// <summary>The unit price of the stock's oldest purchase (FIFO) or newest (LIFO), as CFifoLast lays the stock out.</summary>
+        public static double FindPriceFifo(int kalaId, double mojodi) => CFifoLast.GetPurchasesForCurrentStock(kalaId, mojodi).First().Fi;
+        public static double FindPriceLifo(int kalaId, double mojodi) => CFifoLast.GetPurchasesForCurrentStock(kalaId, mojodi).Last().Fi;
     }
 
     public static partial class MainForm

@@ -7,7 +7,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Net.Mail;
 using Microsoft.Win32;
 using System.Runtime.CompilerServices;
-using Microsoft.Web.WebView2.WinForms;
 
 namespace FentaTec
 {
@@ -25,7 +24,7 @@ namespace FentaTec
 			dataKey = Singletons.Marker088.Format(Singletons.SelfInstanceHolder021.Concat(Singletons.StringResources.ReadString(138998), value, Singletons.StringResources.ReadString(9640)));
 			Singletons.Marker079.Assign(context, value);
 			Singletons.Sentinel0702.Load(context, value);
-			ReloadList(sender, eventArgs);
+			LoadConfigFields(sender, eventArgs);
 			// The item panel is shown only when the stored setting is nonzero.
 			Singletons.InstanceHolder0443.SetVisible(itemPanel, Singletons.EmbeddedResourceReader.ReadInt32(118372) != 0);
 			Singletons.Marker079.Assign(inputBox, "");

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using TordeVio.V8;
-using TordeVio.V8.MyDesign;
 
 namespace FentaTec
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TordeVio.Properties;
-using Accounting;
 
-using Bardashtan;
 
 using Singletons;
 
@@ -34,7 +31,7 @@ namespace FentaTec
             amount = DoubleParser.Parse(priceText);
             if (CheckedReader.IsChecked(enabledCheckBox))
             {
-                LoadDetailPanel();
+                ReloadGrid();
             }
             string TempValue = Cvariables._typeBardashAzAnbar;
             if (Holder097.AreEqual(TempValue, StringResources.ReadString(24086)))
@@ -126,7 +123,7 @@ namespace FentaTec
                     SingletonHolder0634.Set(StringResources.ReadString(1361), EmbeddedResourceReader.ReadInt32(118628) != 0);
                     RecordRemover.Remove(fileName);
                     Sentinel063.Update(fileName, itemKey, SingletonHolder12910.GetText(endText));
-                    RefreshItemList();
+                    ReloadGrid();
                     Cvariables.ReloadForm = StringResources.ReadString(5939);
                     Marker079.SetText(keyText, "");
                     Marker079.SetText(statusLabel, "");
@@ -169,7 +166,7 @@ namespace FentaTec
             if (CheckedReader.IsChecked(enabledCheckBox))
             {
                 InstanceHolder0443.SetVisible(detailPanel2, EmbeddedResourceReader.ReadInt32(118652) != 0);
-                LoadDetailPanel();
+                ReloadGrid();
             }
             else
             {

@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MA;
-using DarMA;
-using PosBankLib;
-using FM;
 
 namespace FentaTec
 {

@@ -1,7 +1,4 @@
 using A;
-using Farda;
-using FardaCommon;
-using InputValidatorFa;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;

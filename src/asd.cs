@@ -15,4 +15,15 @@ namespace FentaTec
             return value;
         }
     }
+
+    public static class MojodiAnbar
+    {
+        public static double ConvToDouble(string text) => C000.SUni(text);
+    }
+
+    /// <summary>Amounts in Persian words, by Humanizer.</summary>
+    public static class Conversion
+    {
+        public static string RaghamToString(string ragham) => Humanizer.NumberToWordsExtension.ToWords((long)C000.SUni(ragham), new System.Globalization.CultureInfo("fa"));
+    }
 }

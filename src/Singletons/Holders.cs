@@ -5,3 +5,19 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class Holder042
+{
+    // Asks and deletes the line, answering in Cvariables.ReturnMsg: the alert form FAlertMsg of another issue; joined after merging.
+    public static void Ask(string table, string id) { }
+}
+
+public static partial class Holder097
+{
+    public static bool AreEqual(string a, string b) => a == b;
+}
+
+public static partial class Holder1402
+{
+    public static void SetText(Control control, Color color) => control.ForeColor = color;
+}

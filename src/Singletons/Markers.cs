@@ -5,3 +5,29 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class Marker043
+{
+    public static void Mark(string customer, string az, string ta) => Caccounting.HesabPardakhtiBaghi(customer, az, ta);
+}
+
+public static partial class Marker079
+{
+    public static void SetText(Control control, string text) => control.Text = text;
+
+    public static void Assign(Control control, string text) => control.Text = text;
+}
+
+public static partial class Marker088
+{
+    public static string Encode(string sql) => DB.GetValue(sql);
+
+    public static string Execute(string sql) => DB.GetValue(sql);
+
+    public static string Format(string sql) => DB.GetValue(sql);
+}
+
+public static partial class Marker131
+{
+    public static void Apply(Ffroshjadid form, System.Collections.Generic.List<string> items) => form.SetData(items);
+}

@@ -5,3 +5,32 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class SelfInstanceHolder021
+{
+    public static string Join(string a, string b, string c) => string.Concat(a, b, c);
+
+    public static string Concat(string a, string b, string c) => string.Concat(a, b, c);
+}
+
+public static partial class SelfInstanceHolder024
+{
+    public static Form Build(string faktor, string customer) => new Ffroshjadid_takhfifAx(faktor, customer);
+}
+
+public static partial class SelfInstanceHolder042
+{
+    public static DataGridViewCellCollection GetCells(DataGridViewRow row) => row.Cells;
+}
+
+public static partial class SelfInstanceHolder061
+{
+    public static DialogResult ShowMessage(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
+}
+
+public static partial class SelfInstanceHolder063
+{
+    public static string Format(string a, string b) => a + b;
+
+    public static string Concat(string a, string b) => a + b;
+}

@@ -1,0 +1,28 @@
+// The hidden-value readers under the names Ffroshjadid_takhfifAx uses (namespace A, two of them
+// hashed); each calls the stand-in in HiddenValues.cs.
+using Singletons;
+
+namespace A
+{
+    public static partial class Strings
+    {
+        public static string Get(int id) => StringResources.ReadString(id);
+    }
+
+    public static partial class Constants
+    {
+        public static int Int32(int id) => EmbeddedResourceReader.ReadInt32(id);
+
+        public static double Double(int id) => EmbeddedResourceReader.ReadDouble(id);
+    }
+
+    public static partial class ce05ad7f75af2f699ad1a4f09df4c8719
+    {
+        public static string c4c164daa17f96ee116af119bdeb03cda(int id) => StringResources.ReadString(id);
+    }
+
+    public static partial class c4d7f9883a87d23d06b08db33d11135a7
+    {
+        public static int c81453580618750392de87737a0526349(int id) => EmbeddedResourceReader.ReadInt32(id);
+    }
+}
