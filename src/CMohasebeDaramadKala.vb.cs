@@ -80,14 +80,12 @@ namespace FentaTec
                 else if (string.Equals(verify, "4.میانگین کل قیمت های خرید کالا"))
                 {
                     string Mymyin = modGeneral.EjraSqlAndReturnSingleValue("Select [Miangin] from Kala Where AutoID = " + IDkalaSql + " And [Miangin] Is Not null");
-                    // Stays 0 if no branch below assigns a value, which makes the profit the full
-                    // sale total.
                     double SPrice = Convert.ToDouble("0");
                     string[] getFifoandClearit;
                     double PriceLast;
                     double PriceFifo;
                     double SPriceTotal;
-                    if (Mymyin != "1.فرد برای اولین فروش به عنوان میانگین قیمت")
+                    if (Mymyin != "0")
                     {
                         SPrice = Math.Round(Convert.ToDouble(Mymyin));
                     }

@@ -46,6 +46,12 @@ namespace FentaTec.Tests
                     Cvariables._typeBardashAzAnbar = setting;
                     Assert.Equal(income, CMohasebeDaramadKala.Hesab("5", 12, "2", "500"));
                 }
+                // Without an average on record, the item's FIFO total, else its row price.
+                Cvariables._typeBardashAzAnbar = cases[2].Item1;
+                DB.ExecuteSQL("UPDATE Kala SET Miangin = NULL, TotalFromFifo = 140");
+                Assert.Equal("220", CMohasebeDaramadKala.Hesab("5", 12, "2", "500"));
+                DB.ExecuteSQL("UPDATE Kala SET TotalFromFifo = 0");
+                Assert.Equal("200", CMohasebeDaramadKala.Hesab("5", 12, "2", "500"));
                 Cvariables._typeBardashAzAnbar = cases[4].Item1;
                 CMohasebeDaramadKala.Hesab("5", 12, "2", "500");
                 Assert.Equal("10*2*0*0*100*0" + Environment.NewLine + Environment.NewLine + "=300", CMohasebeDaramadKala.TozihatGhimatKharid);
