@@ -1,4 +1,3 @@
-using HesabRagham.RP;
 using Singletons;
 using System;
 

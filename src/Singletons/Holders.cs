@@ -14,5 +14,18 @@ public static partial class Holder097
 
 // Forms of other issues' files, or not known: they create nothing until they are joined.
 public static partial class Holder0192 { public static Form Create() => null; }
+
 public static partial class Holder021 { public static Form Create() => null; }
+
 public static partial class Holder0632 { public static Form Create() => null; }
+
+public static partial class Holder042
+{
+    // Asks and deletes the line, answering in Cvariables.ReturnMsg: the alert form FAlertMsg of another issue; joined after merging.
+    public static void Ask(string table, string id) { }
+}
+
+public static partial class Holder1402
+{
+    public static void SetText(Control control, Color color) => control.ForeColor = color;
+}

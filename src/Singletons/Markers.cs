@@ -30,3 +30,28 @@ public static partial class Marker140
 
 // A form of another issue's files, or not known: it creates nothing until it is joined.
 public static partial class Marker003 { public static Form Create() => null; }
+
+public static partial class Marker043
+{
+    public static void Mark(string customer, string az, string ta) => Caccounting.HesabPardakhtiBaghi(customer, az, ta);
+}
+
+public static partial class Marker079
+{
+
+    public static void Assign(Control control, string text) => control.Text = text;
+}
+
+public static partial class Marker088
+{
+    public static string Encode(string sql) => DB.GetValue(sql);
+
+    public static string Execute(string sql) => DB.GetValue(sql);
+
+    public static string Format(string sql) => DB.GetValue(sql);
+}
+
+public static partial class Marker131
+{
+    public static void Apply(Ffroshjadid form, System.Collections.Generic.List<string> items) => form.SetData(items);
+}

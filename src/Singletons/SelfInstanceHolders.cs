@@ -24,4 +24,29 @@ public static partial class SelfInstanceHolder019
 
 // Forms of other issues' files, or not known: they create nothing until they are joined.
 public static partial class SelfInstanceHolder010 { public static Form Create() => null; }
+
 public static partial class SelfInstanceHolder116 { public static Form Create(string caption, string text, string note, string yes, string no) => null; }
+
+public static partial class SelfInstanceHolder021
+{
+    public static string Join(string a, string b, string c) => string.Concat(a, b, c);
+
+    public static string Concat(string a, string b, string c) => string.Concat(a, b, c);
+}
+
+public static partial class SelfInstanceHolder024
+{
+    public static Form Build(string faktor, string customer) => new Ffroshjadid_takhfifAx(faktor, customer);
+}
+
+public static partial class SelfInstanceHolder061
+{
+    public static DialogResult ShowMessage(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
+}
+
+public static partial class SelfInstanceHolder063
+{
+    public static string Format(string a, string b) => a + b;
+
+    public static string Concat(string a, string b) => a + b;
+}

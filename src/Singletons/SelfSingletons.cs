@@ -36,5 +36,35 @@ public static partial class SelfSingleton117
 
 // Forms and jobs of other issues' files, or not known: they do nothing until they are joined.
 public static partial class SelfSingleton106 { public static Form Create() => null; }
+
 public static partial class SelfSingleton122 { public static Form Create() => null; }
+
 public static partial class SelfSingleton006 { public static void Invoke(string document) { } }
+
+public static partial class SelfSingleton004
+{
+    public static void Write(string sql, ComboBox combo) => DB.FillCombo(sql, combo);
+
+    public static void Fill(string sql, ComboBox combo) => DB.FillCombo(sql, combo);
+}
+
+public static partial class SelfSingleton006
+{
+    // Prints the invoice: its print job belongs to another issue; joined after merging.
+    public static void Open(string faktor) { }
+}
+
+public static partial class SelfSingleton060
+{
+
+    public static void Close(Form form) => form.Close();
+
+    public static void Prepare(Form form) => form.Close();
+}
+
+public static partial class SelfSingleton073
+{
+    public static string[] Write(string sql) => DB.GetDtRow(sql);
+
+    public static string[] Split(string sql) => DB.GetDtRow(sql);
+}

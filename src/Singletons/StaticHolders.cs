@@ -18,3 +18,10 @@ public static partial class StaticHolder016
 
 // A form of another issue's files, or not known: it creates nothing until it is joined.
 public static partial class StaticHolder037 { public static Form Create() => null; }
+
+public static partial class StaticHolder016
+{
+    public static void Write(string sql, DataGridView grid, string layout, int count) => DB.FillGrid(sql, grid);
+
+    public static void Fill(string sql, DataGridView grid, string layout, int count) => DB.FillGrid(sql, grid);
+}
