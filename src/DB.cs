@@ -137,6 +137,11 @@ namespace FentaTec
         public static DataTable FillTable(string sql) => DB.GetDataTable(sql);
     }
 
+    public static class SqlCe
+    {
+        public static DataTable ExecDtSql(string sql) => DB.GetDataTable(sql);
+    }
+
     public static class Dbl
     {
         public static string[] GetFldValue(string sql) => DB.GetDtRow(sql);

@@ -1,5 +1,5 @@
 using System;
-using CSendInvocieMoadian;
+using static FentaTec.CSendInvocieMoadian;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

@@ -282,7 +282,7 @@ namespace FentaTec
 			this.cSButton2.BackColor = SingletonHolder1253.Get();
 			this.cSButton2.Cursor = Sentinel21.Get();
 			this.cSButton2.Font = new Font(StringResources.ReadString(34393), EmbeddedResourceReader.ReadSingle(71916), (FontStyle)EmbeddedResourceReader.ReadInt32(71920));
-			this.cSButton2.Image = (Image)componentResourceManager.GetObject(StringResources.ReadString(107278));
+			this.cSButton2.Image = Properties.Resources.FfieldsShow_cSButton2;
 			this.cSButton2.Location = new Point(EmbeddedResourceReader.ReadInt32(71924), EmbeddedResourceReader.ReadInt32(71928));
 			this.cSButton2.Name = StringResources.ReadString(107311);
 			this.cSButton2.ShowBorder = EmbeddedResourceReader.ReadInt32(71932) != 0;
@@ -294,7 +294,7 @@ namespace FentaTec
 			this.cSButton3.BackColor = SingletonHolder1253.Get();
 			this.cSButton3.Cursor = Sentinel21.Get();
 			this.cSButton3.Font = new Font(StringResources.ReadString(34393), EmbeddedResourceReader.ReadSingle(71956), (FontStyle)EmbeddedResourceReader.ReadInt32(71960));
-			this.cSButton3.Image = (Image)componentResourceManager.GetObject(StringResources.ReadString(107332));
+			this.cSButton3.Image = Properties.Resources.FfieldsShow_cSButton3;
 			this.cSButton3.Location = new Point(EmbeddedResourceReader.ReadInt32(71964), EmbeddedResourceReader.ReadInt32(71968));
 			this.cSButton3.Name = StringResources.ReadString(107369);
 			this.cSButton3.ShowBorder = EmbeddedResourceReader.ReadInt32(71972) != 0;
@@ -306,7 +306,7 @@ namespace FentaTec
 			this.cSButton5.BackColor = SingletonHolder1253.Get();
 			this.cSButton5.Cursor = Sentinel21.Get();
 			this.cSButton5.Font = new Font(StringResources.ReadString(34393), EmbeddedResourceReader.ReadSingle(71996), (FontStyle)EmbeddedResourceReader.ReadInt32(72000));
-			this.cSButton5.Image = (Image)componentResourceManager.GetObject(StringResources.ReadString(107394));
+			this.cSButton5.Image = Properties.Resources.FfieldsShow_cSButton5;
 			this.cSButton5.Location = new Point(EmbeddedResourceReader.ReadInt32(72004), EmbeddedResourceReader.ReadInt32(72008));
 			this.cSButton5.Name = StringResources.ReadString(107445);
 			this.cSButton5.ShowBorder = EmbeddedResourceReader.ReadInt32(72012) != 0;
@@ -318,7 +318,7 @@ namespace FentaTec
 			this.cSButton6.BackColor = SingletonHolder1253.Get();
 			this.cSButton6.Cursor = Sentinel21.Get();
 			this.cSButton6.Font = new Font(StringResources.ReadString(34393), EmbeddedResourceReader.ReadSingle(72036), (FontStyle)EmbeddedResourceReader.ReadInt32(72040));
-			this.cSButton6.Image = (Image)componentResourceManager.GetObject(StringResources.ReadString(107484));
+			this.cSButton6.Image = Properties.Resources.FfieldsShow_cSButton6;
 			this.cSButton6.Location = new Point(EmbeddedResourceReader.ReadInt32(72044), EmbeddedResourceReader.ReadInt32(72048));
 			this.cSButton6.Name = StringResources.ReadString(107527);
 			this.cSButton6.ShowBorder = EmbeddedResourceReader.ReadInt32(72052) != 0;

@@ -1,4 +1,3 @@
-using FentaTec.Singletons;
 using Singletons;
 using System;
 using System.ComponentModel;

@@ -42,7 +42,7 @@ namespace FentaTec
             this.Lvw_HD_F.BackColor = System.Drawing.Color.Transparent;
             this.Lvw_HD_F.Cursor = System.Windows.Forms.Cursors.Default;
             this.Lvw_HD_F.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.Lvw_HD_F.Image = ((System.Drawing.Image)(resources.GetObject("Lvw_HD_F.Image")));
+            this.Lvw_HD_F.Image = global::FentaTec.Properties.Resources.Fprint_Lvw_HD_F;
             this.Lvw_HD_F.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Lvw_HD_F.Location = new System.Drawing.Point(445, 9);
             this.Lvw_HD_F.Name = "Lvw_HD_F";
@@ -71,7 +71,7 @@ namespace FentaTec
             // pbPrint
             // 
             this.pbPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
-            this.pbPrint.Image = ((System.Drawing.Image)(resources.GetObject("pbPrint.Image")));
+            this.pbPrint.Image = global::FentaTec.Properties.Resources.Fprint_pbPrint;
             this.pbPrint.Location = new System.Drawing.Point(126, 20);
             this.pbPrint.Name = "pbPrint";
             this.pbPrint.Size = new System.Drawing.Size(21, 22);
@@ -86,7 +86,7 @@ namespace FentaTec
             this.Lvw_HD_L.BackColor = System.Drawing.Color.Transparent;
             this.Lvw_HD_L.Cursor = System.Windows.Forms.Cursors.Default;
             this.Lvw_HD_L.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F);
-            this.Lvw_HD_L.Image = ((System.Drawing.Image)(resources.GetObject("Lvw_HD_L.Image")));
+            this.Lvw_HD_L.Image = global::FentaTec.Properties.Resources.Fprint_Lvw_HD_L;
             this.Lvw_HD_L.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.Lvw_HD_L.Location = new System.Drawing.Point(1070, 19);
             this.Lvw_HD_L.Name = "Lvw_HD_L";

@@ -2,7 +2,7 @@ namespace FentaTec
 {
     public partial class Fprint : FInheritance
     {
-        private Microsoft.Reporting.WinForms.ReportViewer reportViewer;
+        private Microsoft.Reporting.WinForms.ReportViewer reportViewer => CrystalViewer_Print;
         private System.Windows.Forms.Label headerLabel;
         private System.Windows.Forms.Label footerLabel;
         private System.Windows.Forms.PictureBox logoPictureBox;

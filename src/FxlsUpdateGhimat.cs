@@ -218,14 +218,14 @@ namespace FentaTec
             btnReadDanesh.Click += new EventHandler(btnReadDanesh_Click_1);
             pageNavigator1.BackColor = Color.Transparent;
             pageNavigator1.Font = new Font("Tahoma", 10F);
-            pageNavigator1.Image = (Image)resources.GetObject("pageNavigator1.Image");
+            pageNavigator1.Image = Properties.Resources.FxlsUpdateGhimat_pageNavigator1;
             pageNavigator1.ImageAlign = ContentAlignment.MiddleRight;
             pageNavigator1.Location = new Point(12, 12);
             pageNavigator1.Name = "pageNavigator1";
             pageNavigator1.Radius = 5;
             pageNavigator1.Size = new Size(560, 40);
             pageNavigator1.TabIndex = 1;
-            pageNavigator1.Text = resources.GetString("pageNavigator1.Text");
+            pageNavigator1.Text = Properties.Resources.FxlsUpdateGhimat_pageNavigator1_Text;
             pageNavigator1.TextAlign = ContentAlignment.MiddleCenter;
             panel1.BackColor = Color.FromArgb(230, 230, 230);
             panel1.Controls.Add(btnro);

@@ -4,8 +4,13 @@
 // database is the file <Initial Catalog>.db in the program's folder, created from
 // Database/schema.sql there when it is missing. Of the given SQL only what SQLite lacks is
 // mapped: ISNULL(a,b), CSTR(x), TOP n, and ? placeholders bound by position (@names bind by name).
+// An Excel connection string (Extended Properties="Excel …", the Jet and ACE providers' form) opens
+// the workbook through ClosedXML (.xlsx): each sheet is a table named "<sheet>$" in an in-memory
+// SQLite database, its first row the column names (HDR=YES).
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using ClosedXML.Excel;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -21,10 +26,17 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         internal readonly SqliteConnection Sqlite;
-        readonly string file;
+        readonly string file, workbook;
 
         public OleDbConnection(string connectionString)
         {
+            var excel = Regex.Match(connectionString, "Data Source=([^;]+);.*Extended Properties=\"?Excel", RegexOptions.IgnoreCase);
+            if (excel.Success)
+            {
+                workbook = excel.Groups[1].Value;
+                Sqlite = new SqliteConnection("Data Source=:memory:");
+                return;
+            }
             var catalog = Regex.Match(connectionString, "Initial Catalog=([^;]+)", RegexOptions.IgnoreCase);
             if (!catalog.Success)
                 throw new NotSupportedException("Only the program's own database can be opened here.");
@@ -34,10 +46,40 @@ namespace System.Data.OleDb
 
         public void Open()
         {
+            if (workbook != null)
+            {
+                OpenWorkbook();
+                return;
+            }
             bool create = !File.Exists(file);
             Sqlite.Open();
             if (create)
                 new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "schema.sql")), Sqlite).ExecuteNonQuery();
+        }
+
+        void OpenWorkbook()
+        {
+            Sqlite.Open();
+            using (var book = new XLWorkbook(workbook))
+                foreach (var sheet in book.Worksheets)
+                {
+                    var rows = sheet.RangeUsed()?.Rows().ToList();
+                    if (rows == null)
+                        continue;
+                    var columns = rows[0].Cells().Select(c => "[" + c.GetString() + "]").ToList();
+                    string table = "[" + sheet.Name + "$]";
+                    new SqliteCommand("CREATE TABLE " + table + " (" + string.Join(", ", columns) + ")", Sqlite).ExecuteNonQuery();
+                    foreach (var row in rows.Skip(1))
+                    {
+                        var insert = new SqliteCommand("INSERT INTO " + table + " VALUES (" + string.Join(", ", columns.Select(c => "?")) + ")", Sqlite);
+                        for (int i = 1; i <= columns.Count; i++)
+                        {
+                            var value = row.Cell(i).Value;
+                            insert.Parameters.Add(new SqliteParameter(null, value.IsBlank ? null : value.IsNumber ? value.GetNumber() : (object)value.ToString()));
+                        }
+                        insert.ExecuteNonQuery();
+                    }
+                }
         }
 
         public void Close() => Sqlite.Close();

@@ -5,3 +5,17 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class Marker088
+{
+    public static string Invoke(string sql) => DB.GetValue(sql);
+
+    public static string GetValue(string sql) => DB.GetValue(sql);
+
+    public static string Convert(string sql) => DB.GetValue(sql);
+}
+
+public static partial class Marker079
+{
+    public static void SetText(Control control, string text) => control.Text = text;
+}
