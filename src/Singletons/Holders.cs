@@ -29,3 +29,14 @@ public static partial class Holder1402
 {
     public static void SetText(Control control, Color color) => control.ForeColor = color;
 }
+
+public static partial class Holder0272
+{
+    public static void Set(LabelControl label, bool value) => label.RightToLeftLayout = value;
+}
+
+// The settings dialog it opens can't be told from its call sites.
+public static partial class Holder063
+{
+    public static Form Create() => null;
+}

@@ -125,8 +125,6 @@ public static partial class InstanceHolder41 { public static void Create(string 
 
 public static partial class InstanceHolder1143 { public static void Run(string person, string from, string to) { } }
 
-public static partial class InstanceHolder014 { public static void Run(string person, string from, string to, string kind) { } }
-
 public static partial class InstanceHolder0033
 {
     public static Color GetMessage() => Color.Green;
@@ -184,4 +182,33 @@ public static partial class InstanceHolder76
 public static partial class InstanceHolder79
 {
     public static Form Build(string faktor, string idRecord, string customer) => new Ffroshjadid_takhfifAx(faktor, idRecord, customer);
+}
+
+public static partial class InstanceHolder0545
+{
+    public static void SetWidth(DataGridViewColumn column, int width) => column.Width = width;
+}
+
+public static partial class InstanceHolder089
+{
+    public static DataGridViewRowCollection GetTable(DataGridView grid) => grid.Rows;
+}
+
+public static partial class InstanceHolder28
+{
+    public static void Set(Label label, Image image) => label.Image = image;
+}
+
+
+
+// The form it opens can't be told from its call site.
+public static partial class InstanceHolder443
+{
+    public static Form Create() => null;
+}
+
+// The customer statement it prints can't be told from its call sites (Venus, FmoeinFrosh.4).
+public static partial class InstanceHolder014
+{
+    public static void Run(string customer, string from, string to, string kind) { }
 }

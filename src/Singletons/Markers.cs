@@ -55,3 +55,11 @@ public static partial class Marker131
 {
     public static void Apply(Ffroshjadid form, System.Collections.Generic.List<string> items) => form.SetData(items);
 }
+
+public static partial class Marker088
+{
+
+    public static string GetValue(string sql) => DB.GetValue(sql);
+
+    public static string Convert(string sql) => DB.GetValue(sql);
+}

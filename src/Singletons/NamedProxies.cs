@@ -159,8 +159,6 @@ public static partial class HeaderSelectionColor
 }
 
 // Forms and print jobs of other issues' files, or not known: they do nothing until they are joined.
-public static partial class DialogButtonsProvider { public static Form Create() => null; }
-
 public static partial class PrintPromptText { public static Form Create() => null; }
 
 public static partial class InlineHandler { public static Form Create() => null; }
@@ -201,7 +199,6 @@ public static partial class EntryFormFactory
 public static partial class ExceptionTextBuilder
 {
     // The program's message form of another issue; joined after merging.
-    public static Form Build(string title, string text, string detail, string kind) => null;
 }
 
 public static partial class FjordHolder
@@ -257,4 +254,36 @@ public static partial class VisibilitySetter
     public static void Load(Control control, bool visible) => control.Visible = visible;
 
     public static void Set(Control control, bool visible) => control.Visible = visible;
+}
+
+// The report viewer that report callers open after setting Cvariables._ReportTable and _ReportQuery.
+public static partial class DialogButtonsProvider
+{
+    public static Form Create() => new Fprint();
+
+    public static Form Get() => new Fprint();
+}
+
+public static partial class DoubleParser
+{
+
+    public static double Invoke(string value) => Convert.ToDouble(value);
+}
+
+
+public static partial class ControlWidth
+{
+    public static int GetWidth(Control control) => control.Width;
+}
+
+
+public static partial class ExceptionTextBuilder
+{
+    public static Form Build(string text, string caption, string kind, string answer) => CMessage.Create(kind, text, caption, answer, null);
+}
+
+
+public static partial class KeyFormatter
+{
+    public static string Join(string a, string b) => string.Concat(a, b);
 }

@@ -50,3 +50,4 @@ public static partial class SelfInstanceHolder063
 
     public static string Concat(string a, string b) => a + b;
 }
+

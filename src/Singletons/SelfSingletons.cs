@@ -68,3 +68,18 @@ public static partial class SelfSingleton073
 
     public static string[] Split(string sql) => DB.GetDtRow(sql);
 }
+
+public static partial class SelfSingleton060
+{
+    public static void Restore(FBlakUi backdrop) => backdrop.Close();
+}
+
+public static partial class SelfSingleton073
+{
+    public static string[] Read(string sql) => DB.GetDtRow(sql);
+
+    public static string[] GetRow(string sql) => DB.GetDtRow(sql);
+
+
+    public static string[] Fetch(string sql) => DB.GetDtRow(sql);
+}

@@ -25,3 +25,22 @@ public static partial class StaticHolder016
 
     public static void Fill(string sql, DataGridView grid, string layout, int count) => DB.FillGrid(sql, grid);
 }
+
+public static partial class StaticHolder119
+{
+    public static void Set(MaskedTextBox box, string mask) => box.Mask = mask;
+}
+
+// Fills the grid with the query's rows, ordered by sortField (descending when direction is 1).
+public static partial class StaticHolder016
+{
+    public static void LoadByColumns(string sql, DataGridView grid, string sortField, int direction)
+    {
+        grid.Rows.Clear();
+        var rows = DB.GetDataTable(sql).DefaultView;
+        rows.Sort = sortField == "" ? "" : sortField + (direction == 1 ? " DESC" : "");
+        foreach (System.Data.DataRowView row in rows)
+            grid.Rows.Add(row.Row.ItemArray);
+    }
+
+}
