@@ -122,7 +122,7 @@ namespace FentaTec
 
             try
             {
-                string url = CApiServer.BaseUrl + "/requestsmanager/api/v2/invoice";
+                string url = Cvariables._MoadianApiUrl + "/requestsmanager/api/v2/invoice";
                 var client = new HttpClient();
                 // The camel-case policy sends every property with a lower-case first letter, for
                 // example Token as "token" and Unit as "unit".
@@ -134,10 +134,10 @@ namespace FentaTec
                 // and the response's names must match APIReturnJson exactly.
                 APIReturnJson jsonObj = JsonSerializer.Deserialize<APIReturnJson>(raw);
 
-                if (jsonObj.success)
+                if (jsonObj.status)
                 {
-                    string referenceId = jsonObj.referenceId;
-                    string uid = jsonObj.uid;
+                    string referenceId = jsonObj.referenceNumber;
+                    string uid = jsonObj.tax_id;
                     // Cleared first so that only this invoice's tracking values are present when
                     // the report below reads them.
                     DB.MyDictionary.Clear();
@@ -169,7 +169,7 @@ namespace FentaTec
             string json = JsonSerializer.Serialize(request, new JsonSerializerOptions { PropertyNamingPolicy = JsonNamingPolicy.CamelCase });
             var content = new StringContent(json, Encoding.UTF8, "application/json");
             var client = new HttpClient();
-            string url = CApiServer.BaseUrl + "/req/api/v2/UpdateServerCheck";
+            string url = Cvariables._MoadianApiUrl + "/req/api/v2/UpdateServerCheck";
 
             var response = await client.PostAsync(url, content);
             var raw = await response.Content.ReadAsStringAsync();

@@ -95,6 +95,11 @@ namespace FentaTec
         public static string _typeBardashAzAnbar;
         public static string _typeMohasebeSarmaye;
         public static string pTypeNafar;
+        public static int LoadingFormHeight;
+        public static string _MoadianApiUrl = System.Configuration.ConfigurationManager.AppSettings["MoadianApiUrl"] ?? "";
+        public static string _ModianToken;
+        public static string _MoadianUserName;
+        public static string _MoadianTax_ID;
 
         static Cvariables()
         {
@@ -165,7 +170,7 @@ namespace FentaTec
             // are the only remote endpoints set by default.
             _webSite = System.Configuration.ConfigurationManager.AppSettings["webSite"] ?? "https://accounting-app.example";
             // The query string ends at "Bar=", so callers append the parameter value directly.
-            _JsonWebApi = "https://webapi.example/Service?Bar=";
+            _JsonWebApi = System.Configuration.ConfigurationManager.AppSettings["JsonWebApi"] ?? "https://webapi.example/Service?Bar=";
             _Userlicense = "";
             _UserSerial = "";
             ReminderAdditionalFields = "";

@@ -235,7 +235,7 @@ namespace FentaTec
         {
             try
             {
-                if (e.ColumnIndex == 0)
+                if (e.ColumnIndex == 10)
                 {
                     //گزارش جزییات درخواست مودیان
                     string Rr = Cstr.ToStr(grid_SendInvoice.CurrentRow.Cells[0].Value);
@@ -254,7 +254,7 @@ namespace FentaTec
                     Task<ApiResponse> x = CheckAsync(Cvariables._ModianToken, Cvariables._MoadianUserName, Whilt);
                 }
 
-                if (e.ColumnIndex == 1)
+                if (e.ColumnIndex == 11)
                 {
                     try
                     {

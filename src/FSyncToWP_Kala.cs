@@ -111,7 +111,7 @@ namespace FentaTec
         {
             try
             {
-                Cfnc.Wait(Cvars.LoadingFormHeight);
+                Cfnc.Wait(Cvariables.LoadingFormHeight);
             }
             catch
             {
@@ -155,7 +155,7 @@ namespace FentaTec
         {
             try
             {
-                string Response = Cfnc.GetResponse(_Post + ReadString(98799) + Row2Skip.ToString());
+                string Response = Cjson_Array.HttpGetString(_Post + ReadString(98799) + Row2Skip.ToString());
 
                 if (Response != "")
                 {

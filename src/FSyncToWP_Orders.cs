@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Threading;
 using Newtonsoft.Json;
 using Singletons;
-using FentaTec.Singletons;
 
 namespace FentaTec
 {

@@ -12,7 +12,7 @@ namespace Stubs
     public class LocalSite : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
-        readonly Dictionary<string, Func<HttpListenerRequest, string>> pages = new Dictionary<string, Func<HttpListenerRequest, string>>();
+        protected readonly Dictionary<string, Func<HttpListenerRequest, string>> pages = new Dictionary<string, Func<HttpListenerRequest, string>>();
 
         /// <summary>The address the program's setting points at, ending in "/".</summary>
         public string Url { get; }

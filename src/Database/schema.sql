@@ -8,3 +8,8 @@ CREATE TABLE FKHARID (Id INTEGER PRIMARY KEY, KalaId INTEGER, Faktor INTEGER, Te
 CREATE TABLE kharid (ID INTEGER PRIMARY KEY, KALA_ID INTEGER, FAKTOR INTEGER, TEDAD REAL, VAHED TEXT, FI REAL, KARID INTEGER);
 CREATE TABLE fakharid (NUM1 INTEGER PRIMARY KEY, TARIKH TEXT);
 CREATE TABLE Kala (AutoID INTEGER PRIMARY KEY, Name TEXT, Kode_Kala TEXT, Vahed TEXT, GhSS REAL, Mojodi REAL);
+-- FSendInvoiceMoadian fills its grid's columns in order from SELECT * FROM invfact (the invoice's
+-- Code first), and reads Moadian_Invoice_Details' reference number as its third column.
+CREATE TABLE invfact (Code TEXT, Send_Status TEXT, Tm_Date2 TEXT, Tmdid TEXT, Name TEXT, Family TEXT, MCUST_ID TEXT, CodeShamoli TEXT, Moadian_Status TEXT);
+CREATE TABLE Moadian_Invoice_Details (ID INTEGER PRIMARY KEY, IDinv TEXT, ReferenceNumber TEXT, TaxId TEXT, Status TEXT);
+CREATE TABLE M_CUST (MCUST_ID TEXT);

@@ -5,3 +5,41 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class Holder097
+{
+    public static bool AreEqual(string a, string b) => a == b;
+}
+
+public static partial class Holder104
+{
+    public static Image Get() => FentaTec.Properties.Resources.Online;
+}
+
+public static partial class Holder1402
+{
+    public static void SetForeColor(Control control, Color color) => control.ForeColor = color;
+}
+
+public static partial class Holder144
+{
+    public static void SetTabIndex(Control control, int index) => control.TabIndex = index;
+}
+
+public static partial class Holder0272
+{
+    public static void SetAutoSize(LabelControl label, bool value) => label.Rounded = value;
+
+    public static void Apply(LabelControl label, bool value) => label.Rounded = value;
+}
+
+public static partial class Holder0282
+{
+    // TileExit's dialog: nothing tells which form it is.
+    public static Form Get() => null;
+}
+
+public static partial class Holder064
+{
+    public static Color Invoke() => SystemColors.WindowText;
+}

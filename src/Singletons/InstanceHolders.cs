@@ -5,3 +5,168 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class InstanceHolder0702
+{
+    public static Color Get() => Color.White;
+
+    public static Color GetColor() => Color.White;
+
+    public static Color Invoke() => Color.White;
+}
+
+public static partial class InstanceHolder0445
+{
+    public static Color Get() => Color.Black;
+
+    public static Color Invoke() => Color.Black;
+}
+
+public static partial class InstanceHolder0033
+{
+    // The status labels' colour can't be told from its call sites: Empty takes the parent's.
+    public static Color Get() => Color.Empty;
+}
+
+public static partial class InstanceHolder0713
+{
+    public static Color Invoke() => SystemColors.Window;
+}
+
+public static partial class InstanceHolder0922
+{
+    public static Color Invoke() => SystemColors.Control;
+}
+
+public static partial class InstanceHolder0243
+{
+    public static string Fetch(string url) => Cjson_Array.HttpGetString(url);
+
+    public static string Invoke(string url) => Cjson_Array.HttpGetString(url);
+}
+
+public static partial class InstanceHolder0322
+{
+    public static string Remove(string text, int start, int count) => text.Remove(start, count);
+}
+
+public static partial class InstanceHolder0935
+{
+    public static bool AreDifferent(string a, string b) => a != b;
+}
+
+public static partial class InstanceHolder0662
+{
+    /// <summary>The wait dialog shown while Cvariables.showWait holds.</summary>
+    public static Form Get() => new FWait();
+
+    public static Form Invoke() => new FWait();
+}
+
+public static partial class InstanceHolder0792
+{
+    public static void Start(System.Threading.Thread thread) => thread.Start();
+}
+
+public static partial class InstanceHolder473
+{
+    public static object Invoke(Control control, Delegate method) => control.Invoke(method);
+}
+
+public static partial class InstanceHolder4
+{
+    public static void Run(FSyncToWP form, string url) => form.GetDataUpdatePrice(url);
+}
+
+public static partial class InstanceHolder5
+{
+    // TileUpdateQty's dialog: nothing tells which form it is.
+    public static Form Get() => null;
+}
+
+public static partial class InstanceHolder1426
+{
+    // TileSetting's dialog: nothing tells which form it is.
+    public static Form Get() => null;
+}
+
+public static partial class InstanceHolder111
+{
+    public static System.ComponentModel.ComponentResourceManager Create(Type type) => new System.ComponentModel.ComponentResourceManager(type);
+}
+
+public static partial class InstanceHolder0195
+{
+    public static void SetFont(Control control, Font font) => control.Font = font;
+}
+
+public static partial class InstanceHolder0864
+{
+    public static void SetSize(Control control, Size size) => control.Size = size;
+}
+
+public static partial class InstanceHolder28
+{
+    public static void SetImage(Label label, Image image) => label.Image = image;
+
+    public static void Apply(Label label, Image image) => label.Image = image;
+}
+
+public static partial class InstanceHolder27
+{
+    public static void ResumeLayout(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+
+    public static void ResumeFormLayout(Form form, bool performLayout) => form.ResumeLayout(performLayout);
+}
+
+public static partial class InstanceHolder1023
+{
+    public static void SetAutoScaleDimensions(ContainerControl control, SizeF value) => control.AutoScaleDimensions = value;
+}
+
+public static partial class InstanceHolder0335
+{
+    public static void SetAutoScaleMode(ContainerControl control, AutoScaleMode value) => control.AutoScaleMode = value;
+}
+
+public static partial class InstanceHolder0402
+{
+    public static void SetClientSize(Form form, Size size) => form.ClientSize = size;
+}
+
+public static partial class InstanceHolder0015
+{
+    public static void Apply(DataGridView grid, DataGridViewCellEventHandler handler) => grid.CellDoubleClick += handler;
+}
+
+public static partial class InstanceHolder0434
+{
+    public static void AddEntry(MyDictionary dictionary, string key, object value) => dictionary.Add(key, value);
+}
+
+public static partial class InstanceHolder0235
+{
+    public static void Add(System.Collections.Generic.List<string> list, string item) => list.Add(item);
+}
+
+public static partial class InstanceHolder1012
+{
+    public static object[] GetItems(System.Data.DataRow row) => row.ItemArray;
+}
+
+public static partial class InstanceHolder1026
+{
+    // The call it wraps can't be told from its one call site; the step that reads it is skipped.
+    public static string[] GetParts() => new string[0];
+}
+
+public static partial class InstanceHolder1126
+{
+    /// <summary>Runs each statement of the list.</summary>
+    public static void ExecuteAll(System.Collections.Generic.List<string> statements) => statements.ForEach(s => DB.ExecuteSQL(s));
+}
+
+public static partial class InstanceHolder1185
+{
+    public static System.IO.DirectoryInfo GetDirectory(string path) => new System.IO.DirectoryInfo(path);
+}

@@ -5,3 +5,209 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class ConnectionFactory
+{
+    public static System.Data.OleDb.OleDbConnection Create(string connectionString) => new System.Data.OleDb.OleDbConnection(connectionString);
+}
+
+public static partial class ConnectionOpener
+{
+    public static void Open(System.Data.OleDb.OleDbConnection connection) => connection.Open();
+}
+
+public static partial class ConnectionCloser
+{
+    public static void Close(System.Data.OleDb.OleDbConnection connection) => connection.Close();
+}
+
+public static partial class CommandFactory
+{
+    public static System.Data.OleDb.OleDbCommand Create(string sql, System.Data.OleDb.OleDbConnection connection) => new System.Data.OleDb.OleDbCommand(sql, connection);
+}
+
+public static partial class ReaderFactory
+{
+    public static System.Data.OleDb.OleDbDataReader Execute(System.Data.OleDb.OleDbCommand command) => command.ExecuteReader();
+}
+
+public static partial class ReaderAdvancer
+{
+    public static bool Read(System.Data.OleDb.OleDbDataReader reader) => reader.Read();
+}
+
+public static partial class ReaderValuesFiller
+{
+    public static int Fill(System.Data.OleDb.OleDbDataReader reader, object[] values) => reader.GetValues(values);
+}
+
+public static partial class ControlCollectionAccessor
+{
+    public static Control.ControlCollection Of(Control control) => control.Controls;
+
+    public static Control.ControlCollection OfForm(Form form) => form.Controls;
+}
+
+public static partial class ControlEnabler
+{
+    public static void SetEnabled(Control control, bool value) => control.Enabled = value;
+}
+
+public static partial class DialogHostFactory
+{
+    public static FBlakUi Create() => new FBlakUi();
+}
+
+public static partial class DictionaryClearer
+{
+    public static void Load(MyDictionary dictionary) => dictionary.Clear();
+}
+
+public static partial class HarborCache
+{
+    public static void Load(MyDictionary dictionary) => dictionary.Clear();
+}
+
+public static partial class DictionaryWriter
+{
+    public static void AddEntry(MyDictionary dictionary, string key, object value) => dictionary.Add(key, value);
+}
+
+public static partial class IrisLocker
+{
+    public static void SetFlatStyle(Control control, Cursor cursor) => control.Cursor = cursor;
+}
+
+public static partial class KeyFormatter
+{
+    public static string Combine(string a, string b) => string.Concat(a, b);
+}
+
+public static partial class RecordIdQuery
+{
+    public static string Concat(string a, string b, string c, string d) => string.Concat(a, b, c, d);
+}
+
+public static partial class api
+{
+    public static string PostGetResult(string a, string b, string c, string d) => string.Concat(a, b, c, d);
+}
+
+public static partial class QueryBuilder
+{
+    public static string Build(string[] parts) => string.Concat(parts);
+}
+
+public static partial class LayoutPerformer
+{
+    public static void Perform(Control control) => control.PerformLayout();
+}
+
+public static partial class MainFilter
+{
+    public static void SetRightToLeft(Control control, RightToLeft value) => control.RightToLeft = value;
+}
+
+public static partial class PanelFactory
+{
+    public static Panel Create() => new Panel();
+}
+
+public static partial class TempRegistry
+{
+    public static void SetMargin(Control control, Padding value) => control.Margin = value;
+}
+
+public static partial class ValueConverter
+{
+    public static string ToText(object value) => Convert.ToString(value);
+}
+
+public static partial class DoubleParser
+{
+    public static double Parse(string text) => Convert.ToDouble(text);
+}
+
+public static partial class BirchVault
+{
+    public static void Apply(ComboBox combo, EventHandler handler) => combo.SelectedIndexChanged += handler;
+}
+
+public static partial class ColorSource
+{
+    public static Color Invoke() => SystemColors.HighlightText;
+}
+
+public static partial class CachedHandler
+{
+    // The customer column's colour can't be told from its call site: Empty takes the grid's.
+    public static Color Invoke() => Color.Empty;
+}
+
+public static partial class CedarCrate
+{
+    /// <summary>Today's Persian date, as yyyy/MM/dd.</summary>
+    public static string Invoke()
+    {
+        var calendar = new System.Globalization.PersianCalendar();
+        DateTime now = DateTime.Now;
+        return $"{calendar.GetYear(now):0000}/{calendar.GetMonth(now):00}/{calendar.GetDayOfMonth(now):00}";
+    }
+
+    public static string GetValue() => Invoke();
+}
+
+public static partial class KeyEncoder
+{
+    public static string Invoke(string sql) => DB.GetValue(sql);
+}
+
+public static partial class FlagSetter
+{
+    public static void Invoke(string table, bool flag) => DB.InsertRecord(table, flag);
+}
+
+public static partial class FReadOfReg
+{
+    public static string[] ReadArrStrAuto(string sql) => DB.GetDtRow(sql);
+}
+
+public static partial class FInvoke
+{
+    public static IAsyncResult UI(Control control, MethodInvoker job) => control.BeginInvoke(job);
+}
+
+public static partial class FAutoWindowSize
+{
+    public static void SetRowHeight(DataGridView grid) => grid.FastAutoSizeCols();
+}
+
+public static partial class FFormHeight
+{
+    public static void SetFormHeight(Form form, int height) => Cv.FixSizeForm(form, height);
+}
+
+public static partial class ExceptionTextBuilder
+{
+    public static Form Build(string text, string caption, string detail, string kind) => new FMessage(text, caption, detail, kind);
+
+    public static Form Invoke(string text, string caption, string detail, string kind) => new FMessage(text, caption, detail, kind);
+}
+
+public static partial class FjordTray
+{
+    // The call it wraps on the downloaded order list can't be told from its one call site.
+    public static void Invoke(System.Collections.Generic.List<OrderItemData> orders) { }
+}
+
+public static partial class OrderSyncAction
+{
+    // What runs for the customer after an imported order can't be told from its one call site.
+    public static void Invoke(string customerCode) { }
+}
+
+public static partial class RecordRemover
+{
+    // What runs for an item after its sale line is written (its stock) is not in this branch.
+    public static void Invoke(string code) { }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Stubs;
+using Xunit;
+
+namespace FentaTec.Tests
+{
+    public class ShopTaxTests
+    {
+        static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        /// <summary>Runs the UI's messages until done (message boxes are closed as they open).</summary>
+        static void Pump(Func<bool> done)
+        {
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => f.Close());
+                timer.Start();
+                for (var clock = Stopwatch.StartNew(); !done() && clock.ElapsedMilliseconds < 10000;)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+            }
+        }
+
+        /// <summary>Two invoices in range, one remote (Tmdid set) whose tax reference is R1, one made by token.</summary>
+        static FSendInvoiceMoadian OpenInvoices()
+        {
+            TestDb.Fresh();
+            DB.ExecuteSQL("INSERT INTO invfact (Code, Tm_Date2, Tmdid, Name, Moadian_Status) VALUES ('1001', '1402/05/01', 'T1', 'Ali', '0'), ('1002', '1402/05/02', NULL, 'Reza', '0')");
+            DB.ExecuteSQL("INSERT INTO Moadian_Invoice_Details (IDinv, ReferenceNumber, Status) VALUES ('1001', 'R1', 'sent')");
+            Cvariables._ShowDataFrom = "1402/01/01";
+            Cvariables._ShowDataTo = "1402/12/29";
+            var form = new FSendInvoiceMoadian();
+            form.Show();
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            return form;
+        }
+
+        static DataGridView Grid(Form form) => form.Controls.OfType<DataGridView>().Single();
+
+        [Fact]
+        public void SendInvoiceListsTheRemoteInvoicesAndItsInquiryStoresTheConfirmedStatus()
+        {
+            using (var tax = new TaxSite(FreePort()))
+            using (var form = OpenInvoices())
+            {
+                tax.Invoices["R1"] = null;
+                Cvariables._MoadianApiUrl = tax.ApiUrl;
+                DataGridView grid = Grid(form);
+                Assert.Equal(new[] { "1001" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                Assert.Equal("sent", grid.Rows[0].Cells[1].Value);
+
+                typeof(FSendInvoiceMoadian).GetMethod("grid_SendInvoice_CellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(10, 0) });
+                Pump(() => DB.GetValue("SELECT Moadian_Status FROM invfact WHERE Code = '1001'") == "1");
+                Assert.Equal(new[] { "1", "تایید شده" }, DB.GetDtRow("SELECT Moadian_Status, Send_Status FROM invfact WHERE Code = '1001'"));
+                Assert.Equal("0", DB.GetValue("SELECT Moadian_Status FROM invfact WHERE Code = '1002'"));
+            }
+        }
+
+        [Fact]
+        public void AnUnknownReferenceOrAnUnreachableTaxServiceLeavesTheInvoiceUnconfirmed()
+        {
+            var tax = new TaxSite(FreePort());
+            using (var form = OpenInvoices())
+            {
+                Cvariables._MoadianApiUrl = tax.ApiUrl;
+                var unknown = form.CheckAsync("", "", new List<string> { "R1" });
+                Pump(() => unknown.IsCompleted);
+                Assert.True(unknown.Status == System.Threading.Tasks.TaskStatus.RanToCompletion);
+
+                tax.Dispose();
+                var unreachable = form.CheckAsync("", "", new List<string> { "R1" });
+                Pump(() => unreachable.IsCompleted);
+                Assert.True(unreachable.IsFaulted);
+                Assert.Equal("0", DB.GetValue("SELECT Moadian_Status FROM invfact WHERE Code = '1001'"));
+            }
+        }
+    }
+}
