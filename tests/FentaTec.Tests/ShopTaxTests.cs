@@ -65,6 +65,8 @@ namespace FentaTec.Tests
                 DataGridView grid = Grid(form);
                 Assert.Equal(new[] { "1001" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                 Assert.Equal("sent", grid.Rows[0].Cells[1].Value);
+                form.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<CComboBox>()).Single().SelectedIndex = 2;
+                Assert.Equal(2, grid.Rows.Count);
 
                 typeof(FSendInvoiceMoadian).GetMethod("grid_SendInvoice_CellClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(10, 0) });
