@@ -22,7 +22,7 @@ namespace FentaTec
     }
 
     /// <summary>Amounts in Persian words, by Humanizer.</summary>
-    public static class Conversion
+    public static partial class Conversion
     {
         public static string RaghamToString(string ragham) => Humanizer.NumberToWordsExtension.ToWords((long)C000.SUni(ragham), new System.Globalization.CultureInfo("fa"));
     }

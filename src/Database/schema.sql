@@ -1,6 +1,8 @@
 -- The program's database, created by the OleDb stand-in (stubs/OleDb.cs) when it is missing:
 -- the tables and columns that the plain SQL of the jobs in the build names, one CREATE TABLE each.
 -- Clists reads SELECT * by position: ID, three fields, Label, NameTafsili, two more.
+-- FSendInvoiceMoadian fills its grid's columns in order from SELECT * FROM invfact (the invoice's
+-- Code first), and reads Moadian_Invoice_Details' reference number as its third column.
 CREATE TABLE tbHesab (ID INTEGER PRIMARY KEY, Kol TEXT, Moein TEXT, Label TEXT, NameTafsili TEXT, CodeTafsili TEXT, Mahiat TEXT);
 CREATE TABLE Soorathesab (ID INTEGER PRIMARY KEY, IDWorker INTEGER, Jense INTEGER, Sooratmali INTEGER, BillCode INTEGER);
 CREATE TABLE Worker (ID INTEGER PRIMARY KEY, Passive INTEGER, Kasr INTEGER);
@@ -18,3 +20,6 @@ CREATE TABLE GAZ (ID INTEGER PRIMARY KEY, FIname TEXT);
 CREATE TABLE CHALAKAN_info (ID INTEGER PRIMARY KEY, felname TEXT);
 CREATE TABLE Sale_HamkarUnion (GrpCode TEXT, GrpNam TEXT, chnIdN TEXT);
 CREATE TABLE S_Worker_MTS (Empcode TEXT, CardNo TEXT, Day TEXT, Time TEXT);
+CREATE TABLE invfact (Code TEXT, Send_Status TEXT, Tm_Date2 TEXT, Tmdid TEXT, Name TEXT, Family TEXT, MCUST_ID TEXT, CodeShamoli TEXT, Moadian_Status TEXT);
+CREATE TABLE Moadian_Invoice_Details (ID INTEGER PRIMARY KEY, IDinv TEXT, ReferenceNumber TEXT, TaxId TEXT, Status TEXT);
+CREATE TABLE M_CUST (MCUST_ID TEXT);

@@ -14,5 +14,10 @@ namespace FentaTec.Properties
         internal static System.Drawing.Image FfieldsShow_cSButton5 => new System.Drawing.Bitmap(1, 1);
         internal static System.Drawing.Image FfieldsShow_cSButton6 => new System.Drawing.Bitmap(1, 1);
         internal static string FxlsUpdateGhimat_pageNavigator1_Text => ""; // a text: empty
+        internal static System.Drawing.Bitmap Search => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Bitmap Refresh => new System.Drawing.Bitmap(16, 16);
+        // FSyncToWP's images for a shop service that answers and one that doesn't.
+        internal static System.Drawing.Bitmap Online => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Bitmap Offline => new System.Drawing.Bitmap(16, 16);
     }
 }

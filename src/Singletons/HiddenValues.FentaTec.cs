@@ -1,26 +1,54 @@
-// Reader names that CDoTarafLinkHesab and FmojodiHesabOR use inside namespace FentaTec. CStrTable
-// and CVar call the hidden-value readers (every id gives "" or 0); CVar also joins and trims text.
-// v3's two account lookups hold their SQL as the hidden values do: the first commit has none of it
-// (FmojodiHesabOR.3's SQL is blanked likewise), so each gives "".
-namespace FentaTec;
-
+// Hidden-value readers that the files of namespace FentaTec name without `using Singletons`: each
+// calls StringResources or EmbeddedResourceReader, so every id gives "" or 0 (see HiddenValues.cs).
 using Singletons;
 
-public static class CStrTable
+namespace FentaTec
 {
-    public static string GetString(int id) => StringResources.ReadString(id);
-}
+    public static partial class ST
+    {
+        public static string b(int id) => StringResources.ReadString(id);
+    }
 
-public static class CVar
-{
-    public static int GetInt(int id) => EmbeddedResourceReader.ReadInt32(id);
-    public static double GetDouble(int id) => EmbeddedResourceReader.ReadDouble(id);
-    public static string Concat(string a, string b) => a + b;
-    public static string Trim(string text) => text.Trim();
-}
+    public static partial class IntConstants
+    {
+        public static int Get(int id) => EmbeddedResourceReader.ReadInt32(id);
+    }
 
-public static class v3
-{
-    public static string ROrmojodihesab2(string code) => "";
-    public static string ROrmojodihesab4(string code) => "";
+    public static partial class StringConstants
+    {
+        public static string Get(int id) => StringResources.ReadString(id);
+    }
+
+    // CPayane's readers. Deblock would decode a stored part of the hidden settings string; nothing
+    // is decoded here, so it gives "" like the readers.
+    public static partial class CPayane
+    {
+        static int GetNum(int id) => EmbeddedResourceReader.ReadInt32(id);
+
+        static string GetStr(int id) => StringResources.ReadString(id);
+
+        static string Deblock(string part) => "";
+    }
+
+    // CDoTarafLinkHesab's and FmojodiHesabOR's names. CVar also joins and trims text.
+    public static partial class CStrTable
+    {
+        public static string GetString(int id) => StringResources.ReadString(id);
+    }
+
+    public static partial class CVar
+    {
+        public static int GetInt(int id) => EmbeddedResourceReader.ReadInt32(id);
+        public static double GetDouble(int id) => EmbeddedResourceReader.ReadDouble(id);
+        public static string Concat(string a, string b) => a + b;
+        public static string Trim(string text) => text.Trim();
+    }
+
+    // v3's two account lookups hold their SQL as the hidden values do: the first commit has none of
+    // it (FmojodiHesabOR.3's SQL is blanked likewise), so each gives "".
+    public static partial class v3
+    {
+        public static string ROrmojodihesab2(string code) => "";
+        public static string ROrmojodihesab4(string code) => "";
+    }
 }

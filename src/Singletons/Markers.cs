@@ -63,3 +63,23 @@ public static partial class Marker088
 
     public static string Convert(string sql) => DB.GetValue(sql);
 }
+
+public static partial class Marker012
+{
+    public static bool Check() => Cjson_Array.IsConnectedToInternet();
+}
+
+public static partial class Marker041
+{
+    public static object GetObject(System.ComponentModel.ComponentResourceManager resources, string name) => resources.GetObject(name);
+}
+
+public static partial class Marker124
+{
+    public static TextBox Create() => new TextBox();
+}
+
+public static partial class Marker088
+{
+    public static string Query(string sql) => DB.GetValue(sql);
+}

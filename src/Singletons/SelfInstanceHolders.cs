@@ -51,3 +51,13 @@ public static partial class SelfInstanceHolder063
     public static string Concat(string a, string b) => a + b;
 }
 
+public static partial class SelfInstanceHolder034
+{
+    public static Font Create(string family, float size, FontStyle style, GraphicsUnit unit, byte charSet) => new Font(family, size, style, unit, charSet);
+}
+
+public static partial class SelfInstanceHolder125
+{
+    public static void SetBackgroundImage(Control control, Image image) => control.BackgroundImage = image;
+}
+

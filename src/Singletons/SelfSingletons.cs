@@ -83,3 +83,13 @@ public static partial class SelfSingleton073
 
     public static string[] Fetch(string sql) => DB.GetDtRow(sql);
 }
+
+public static partial class SelfSingleton112
+{
+    public static void Assign(Form form, string value) => form.AccessibleDescription = value;
+}
+
+public static partial class SelfSingleton135
+{
+    public static Form Get() => new FSyncToWP_Kala();
+}

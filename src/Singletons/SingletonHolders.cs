@@ -81,8 +81,8 @@ public static partial class SingletonHolder078
 
 public static partial class SingletonHolder1018
 {
-    public static Color Get() => Color.Red;
-    public static Color Invoke() => Color.Red;
+    public static Color Get() => Color.Green;
+    public static Color Invoke() => Color.Green;
 }
 
 public static partial class SingletonHolder1223
@@ -158,7 +158,7 @@ public static partial class SingletonHolder0765
 
 public static partial class SingletonHolder1185
 {
-    public static void Start(string file, string arguments) => System.Diagnostics.Process.Start(file, arguments);
+    public static System.Diagnostics.Process Start(string file, string arguments) => System.Diagnostics.Process.Start(file, arguments);
 }
 
 public static partial class SingletonHolder0768
@@ -173,7 +173,7 @@ public static partial class SingletonHolder1134
 
 public static partial class SingletonHolder059
 {
-    public static Color Get() => Color.Silver;
+    public static Color Get() => Color.Gold;
 }
 
 public static partial class SingletonHolder0488
@@ -343,9 +343,6 @@ public static partial class SingletonHolder0634
     public static void Invoke(string table, bool flag) => DB.InsertRecord(table, flag);
 }
 
-
-
-
 public static partial class SingletonHolder0986
 {
     public static string Convert(string value) => System.Convert.ToString(value);
@@ -368,14 +365,10 @@ public static partial class SingletonHolder1253
     public static Color Get() => Color.Empty;
 }
 
-
 public static partial class SingletonHolder0059
 {
     public static Color Get() => Color.Empty;
 }
-
-
-
 
 public static partial class SingletonHolder0099
 {
@@ -385,4 +378,164 @@ public static partial class SingletonHolder0099
 public static partial class SingletonHolder0224
 {
     public static Form Create(string id) => null;
+}
+
+public static partial class SingletonHolder1378
+{
+    public static void SetReadOnly(TextBox box, bool value) => box.ReadOnly = value;
+}
+
+public static partial class SingletonHolder078
+{
+    public static bool Matches(string text, string value) => text.Contains(value);
+}
+
+public static partial class SingletonHolder65
+{
+    public static DialogResult Show(string text) => MessageBox.Show(text);
+}
+
+public static partial class SingletonHolder1162
+{
+    public static string Describe(Exception ex) => ex.Message;
+}
+
+public static partial class SingletonHolder59
+{
+    public static int Execute(string sql) => DB.ExecuteSQL(sql);
+}
+
+public static partial class SingletonHolder0752
+{
+    public static void Run(FSyncToWP form, string url) => form.GetDataUpdateQty(url);
+}
+
+public static partial class SingletonHolder1267
+{
+    public static string Post(string data, string url) => new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.UploadString(url, data);
+}
+
+public static partial class SingletonHolder0947
+{
+    public static int Length(string text) => text.Length;
+}
+
+
+public static partial class SingletonHolder0768
+{
+
+    public static Color Invoke() => Color.WhiteSmoke;
+}
+
+public static partial class SingletonHolder0488
+{
+
+    public static Color Invoke() => Color.DimGray;
+}
+
+public static partial class SingletonHolder059
+{
+    public static Color Invoke() => Color.Gold;
+}
+
+
+public static partial class SingletonHolder1253
+{
+    public static Color Invoke() => Color.Silver;
+}
+
+public static partial class SingletonHolder1147
+{
+    public static Image Get() => FentaTec.Properties.Resources.Offline;
+}
+
+public static partial class SingletonHolder0506
+{
+    public static Image Invoke() => FentaTec.Properties.Resources.Search;
+}
+
+public static partial class SingletonHolder0728
+{
+
+    public static void SuspendForm(Form form) => form.SuspendLayout();
+}
+
+public static partial class SingletonHolder1314
+{
+    public static void SetChildIndex(Control.ControlCollection controls, Control control, int index) => controls.SetChildIndex(control, index);
+}
+
+public static partial class SingletonHolder16
+{
+    public static void SetState(Form form, bool value) => form.AllowDrop = value;
+}
+
+public static partial class SingletonHolder060
+{
+    public static void SetTextAlign(Label label, ContentAlignment value) => label.TextAlign = value;
+
+    public static void SetTextAlign(ButtonBase button, ContentAlignment value) => button.TextAlign = value;
+}
+
+public static partial class SingletonHolder0389
+{
+    public static void AddClick(Control control, EventHandler handler) => control.Click += handler;
+}
+
+public static partial class SingletonHolder23
+{
+    public static void SetAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+}
+
+public static partial class SingletonHolder27
+{
+    public static void SetBorderStyle(TextBox box, BorderStyle value) => box.BorderStyle = value;
+}
+
+public static partial class SingletonHolder0042
+{
+    public static Font Create(string family, float size, FontStyle style) => new Font(family, size, style);
+}
+
+public static partial class SingletonHolder0304
+{
+    public static void Apply(DataGridView grid, bool value) => grid.AllowUserToResizeRows = value;
+}
+
+public static partial class SingletonHolder0906
+{
+    public static void Apply(DataGridView grid, bool value) => grid.ShowEditingIcon = value;
+}
+
+public static partial class SingletonHolder0128
+{
+    /// <summary>An amount as money text, in thousands groups.</summary>
+}
+
+public static partial class SingletonHolder0718
+{
+    // The order-detail dialog it opens is no form of this program's source; nothing tells which.
+    public static Form Invoke(int orderId) => null;
+}
+
+public static partial class SingletonHolder0094
+{
+    public static Color ToColor(string html) => ColorTranslator.FromHtml(html);
+}
+
+public static partial class SingletonHolder0247
+{
+    public static System.Data.DataRowCollection GetRows(System.Data.DataTable table) => table.Rows;
+}
+
+public static partial class SingletonHolder0875
+{
+    public static System.Collections.Generic.List<string> CreateList() => new System.Collections.Generic.List<string>();
+}
+
+
+public static partial class SingletonHolder1189
+{
+    // TileUpdatePrice's dialog: nothing tells which form it is.
+    public static Form Get() => null;
 }
