@@ -96,6 +96,8 @@ namespace FentaTec
         public static string _typeMohasebeSarmaye;
         public static string pTypeNafar;
 
+        public static FBlakUi FrmUi => new FBlakUi();
+
         static Cvariables()
         {
             _AppCurrentVersion = "1.0.0";
@@ -189,5 +191,9 @@ namespace FentaTec
         public static string ExecuteScalar(string sql) => DB.GetValue(sql);
 
         public static List<string> ExecuteList(string sql) => DB.DLookUPAsListString(sql);
+
+        public static void SetActivePanel(Form panel) => panel.Activate();
+
+        public static void DisposeObjects(Control control) => control.Dispose();
     }
 }

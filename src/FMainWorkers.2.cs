@@ -4,13 +4,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using BiometricFingerPrint;
 using myFunctions;
-using clNetFingerPrint;
-using FentaTec.Report;
-using TordeVio;
 using DraretoUI;
-using DraretoUI.Validators;
 
 namespace FentaTec
 {
@@ -38,7 +33,7 @@ namespace FentaTec
                         FAlertMsg.Instance.Query(BrkVariables.GetString(21435), ModalMode: BrkVariables.GetIndex(61108) != 0);
                         if (Cvariables.ReturnMsg == true)
                         {
-                            LoadData("");
+                            LoadWorkers("");
 
                         }
                     }
@@ -73,7 +68,7 @@ namespace FentaTec
                                 var R1 = FAYesNo.Instance.Query(BrkVariables.GetString(595), ModalMode: BrkVariables.GetIndex(61120) != 0);
                             }
                             // The list reloads after either branch once the user has confirmed.
-                            LoadData("");
+                            LoadWorkers("");
                         }
                     }
 
@@ -168,7 +163,7 @@ namespace FentaTec
             else
                 this.SumPay1 = FarsiException.Instance.Message(FarsiException.Instance.Message(BrkVariables.GetString(33924), myFunctions.StaticFunctions.NullToString(cmbPayType.SelectedValue), BrkVariables.GetString(69200)));
             // The list is reloaded only when ST is set.
-            if (ST) this.LoadData("");
+            if (ST) this.LoadWorkers("");
 
         }
         protected override void Dispose(bool disposing)

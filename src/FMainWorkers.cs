@@ -86,6 +86,7 @@ namespace FentaTec
                 }
             }
             CGeneral.setLastDataBase(cfb986b16417b442e0bccbbac39ad3ffa);
+            CworkerHesab.Hesab(cfb986b16417b442e0bccbbac39ad3ffa);
             cd5e8aca58bf83bfc55ee2f4ffedd6760.Text = CworkerHesab.Vaziat;
         }
         private void FMainWorkers_Activated(object sender, EventArgs e)
@@ -110,14 +111,14 @@ namespace FentaTec
                 {
                     FBlakUi blakUi = new FBlakUi();
                     blakUi.Show();
-                    DialogResult dialogResult = new FWorkerPayment(code, c81da630240105cf62926c8445e3dbd2b).ShowDialog();
+                    DialogResult dialogResult = new FworkerPay(code, c81da630240105cf62926c8445e3dbd2b).ShowDialog();
                     blakUi.Close();
                 }
                 else
                 {
                     FBlakUi blakUi2 = new FBlakUi();
                     blakUi2.Show();
-                    DialogResult dialogResult2 = new FWorkerDocument(cfb986b16417b442e0bccbbac39ad3ffa, code, c81da630240105cf62926c8445e3dbd2b).ShowDialog();
+                    DialogResult dialogResult2 = new FworkerPay(cfb986b16417b442e0bccbbac39ad3ffa, code, c81da630240105cf62926c8445e3dbd2b).ShowDialog();
                     blakUi2.Close();
                 }
             }

@@ -22,6 +22,10 @@ namespace FentaTec
         bool _Resize_Tmp;
         #endregion
 
+        // The values Fbudget sets on each card from its row.
+        public string uc_rowversion, uc_dateremained, uc_eneteeid, uc_budget;
+        public int ctl_id, uc_id, control_Tag;
+
         private Label lbl_Title;
         private Label lbl_KharjPercent;
         private PictureBox pic_Message;

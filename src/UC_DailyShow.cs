@@ -85,8 +85,8 @@ namespace FentaTec
             {
                 // Runs once: the first resize fixes the width to Cvariables.width_pnlDaily and
                 // stretches height by 1.7, e.g. 100 becomes 170; the (int) cast truncates.
-                ClassScaling.SetCtrlSize(this, new Size(Cvariables.width_pnlDaily, (int)(Height * 1.7)));
                 IsfirstResize = false;
+                ClassScaling.SetCtrlSize(this, new Size(Cvariables.width_pnlDaily, (int)(Height * 1.7)));
             }
         }
 

@@ -5,3 +5,7 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+// What these wrap can't be told from their call sites: each gives its type's empty value.
+public static partial class Holder059 { public static Image Get() => null; }
+public static partial class Holder0402 { public static Form Create() => null; }

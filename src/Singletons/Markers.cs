@@ -5,3 +5,7 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+// What these wrap can't be told from their call sites: each gives its type's empty value.
+public static partial class Marker093 { public static Color Get() => Color.Empty; }
+public static partial class Marker003 { public static Form Create() => null; }

@@ -5,3 +5,32 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class DialogHostFactory
+{
+    public static FBlakUi Create() => new FBlakUi();
+}
+
+public static partial class DoubleParser
+{
+    public static double Parse(string text) => Convert.ToDouble(text);
+}
+
+public static partial class KeyEncoder
+{
+    public static string Encode(string sql) => DB.GetValue(sql);
+}
+
+public static partial class CedarCrate
+{
+    public static string Get() => GlobalMethods.GetDate();
+}
+
+// Forms and images that nothing names: each gives null.
+public static partial class BirchBankTwo { public static Form Get() => null; }
+public static partial class RemoteBuffer { public static Form Create() => null; }
+public static partial class ShortcutSettingsDialogHolder { public static Form Create() => null; }
+public static partial class ShortcutDialogHolder2 { public static Form Create() => null; }
+public static partial class ShortcutDialogHolder18 { public static Form Create() => null; }
+public static partial class ShortcutDialogHolder19 { public static Form Create() => null; }
+public static partial class ShortcutImageHolder15 { public static Image Get() => null; }

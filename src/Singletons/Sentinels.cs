@@ -5,3 +5,8 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+// What these wrap can't be told from their call sites: each gives its type's empty value.
+public static partial class Sentinel21 { public static Cursor Get() => null; }
+public static partial class Sentinel0472 { public static Image Get() => null; }
+public static partial class Sentinel040 { public static Image Get() => null; }

@@ -5,3 +5,48 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class SingletonHolder058
+{
+    public static void Run() => CBudgetCheck.RefreshActiveBudgets();
+}
+
+public static partial class SingletonHolder0866
+{
+    public static DialogResult Show(Form form) => form.ShowDialog();
+}
+
+public static partial class SingletonHolder0128
+{
+    public static string Format(string amount) => Convert.ToDecimal(amount).ToString("#,0");
+}
+
+public static partial class SingletonHolder078
+{
+    public static bool Matches(string text, string value) => text == value;
+}
+
+public static partial class SingletonHolder1319
+{
+    public static string Get(UC_Budge card) => card._IdRecord;
+}
+
+// What these wrap can't be told from their call sites (a colour, an image, a check, or a form that
+// nothing names): each gives its type's empty value.
+public static partial class SingletonHolder059 { public static Color Get() => Color.Empty; }
+public static partial class SingletonHolder0768 { public static Color Get() => Color.Empty; }
+public static partial class SingletonHolder0267 { public static bool Check(Control control) => false; }
+public static partial class SingletonHolder1023 { public static Form Create(string id) => null; }
+public static partial class SingletonHolder1075 { public static Image Get() => null; }
+public static partial class SingletonHolder0979 { public static Image Get() => null; }
+public static partial class SingletonHolder1136 { public static Image Get() => null; }
+public static partial class SingletonHolder0736 { public static Image Get() => null; }
+public static partial class SingletonHolder13810 { public static Image Get() => null; }
+public static partial class SingletonHolder067 { public static Image Get() => null; }
+public static partial class SingletonHolder1065 { public static Form Create() => null; }
+public static partial class SingletonHolder0068 { public static Form Create() => null; }
+public static partial class SingletonHolder0114 { public static Form Create() => null; }
+public static partial class SingletonHolder0499 { public static Form Create() => null; }
+public static partial class SingletonHolder118 { public static Form Create() => null; }
+public static partial class SingletonHolder0609 { public static Form Create() => null; }
+public static partial class SingletonHolder138 { public static Form Create() => null; }
