@@ -48,6 +48,12 @@ namespace FentaTec
         public static string _Wahid = "";
     }
 
+    public static class Cform1
+    {
+        // F3maheNomodar calls it when a screenshot fails; its message is not in the project.
+        public static void ExceptionInProcess() { }
+    }
+
     /// <summary>The storage form UC_DailyShow opens; no file of the project holds it.</summary>
     public class Fstorage : FInheritance
     {

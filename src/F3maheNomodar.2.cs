@@ -31,9 +31,9 @@ namespace FentaTec
             }
             Qry3 = "";
 
-            string[] Qry10 = { ConvertPersianDigits(firstMetric.Text), ResourceStrings.ReadString(25668), ConvertPersianDigits(secondMetric.Text), ResourceStrings.ReadString(25668), ConvertPersianDigits(thirdMetric.Text) };
+            string[] Qry10 = { Ccommon.ConvertToEnglishNumbers(firstMetric.Text), ResourceStrings.ReadString(25668), Ccommon.ConvertToEnglishNumbers(secondMetric.Text), ResourceStrings.ReadString(25668), Ccommon.ConvertToEnglishNumbers(thirdMetric.Text) };
             dtfrDate = string.Concat(Qry10);
-            string[] Qry11 = { ConvertPersianDigits(fourthMetric.Text), ResourceStrings.ReadString(25668), ConvertPersianDigits(fifthMetric.Text), ResourceStrings.ReadString(25668), ConvertPersianDigits(sixthMetric.Text) };
+            string[] Qry11 = { Ccommon.ConvertToEnglishNumbers(fourthMetric.Text), ResourceStrings.ReadString(25668), Ccommon.ConvertToEnglishNumbers(fifthMetric.Text), ResourceStrings.ReadString(25668), Ccommon.ConvertToEnglishNumbers(sixthMetric.Text) };
             dtTzDate = string.Concat(Qry11);
             string[] Qry12 = { ResourceStrings.ReadString(29870), periodKey, ResourceStrings.ReadString(191395), dtfrDate, ResourceStrings.ReadString(27214), dtTzDate, ResourceStrings.ReadString(9640) };
             Qry3 = string.Concat(Qry12);

@@ -811,7 +811,7 @@ namespace FentaTec
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "F3maheNomodar";
             this.Text = "جزیبات نمودار کرایه حمل و نقل";
-            this.Load += new System.EventHandler(this.OnFormLoad);
+            this.Load += new System.EventHandler(this.F3maheNomodar_Load);
             this.Controls.SetChildIndex(this.separatorPanel, ResourceNumbers.ReadInt32(164984));
             this.Controls.SetChildIndex(this.contentPanel, ResourceNumbers.ReadInt32(164988));
             this.Controls.SetChildIndex(this.summaryPanel, ResourceNumbers.ReadInt32(164992));

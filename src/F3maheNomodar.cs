@@ -20,44 +20,46 @@ namespace FentaTec
         private Label headerLabel;
         private Label fromLabel;
         private Label toLabel;
-        private LabelControl firstRangeLabel;
+        private LabelControl firstCaptionLabel;
         private ColorPicker sixthMetric;
         private ColorPicker fifthMetric;
         private ColorPicker fourthMetric;
         private ColorPicker thirdMetric;
         private ColorPicker secondMetric;
         private ColorPicker firstMetric;
-        private LabelControl secondRangeLabel;
+        private LabelControl secondCaptionLabel;
         private Panel buttonPanel;
-        private ButtonControl refreshButton;
+        private ButtonControl reloadButton;
         private Panel PanelTaraz;
-        private Panel card1Panel;
-        private Label card1ValueLabel;
-        private Label card1CaptionLabel;
-        private Panel card2Panel;
-        private Label card2ValueLabel;
-        private Label card2CaptionLabel;
-        private Panel card3Panel;
-        private Label card3ValueLabel;
-        private Label card3CaptionLabel;
-        private Panel card4Panel;
-        private Label card4ValueLabel;
-        private Label card4CaptionLabel;
-        private Panel card5Panel;
-        private Label card5ValueLabel;
-        private Label card5CaptionLabel;
-        private Panel card6Panel;
-        private Label card6ValueLabel;
-        private Label card6CaptionLabel;
-        private Panel card7Panel;
-        private Label card7ValueLabel;
-        private Label card7CaptionLabel;
-        private Panel card8Panel;
-        private Label card8ValueLabel;
-        private Label card8CaptionLabel;
-        private Panel card9Panel;
-        private Label card9ValueLabel;
-        private Label card9CaptionLabel;
+        private Panel tile1Panel;
+        private Label tile1ValueLabel;
+        private Label tile1TitleLabel;
+        private Panel tile2Panel;
+        private Label tile2ValueLabel;
+        private Label tile2TitleLabel;
+        private Panel tile3Panel;
+        private Label tile3ValueLabel;
+        private Label tile3TitleLabel;
+        private Panel tile4Panel;
+        private Label tile4ValueLabel;
+        private Label tile4TitleLabel;
+        private Panel tile5Panel;
+        private Label tile5ValueLabel;
+        private Label tile5TitleLabel;
+        private Panel tile6Panel;
+        private Label tile6ValueLabel;
+        private Label tile6TitleLabel;
+        private Panel tile7Panel;
+        private Label tile7ValueLabel;
+        private Label tile7TitleLabel;
+        private Panel tile8Panel;
+        private Label tile8ValueLabel;
+        private Label tile8TitleLabel;
+        private Panel toolbarPanel, bodyPanel, separatorPanel, summaryPanel;
+        private Label logoLabel, captionLabel, chartTitleLabel;
+        private Panel tile9Panel;
+        private Label tile9ValueLabel;
+        private Label tile9TitleLabel;
 
         string periodKey = StringResources.ReadString(261);
         private IContainer components = null;
@@ -95,6 +97,12 @@ namespace FentaTec
             // Reset to the field's initial value before every chart refresh.
             periodKey = StringResources.ReadString(261);
             RefreshChart();
+        }
+
+        private void ApplySettings()
+        {
+            InitialStarts();
+            InitialComponents();
         }
 
         private void InitialStarts()
@@ -178,28 +186,28 @@ namespace FentaTec
             secondTotal = SingletonHolder0282.Invoke(ref total);
             difference = DoubleParser.Invoke(secondTotal) - DoubleParser.Invoke(firstTotal);
 
-            Marker079.Apply(card1ValueLabel, SingletonHolder0128.Invoke(firstTotal));
-            Marker079.Apply(card5ValueLabel, SingletonHolder0128.Invoke(secondTotal));
-            Marker079.Apply(card4ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref difference)));
+            Marker079.Apply(tile1ValueLabel, SingletonHolder0128.Invoke(firstTotal));
+            Marker079.Apply(tile5ValueLabel, SingletonHolder0128.Invoke(secondTotal));
+            Marker079.Apply(tile4ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref difference)));
 
             convert = SelfSingleton073.Invoke(StringResources.ReadString(158476));
             // card3 is the only card not passed through SingletonHolder0128. convert must hold
             // enough elements for both indexes, or these lines throw IndexOutOfRangeException.
-            Marker079.Apply(card3ValueLabel, SingletonHolder0986.Apply(convert[EmbeddedResourceReader.ReadInt32(162584)]));
-            Marker079.Apply(card2ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0986.Apply(convert[EmbeddedResourceReader.ReadInt32(162588)])));
+            Marker079.Apply(tile3ValueLabel, SingletonHolder0986.Apply(convert[EmbeddedResourceReader.ReadInt32(162584)]));
+            Marker079.Apply(tile2ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0986.Apply(convert[EmbeddedResourceReader.ReadInt32(162588)])));
 
             string ninthValue = Marker088.Invoke(StringResources.ReadString(158675));
-            Marker079.Apply(card9ValueLabel, SingletonHolder0128.Invoke(ninthValue));
+            Marker079.Apply(tile9ValueLabel, SingletonHolder0128.Invoke(ninthValue));
 
             string seventhValue = Marker088.Invoke(StringResources.ReadString(191324));
             ratio = Sentinel072.Invoke(DoubleParser.Invoke(seventhValue), EmbeddedResourceReader.ReadInt32(162592));
-            Marker079.Apply(card7ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref ratio)));
+            Marker079.Apply(tile7ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref ratio)));
 
             string sixthValue = Marker088.Invoke(StringResources.ReadString(158821));
-            Marker079.Apply(card6ValueLabel, SingletonHolder0128.Invoke(sixthValue));
+            Marker079.Apply(tile6ValueLabel, SingletonHolder0128.Invoke(sixthValue));
 
             string eighthValue = Marker088.Invoke(StringResources.ReadString(158935));
-            Marker079.Apply(card8ValueLabel, SingletonHolder0128.Invoke(eighthValue));
+            Marker079.Apply(tile8ValueLabel, SingletonHolder0128.Invoke(eighthValue));
         }
     }
 }

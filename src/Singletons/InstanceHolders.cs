@@ -26,3 +26,26 @@ public static partial class InstanceHolder086 { public static Form Create() => n
 public static partial class InstanceHolder0553 { public static Form Create() => null; }
 public static partial class InstanceHolder472 { public static Form Create() => null; }
 public static partial class InstanceHolder093 { public static Form Create() => null; }
+
+public static partial class InstanceHolder0255
+{
+    public static string[] Invoke(string date) => date.Split('/');
+}
+
+public static partial class InstanceHolder0053
+{
+    public static string Invoke(string date) => date.Split('/')[2];
+}
+
+public static partial class InstanceHolder0112
+{
+    public static string Invoke(string[] parts) => string.Concat(parts);
+}
+
+// What these wrap can't be told from their call sites: each gives its type's empty value.
+public static partial class InstanceHolder0964 { public static Color Invoke() => Color.Empty; }
+public static partial class InstanceHolder0445 { public static Color Invoke() => Color.Empty; }
+public static partial class InstanceHolder0702 { public static Color Invoke() => Color.Empty; }
+public static partial class InstanceHolder0922 { public static Color Invoke() => Color.Empty; }
+public static partial class InstanceHolder0494 { public static Image Invoke() => null; }
+public static partial class InstanceHolder1313 { public static object Invoke(Control chart) => null; }

@@ -34,3 +34,24 @@ public static partial class ShortcutDialogHolder2 { public static Form Create() 
 public static partial class ShortcutDialogHolder18 { public static Form Create() => null; }
 public static partial class ShortcutDialogHolder19 { public static Form Create() => null; }
 public static partial class ShortcutImageHolder15 { public static Image Get() => null; }
+
+public static partial class DoubleParser
+{
+    public static double Invoke(string text) => Convert.ToDouble(text);
+}
+
+public static partial class KeyEncoder
+{
+    public static string Invoke(string sql) => DB.GetValue(sql);
+}
+
+public static partial class CedarCrate
+{
+    public static string Invoke() => Get();
+}
+
+// What these wrap can't be told from their call sites: each does nothing or gives its type's empty
+// value.
+public static partial class WarningStatusColor { public static Color Invoke() => Color.Empty; }
+public static partial class ItemsEmptyFactoryB { public static Color Invoke() => Color.Empty; }
+public static partial class CachedRegistry { public static void Apply(Control control, bool value) { } }

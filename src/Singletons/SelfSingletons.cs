@@ -14,3 +14,8 @@ public static partial class SelfSingleton060
 // Forms that nothing names: each gives null.
 public static partial class SelfSingleton096 { public static Form Create() => null; }
 public static partial class SelfSingleton106 { public static Form Create() => null; }
+
+public static partial class SelfSingleton073
+{
+    public static string[] Invoke(string sql) => DB.GetDtRow(sql);
+}

@@ -50,3 +50,37 @@ public static partial class SingletonHolder0499 { public static Form Create() =>
 public static partial class SingletonHolder118 { public static Form Create() => null; }
 public static partial class SingletonHolder0609 { public static Form Create() => null; }
 public static partial class SingletonHolder138 { public static Form Create() => null; }
+
+// F3maheNomodar's date parts: a date is year/month/day.
+public static partial class SingletonHolder0336
+{
+    public static string Invoke(string date) => date.Split('/')[0];
+}
+
+public static partial class SingletonHolder0986
+{
+    public static string Apply(object value) => Convert.ToString(value);
+}
+
+public static partial class SingletonHolder0457
+{
+    public static string Apply(Control control) => control.Text;
+}
+
+public static partial class SingletonHolder0128
+{
+    public static string Invoke(string amount) => Format(amount);
+}
+
+public static partial class SingletonHolder0282
+{
+    public static string Invoke(ref double value) => value.ToString();
+}
+
+// What these wrap can't be told from their call sites: each gives its type's empty value.
+public static partial class SingletonHolder83 { public static string Invoke(string date, int days, string text) => ""; }
+public static partial class SingletonHolder0144 { public static double Invoke(string from, string to) => 0; }
+public static partial class SingletonHolder0768 { public static Color Invoke() => Color.Empty; }
+public static partial class SingletonHolder059 { public static Color Invoke() => Color.Empty; }
+public static partial class SingletonHolder1253 { public static Color Invoke() => Color.Empty; }
+public static partial class SingletonHolder0353 { public static Color Invoke() => Color.Empty; }
