@@ -106,6 +106,7 @@ namespace FentaTec
         public static int _ModeTypeBackGroundLabel;
         public static string _CanChangeFroshPrice;
         public static string _UseBarcodeKharid;
+        public static FBlakUi FrmUi => new FBlakUi();
         static Cvariables()
         {
             _AppCurrentVersion = "1.0.0";
@@ -201,5 +202,7 @@ namespace FentaTec
         public static List<string> ExecuteList(string sql) => DB.DLookUPAsListString(sql);
         // A line dialog leaves by this once its line is saved or deleted.
         public static void cancelsave(Form form) => form.Close();
+        public static void SetActivePanel(Form panel) => panel.Activate();
+        public static void DisposeObjects(Control control) => control.Dispose();
     }
 }

@@ -25,4 +25,18 @@ namespace A
     {
         public static int c81453580618750392de87737a0526349(int id) => EmbeddedResourceReader.ReadInt32(id);
     }
+
+    public static partial class ResourceStrings
+    {
+        public static string GetString2(int id) => Singletons.StringResources.ReadString(id);
+    }
+
+    public static partial class ResourceNumbers
+    {
+        public static int GetInt(int id) => Singletons.EmbeddedResourceReader.ReadInt32(id);
+
+        public static float ReadSingle(int id) => Singletons.EmbeddedResourceReader.ReadSingle(id);
+
+        public static double ReadDouble(int id) => Singletons.EmbeddedResourceReader.ReadDouble(id);
+    }
 }

@@ -73,3 +73,15 @@ public static partial class Holder064
 {
     public static Color Invoke() => SystemColors.WindowText;
 }
+
+// What these wrap can't be told from their call sites: each gives its type's empty value.
+public static partial class Holder059 { public static Image Get() => null; }
+
+public static partial class Holder0402 { public static Form Create() => null; }
+
+public static partial class Holder053
+{
+    public static void Apply(Control control, Color color) => control.BackColor = color;
+}
+
+public static partial class Holder0492 { public static Image Invoke() => null; }

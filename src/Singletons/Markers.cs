@@ -83,3 +83,6 @@ public static partial class Marker088
 {
     public static string Query(string sql) => DB.GetValue(sql);
 }
+
+// What these wrap can't be told from their call sites: each gives its type's empty value.
+public static partial class Marker093 { public static Color Get() => Color.Empty; }

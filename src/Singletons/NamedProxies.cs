@@ -347,8 +347,6 @@ public static partial class TempRegistry
     public static void SetMargin(Control control, Padding value) => control.Margin = value;
 }
 
-
-
 public static partial class BirchVault
 {
     public static void Apply(ComboBox combo, EventHandler handler) => combo.SelectedIndexChanged += handler;
@@ -431,3 +429,34 @@ public static partial class RecordRemover
     // What runs for an item after its sale line is written (its stock) is not in this branch.
     public static void Invoke(string code) { }
 }
+
+
+public static partial class CedarCrate
+{
+    public static string Get() => GlobalMethods.GetDate();
+}
+
+// Forms and images that nothing names: each gives null.
+public static partial class BirchBankTwo { public static Form Get() => null; }
+
+public static partial class RemoteBuffer { public static Form Create() => null; }
+
+public static partial class ShortcutSettingsDialogHolder { public static Form Create() => null; }
+
+public static partial class ShortcutDialogHolder2 { public static Form Create() => null; }
+
+public static partial class ShortcutDialogHolder18 { public static Form Create() => null; }
+
+public static partial class ShortcutDialogHolder19 { public static Form Create() => null; }
+
+public static partial class ShortcutImageHolder15 { public static Image Get() => null; }
+
+
+
+// What these wrap can't be told from their call sites: each does nothing or gives its type's empty
+// value.
+public static partial class WarningStatusColor { public static Color Invoke() => Color.Empty; }
+
+public static partial class ItemsEmptyFactoryB { public static Color Invoke() => Color.Empty; }
+
+public static partial class CachedRegistry { public static void Apply(Control control, bool value) { } }

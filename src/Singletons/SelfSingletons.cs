@@ -93,3 +93,6 @@ public static partial class SelfSingleton135
 {
     public static Form Get() => new FSyncToWP_Kala();
 }
+
+// Forms that nothing names: each gives null.
+public static partial class SelfSingleton096 { public static Form Create() => null; }

@@ -420,7 +420,6 @@ public static partial class SingletonHolder0947
     public static int Length(string text) => text.Length;
 }
 
-
 public static partial class SingletonHolder0768
 {
 
@@ -437,7 +436,6 @@ public static partial class SingletonHolder059
 {
     public static Color Invoke() => Color.Gold;
 }
-
 
 public static partial class SingletonHolder1253
 {
@@ -533,9 +531,58 @@ public static partial class SingletonHolder0875
     public static System.Collections.Generic.List<string> CreateList() => new System.Collections.Generic.List<string>();
 }
 
-
 public static partial class SingletonHolder1189
 {
     // TileUpdatePrice's dialog: nothing tells which form it is.
     public static Form Get() => null;
 }
+
+public static partial class SingletonHolder058
+{
+    public static void Run() => CBudgetCheck.RefreshActiveBudgets();
+}
+
+
+
+public static partial class SingletonHolder1319
+{
+    public static string Get(UC_Budge card) => card._IdRecord;
+}
+
+public static partial class SingletonHolder0267 { public static bool Check(Control control) => false; }
+
+public static partial class SingletonHolder1023 { public static Form Create(string id) => null; }
+
+public static partial class SingletonHolder1075 { public static Image Get() => null; }
+
+public static partial class SingletonHolder0979 { public static Image Get() => null; }
+
+public static partial class SingletonHolder1136 { public static Image Get() => null; }
+
+public static partial class SingletonHolder0736 { public static Image Get() => null; }
+
+public static partial class SingletonHolder13810 { public static Image Get() => null; }
+
+public static partial class SingletonHolder067 { public static Image Get() => null; }
+
+public static partial class SingletonHolder0068 { public static Form Create() => null; }
+
+// F3maheNomodar's date parts: a date is year/month/day.
+public static partial class SingletonHolder0336
+{
+    public static string Invoke(string date) => date.Split('/')[0];
+}
+
+
+public static partial class SingletonHolder0457
+{
+    public static string Apply(Control control) => control.Text;
+}
+
+
+// What these wrap can't be told from their call sites: each gives its type's empty value.
+public static partial class SingletonHolder83 { public static string Invoke(string date, int days, string text) => ""; }
+
+public static partial class SingletonHolder0144 { public static double Invoke(string from, string to) => 0; }
+
+public static partial class SingletonHolder0353 { public static Color Invoke() => Color.Empty; }

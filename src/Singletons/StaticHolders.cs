@@ -73,3 +73,11 @@ public static partial class StaticHolder118
 
     public static System.Data.DataTable Invoke(string sql) => DB.GetDataTable(sql);
 }
+
+// What these wrap can't be told from their call sites: each does nothing or gives its type's empty
+// value.
+public static partial class StaticHolder082 { public static void Draw(Control control, PaintEventArgs e) { } }
+
+public static partial class StaticHolder090 { public static string Build(string date, string today, bool flag) => ""; }
+
+public static partial class StaticHolder027 { public static Image Get() => null; }
