@@ -96,6 +96,14 @@ namespace FentaTec
         public static string _typeMohasebeSarmaye;
         public static string pTypeNafar;
 
+        public static string _CanChangeFroshPrice;
+        public static string _canSellWithNoMojodi;
+        public static string _ErorrMsg;
+        public static bool _PosReturn;
+        public static string _PosReturnMsg;
+        public static bool AddFastcustomer;
+        public static string AddFastcustomerName;
+
         static Cvariables()
         {
             _AppCurrentVersion = "1.0.0";
@@ -189,5 +197,14 @@ namespace FentaTec
         public static string ExecuteScalar(string sql) => DB.GetValue(sql);
 
         public static List<string> ExecuteList(string sql) => DB.DLookUPAsListString(sql);
+
+        public static class c_dbname
+        {
+            public static class c_sod
+            {
+                /// <summary>The stock of the goods with this code.</summary>
+                public static string CMojodi(string code) => DB.GetValue("SELECT Mojodi FROM Kala WHERE Kode_Kala = ?", code);
+            }
+        }
     }
 }

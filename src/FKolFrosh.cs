@@ -1,6 +1,3 @@
-using FentaTec.DataBase;
-using FentaTec.Models;
-using FentaTec.Tools;
 using Singletons;
 using System;
 using System.Windows.Forms;

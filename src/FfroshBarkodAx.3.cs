@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Management;
 
-using A = CodingHelper;
 using D = System.Diagnostics;
 using S = System.Data.SqlClient;
 

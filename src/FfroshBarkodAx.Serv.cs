@@ -160,7 +160,7 @@ namespace FentaTec
                 ReportTools.Print(DBO, "");
             else
             {
-                c2c129922530efb90c408c588662b4946(e, m);
+                _Save_Click(e, m);
                 if (c3ebc4f38c65108977a7096bdadc29897)
                 {
                     ReportTools.Print(DBO, "");
@@ -182,7 +182,7 @@ namespace FentaTec
                 ReportTools.Print(DBO, Strings.Get(43815));
             else
             {
-                c2c129922530efb90c408c588662b4946(e, m);
+                _Save_Click(e, m);
                 if (c3ebc4f38c65108977a7096bdadc29897)
                 {
                     DBO = DataTools.GetValue(Strings.Get(46310));

@@ -1,6 +1,3 @@
-using FentaTec.A.A;
-using FentaTec.A;
-using FentaTec.Helper;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Windows.Forms;

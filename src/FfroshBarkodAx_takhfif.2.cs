@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Net.Http;
 using System.Security.Policy;
 using System.Windows.Forms;
-using static FentaTec.FrDariftKala;
-using static FentaTec.MyDataGridView;
 
 namespace FentaTec
 {
@@ -55,7 +53,7 @@ namespace FentaTec
 
             } //End If
 
-            hesabKoli();
+            CalculateTotals();
 
             dgvTakhfifDakheli.Rows.Clear();
 

@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using RDLC_Print;
 using PosBankLib;
 
 namespace FentaTec
 {
     public partial class FfroshBarkodAx_takhfif : FInheritance
     {
-        DataGridView dataGridView1;
 
         /// <summary>
         /// Returns true only when selling beyond stock is disallowed and some item's aggregate

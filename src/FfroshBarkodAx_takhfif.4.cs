@@ -1,6 +1,3 @@
-using ch.Unit;
-using ch.ExtraForms;
-using ch.ExtraUser;
 using System;
 using System.Linq;
 using System.Windows.Forms;

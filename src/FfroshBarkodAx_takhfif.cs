@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using A;
+using Singletons;
 
 
 namespace FentaTec

@@ -57,7 +57,7 @@ namespace FentaTec
                 top += kala.Height + 10;
             }
             GoodsPanel.Size = new Size(GoodsPanel.Size.Width, top + 5);
-            GoodsPanel.Visible = items.Count > 15;
+            GoodsPanel.Visible = items.Count > 0;
 
             GoodsPanel.ResumeLayout();
         }

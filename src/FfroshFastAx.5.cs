@@ -6,9 +6,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using ForceS = FentaTec.FSale;
-using GMessage = FentaTec.ENMessagesAppName;
-using Grid = FentaTec.DataGridViewManager;
 
 namespace FentaTec
 {

@@ -506,6 +506,7 @@ namespace FentaTec
             txt_Subject.Size = new Size(ReadNumber(122216), ReadNumber(122220));
             txt_Subject.TabIndex = ReadNumber(122224);
             txt_Subject.TextChanged += new EventHandler(OnTmrTicker);
+            txt_Subject.KeyDown += new KeyEventHandler(OnKeyDown);
             // 
             // lbl_SearchIcon
             // 
@@ -521,6 +522,7 @@ namespace FentaTec
             lbl_SearchIcon.Size = new Size(ReadNumber(122264), ReadNumber(122268));
             lbl_SearchIcon.TabIndex = ReadNumber(122272);
             lbl_SearchIcon.TextAlign = (ContentAlignment)ReadNumber(122276);
+            lbl_SearchIcon.Click += new EventHandler(OnSearchMoshtari);
             // 
             // lbl_Search
             // 
@@ -777,6 +779,7 @@ namespace FentaTec
             btn_Print.TabIndex = ReadNumber(122996);
             btn_Print.Text = ReadText(41286);
             btn_Print.TextAlign = (ContentAlignment)ReadNumber(123000);
+            btn_Print.Click += new EventHandler(SetReportData);
             btn_Print.Click += new EventHandler(OnPrintClick);
             // 
             // lbl_Refresh
@@ -806,6 +809,7 @@ namespace FentaTec
             txt_ShowTo.Size = new Size(ReadNumber(123068), ReadNumber(123072));
             txt_ShowTo.TabIndex = ReadNumber(123076);
             txt_ShowTo.Text = ReadText(94676);
+            txt_ShowTo.Leave += new EventHandler(OnReloadData);
             // 
             // txt_ShowFrom
             // 
@@ -820,6 +824,7 @@ namespace FentaTec
             txt_ShowFrom.Size = new Size(ReadNumber(123104), ReadNumber(123108));
             txt_ShowFrom.TabIndex = ReadNumber(123112);
             txt_ShowFrom.Text = ReadText(94676);
+            txt_ShowFrom.Leave += new EventHandler(OnReloadData);
             // 
             // cbx_ReportType
             // 

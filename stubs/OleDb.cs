@@ -3,7 +3,9 @@
 // These types take the framework's place and hand on to SQLite through Mono.Data.Sqlite. The
 // database is the file <Initial Catalog>.db in the program's folder, created from
 // Database/schema.sql there when it is missing. Of the given SQL only what SQLite lacks is
-// mapped: ISNULL(a,b), CSTR(x), TOP n, and ? placeholders bound by position (@names bind by name).
+// mapped: ISNULL(a,b), CSTR(x), TOP n, [database].[dbo]. before a table, + next to a string
+// literal (SQL Server's text concatenation, || here), and ? placeholders bound by position (@names
+// bind by name).
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -68,6 +70,8 @@ namespace System.Data.OleDb
         internal SqliteCommand Sqlite()
         {
             string sql = Regex.Replace(text, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"(?:(?:\[[^\]]*\]|\w+)\.)?(?:\[dbo\]|\bdbo)\.", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"'(?:[^']|'')*'(\s*\+)?|\+(?=\s*')", m => m.Value[0] != '\'' ? "||" : m.Groups[1].Success ? m.Value.TrimEnd('+') + "||" : m.Value);
             sql = Regex.Replace(sql, @"\bCSTR\s*\(", "''||(", RegexOptions.IgnoreCase);
             var top = Regex.Match(sql, @"\bTOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
             if (top.Success)

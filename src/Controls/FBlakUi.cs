@@ -21,5 +21,10 @@ namespace FentaTec
             Bounds = Screen.PrimaryScreen.Bounds;
             _Frm1 = this;
         }
+
+        /// <summary>Readies the discount sale form's print by its number; what it calls can't be told.</summary>
+        public static void GetSmartPrint(int number)
+        {
+        }
     }
 }

@@ -4,5 +4,6 @@ namespace FentaTec.Properties
     // placeholder.
     internal static class Resources
     {
+        internal static System.Drawing.Image search, refresh;
     }
 }

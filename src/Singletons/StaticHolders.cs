@@ -5,3 +5,14 @@ using System.Windows.Forms;
 using FentaTec;
 
 namespace Singletons;
+
+public static partial class StaticHolder016
+{
+    /// <summary>Fills the grid's rows with the query's rows.</summary>
+    public static void FillGrid(string sql, DataGridView grid, string text, int number)
+    {
+        grid.Rows.Clear();
+        foreach (System.Data.DataRow row in DB.GetDataTable(sql).Rows)
+            grid.Rows.Add(row.ItemArray);
+    }
+}

@@ -1,0 +1,61 @@
+// Proxies in namespace A, used by the fast and barcode sale forms: each wraps the one call its
+// callers show, most by handing on to the barcode sale helpers (BarcodeSaleHelpers.cs).
+using System;
+using System.Windows.Forms;
+using FentaTec;
+
+namespace A;
+
+public static partial class TextJoiner
+{
+    public static string Join(string first, string second, string third) => string.Concat(first, second, third);
+}
+
+public static partial class ValueConverter
+{
+    public static string Convert(object value) => System.Convert.ToString(value);
+}
+
+public static partial class DbProcedures
+{
+    public static void Prepare(string table, bool flag) => ReportTools.Prepare(table, flag);
+
+    public static void Run(string table, bool flag) => ReportTools.Show(table, flag);
+
+    public static void Commit(string customer) => ReportTools.Release(customer);
+}
+
+public static partial class NumberFormat
+{
+    public static string ToMoney(string value) => FentaTec.NumberFormat.Format(value);
+}
+
+public static partial class FormHelper
+{
+    public static void InvokeWithWait(Control control, Action action) => XORMapping.Connection.RunOnUI(control, action);
+
+    public static void CloseForm(Form form) => Cforms.FF_Manage(form);
+}
+
+public static partial class SqlText
+{
+    public static string SelectValue(string sql) => DB.GetValue(sql);
+}
+
+public static partial class PrintHelper
+{
+    public static void PrintFactor(string invoice, string title) => ReportTools.Print(invoice, title);
+}
+
+/// <summary>Given the customer box and two hidden texts by every copy; no copy calls it, and what it does can't be told.</summary>
+public static partial class SporsmanCboxAttributes
+{
+    public static void ApplyView(MyTextBox_Str box, string first, string second)
+    {
+    }
+}
+
+public static partial class c352c41ef1f864efcf0af675069a93ecc
+{
+    public static void cf46e00ef85f1480398ebdf2f558faf3b(MyTextBox_Str box, string first, string second) => SporsmanCboxAttributes.ApplyView(box, first, second);
+}
