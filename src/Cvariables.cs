@@ -107,6 +107,12 @@ namespace FentaTec
         public static string _CanChangeFroshPrice;
         public static string _UseBarcodeKharid;
         public static FBlakUi FrmUi => new FBlakUi();
+        public static string _canSellWithNoMojodi;
+        public static string _ErorrMsg;
+        public static bool _PosReturn;
+        public static string _PosReturnMsg;
+        public static bool AddFastcustomer;
+        public static string AddFastcustomerName;
         static Cvariables()
         {
             _AppCurrentVersion = "1.0.0";
@@ -204,5 +210,13 @@ namespace FentaTec
         public static void cancelsave(Form form) => form.Close();
         public static void SetActivePanel(Form panel) => panel.Activate();
         public static void DisposeObjects(Control control) => control.Dispose();
+        public static class c_dbname
+        {
+            public static class c_sod
+            {
+                /// <summary>The stock of the goods with this code.</summary>
+                public static string CMojodi(string code) => DB.GetValue("SELECT Mojodi FROM Kala WHERE Kode_Kala = ?", code);
+            }
+        }
     }
 }

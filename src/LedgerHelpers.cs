@@ -10,7 +10,7 @@ namespace FentaTec
         public static string RLNG(string amount) => CAdad.MyToDouble(amount).ToString("#,0.##");
     }
 
-    public static class Globals
+    public static partial class Globals
     {
         public static void FillGrid(string sql, DataGridView grid, string key, int mode) => DB.FillGrid(sql, grid);
         public static string FormatNumber(string amount) => Fapp.RLNG(amount);

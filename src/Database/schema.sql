@@ -23,3 +23,4 @@ CREATE TABLE S_Worker_MTS (Empcode TEXT, CardNo TEXT, Day TEXT, Time TEXT);
 CREATE TABLE invfact (Code TEXT, Send_Status TEXT, Tm_Date2 TEXT, Tmdid TEXT, Name TEXT, Family TEXT, MCUST_ID TEXT, CodeShamoli TEXT, Moadian_Status TEXT);
 CREATE TABLE Moadian_Invoice_Details (ID INTEGER PRIMARY KEY, IDinv TEXT, ReferenceNumber TEXT, TaxId TEXT, Status TEXT);
 CREATE TABLE M_CUST (MCUST_ID TEXT);
+CREATE TABLE fct_seller (Name TEXT, Code TEXT);

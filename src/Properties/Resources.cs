@@ -19,5 +19,6 @@ namespace FentaTec.Properties
         // FSyncToWP's images for a shop service that answers and one that doesn't.
         internal static System.Drawing.Bitmap Online => new System.Drawing.Bitmap(16, 16);
         internal static System.Drawing.Bitmap Offline => new System.Drawing.Bitmap(16, 16);
+        internal static System.Drawing.Image search, refresh;
     }
 }

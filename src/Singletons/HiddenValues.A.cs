@@ -39,4 +39,43 @@ namespace A
 
         public static double ReadDouble(int id) => Singletons.EmbeddedResourceReader.ReadDouble(id);
     }
+
+    public static partial class ResourceStrings
+    {
+        public static string ReadString(int id) => StringResources.ReadString(id);
+    }
+
+    public static partial class ResourceNumbers
+    {
+        public static int ReadInt32(int id) => EmbeddedResourceReader.ReadInt32(id);
+    }
+
+    public static partial class StringTable
+    {
+        public static string SelectString(int id) => StringResources.ReadString(id);
+
+        public static string GetString(int id) => StringResources.ReadString(id);
+
+        public static string Get(int id) => StringResources.ReadString(id);
+    }
+
+    public static partial class IntTable
+    {
+        public static int Get(int id) => EmbeddedResourceReader.ReadInt32(id);
+    }
+
+    public static partial class ConstantTable
+    {
+        public static int ToInt(int id) => EmbeddedResourceReader.ReadInt32(id);
+
+        public static double ToDouble(int id) => EmbeddedResourceReader.ReadDouble(id);
+    }
+
+    public static partial class ce05ad7f75af2f699ad1a4f09df4c8719
+    {
+    }
+
+    public static partial class c4d7f9883a87d23d06b08db33d11135a7
+    {
+    }
 }

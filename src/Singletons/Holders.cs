@@ -85,3 +85,13 @@ public static partial class Holder053
 }
 
 public static partial class Holder0492 { public static Image Invoke() => null; }
+
+public static partial class Holder097
+{
+    public static bool StringEquals(string first, string second) => first == second;
+}
+
+public static partial class Holder1402
+{
+    public static void Invoke(Control control, Color color) => control.ForeColor = color;
+}

@@ -86,3 +86,13 @@ public static partial class Marker088
 
 // What these wrap can't be told from their call sites: each gives its type's empty value.
 public static partial class Marker093 { public static Color Get() => Color.Empty; }
+
+public static partial class Marker088
+{
+    public static string Scalar(string sql) => DB.GetValue(sql);
+}
+
+public static partial class Marker064
+{
+    public static void Invoke(Timer timer) => timer.Stop();
+}

@@ -66,3 +66,9 @@ public static partial class SelfInstanceHolder125
 public static partial class SelfInstanceHolder122 { public static void Apply(Control control, string text) { } }
 
 public static partial class SelfInstanceHolder069 { public static Image Get() => null; }
+
+
+public static partial class SelfInstanceHolder021
+{
+    public static string Invoke(string first, string second, string third) => string.Concat(first, second, third);
+}

@@ -227,3 +227,19 @@ public static partial class Sentinel0262
 public static partial class Sentinel053 { public static Color Invoke() => Color.Empty; }
 
 public static partial class Sentinel1172 { public static void Invoke(object value) { } }
+
+public static partial class Sentinel0702
+{
+    public static void SetSelectedValue(ComboBox combo, string value) => combo.SelectedItem = value;
+    public static void SetValue(ComboBox combo, string value) => combo.SelectedItem = value;
+}
+
+public static partial class Sentinel117
+{
+    public static string Invoke(string first, string second, string third, string fourth) => string.Concat(first, second, third, fourth);
+}
+
+public static partial class Sentinel125
+{
+    public static int Invoke(string value) => Convert.ToInt32(value);
+}

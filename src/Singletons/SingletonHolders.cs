@@ -542,8 +542,6 @@ public static partial class SingletonHolder058
     public static void Run() => CBudgetCheck.RefreshActiveBudgets();
 }
 
-
-
 public static partial class SingletonHolder1319
 {
     public static string Get(UC_Budge card) => card._IdRecord;
@@ -573,12 +571,10 @@ public static partial class SingletonHolder0336
     public static string Invoke(string date) => date.Split('/')[0];
 }
 
-
 public static partial class SingletonHolder0457
 {
     public static string Apply(Control control) => control.Text;
 }
-
 
 // What these wrap can't be told from their call sites: each gives its type's empty value.
 public static partial class SingletonHolder83 { public static string Invoke(string date, int days, string text) => ""; }
@@ -586,3 +582,41 @@ public static partial class SingletonHolder83 { public static string Invoke(stri
 public static partial class SingletonHolder0144 { public static double Invoke(string from, string to) => 0; }
 
 public static partial class SingletonHolder0353 { public static Color Invoke() => Color.Empty; }
+
+public static partial class SingletonHolder0103
+{
+    public static int Get(Control control) => control.Height;
+}
+
+public static partial class SingletonHolder0986
+{
+    public static string Invoke(object value) => System.Convert.ToString(value);
+}
+
+public static partial class SingletonHolder0109
+{
+    public static void SetSelectedIndex(ComboBox combo, int index) => combo.SelectedIndex = index;
+}
+
+public static partial class SingletonHolder1212
+{
+    public static void SetInterval(Timer timer, int interval) => timer.Interval = interval;
+}
+
+public static partial class SingletonHolder1334
+{
+    public static bool Invoke(Control control) => control.Focus();
+    public static bool Validate(Control control) => control.Focus();
+}
+
+public static partial class SingletonHolder0262
+{
+    public static void Invoke(Timer timer) => timer.Start();
+}
+
+// The colours and the image the fast sale form's designer takes from these are not in the
+// project: like a hidden value, each gives the type's empty value.
+
+
+
+

@@ -81,3 +81,14 @@ public static partial class StaticHolder082 { public static void Draw(Control co
 public static partial class StaticHolder090 { public static string Build(string date, string today, bool flag) => ""; }
 
 public static partial class StaticHolder027 { public static Image Get() => null; }
+
+public static partial class StaticHolder016
+{
+    /// <summary>Fills the grid's rows with the query's rows.</summary>
+    public static void FillGrid(string sql, DataGridView grid, string text, int number)
+    {
+        grid.Rows.Clear();
+        foreach (System.Data.DataRow row in DB.GetDataTable(sql).Rows)
+            grid.Rows.Add(row.ItemArray);
+    }
+}
