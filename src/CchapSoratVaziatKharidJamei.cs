@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json;
 
-using System.Text.Json;
-using Microsoft.Reporting.WinForms;
 using System.Net.Http;
 using System.Net.Security;
 using Newtonsoft.Json.Linq;
@@ -16,11 +14,8 @@ using FentaTec;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.IO.Ports;
 using System.Management;
-using PosBankLib;
 using System.Xml.Linq;
 using System.Linq.Expressions;
-using System.Web;
-using System.Web.UI;
 
 namespace FentaTec
 {
@@ -30,9 +25,9 @@ namespace FentaTec
         public static void DoJob(string FK_taraf, string AZ, string TA, string NamTarafhaaa, string Vaziat, string Hici, string TypePrint = "")
         {
 
-            string SelectChk = "SELECT ISNULL(SUM(IIF(Bs = 'System',Bd,Bs)),0) AS MahjozOmoomi FROM TableTradingWithCustomers WHERE FK_Person = " + FK_taraf + " AND %'Tarikh'%" + AZ + "%" + TA + "%'";
+            string SelectChk = "SELECT ISNULL(SUM(IIF(Bs = 'System',Bd,Bs)),0) AS MahjozOmoomi FROM TableTradingWithCustomers WHERE FK_Person = " + FK_taraf + " AND Tarikh BETWEEN '" + AZ + "' AND '" + TA + "'";
             string MahjozOmoomi = DB.DLookup(SelectChk).ToString();
-            string PanchKharidSelectChk = "SELECT ISNULL(SUM(IIF(Bs = 'System',Bd,Bs)),0) AS MahjozOmoomi FROM TableTradingWithCustomers WHERE Shomareh <> 'panchKharid' AND FK_Person = " + FK_taraf + " AND %'Tarikh'%" + AZ + "%" + TA + "%'";
+            string PanchKharidSelectChk = "SELECT ISNULL(SUM(IIF(Bs = 'System',Bd,Bs)),0) AS MahjozOmoomi FROM TableTradingWithCustomers WHERE Shomareh <> 'panchKharid' AND FK_Person = " + FK_taraf + " AND Tarikh BETWEEN '" + AZ + "' AND '" + TA + "'";
             string MahjozOmoomiPanchKharid = DB.DLookup(PanchKharidSelectChk).ToString();
             Double mojoodi = Convert.ToDouble(MahjozOmoomi) - Convert.ToDouble(MahjozOmoomiPanchKharid);
             String MnfiMosbt = mojoodi.ToString();
@@ -55,12 +50,12 @@ namespace FentaTec
             lst = new List<string>();
             lst.Clear();
 
-            string xxselect = "SELECT ISNULL(DataPacket, '')  FROM TableTradingWithCustomers  WHERE FK_Person = " + FK_taraf + "  AND %'Tarikh'%" + AZ + "%" + TA + "%'";
+            string xxselect = "SELECT ISNULL(DataPacket, '')  FROM TableTradingWithCustomers  WHERE FK_Person = " + FK_taraf + "  AND Tarikh BETWEEN '" + AZ + "' AND '" + TA + "'";
             lst = DB.DLookUPAsListString(xxselect);
 
             List<string> lstPanchKharid;
             lstPanchKharid = new List<string>();
-            lstPanchKharid = DB.DLookUPAsListString("SELECT DataPacket FROM TableTradingWithCustomers WHERE FK_Person = " + FK_taraf + " AND %'Tarikh'%" + AZ + "%" + TA + "%' and (Shomareh = 'panchKharid' or Shomareh = '0')");
+            lstPanchKharid = DB.DLookUPAsListString("SELECT DataPacket FROM TableTradingWithCustomers WHERE FK_Person = " + FK_taraf + " AND Tarikh BETWEEN '" + AZ + "' AND '" + TA + "' and (Shomareh = 'panchKharid' or Shomareh = '0')");
             foreach (var itempacket in lstPanchKharid)
             {
                 foreach (var item in lst)
@@ -128,8 +123,7 @@ namespace FentaTec
                 Cvariables._ReportTable = "TmpTableTradingWithCustomers";
             else Cvariables._ReportTable = "TableReport";
             FBlakUi f = new FBlakUi();
-            f.ShowDialog(FBlakUi._Frm1);
-            var result = f.ShowDialog(FBlakUi._Frm1);
+            var result = f.ShowDialog();
             f.Dispose();
 
         }
@@ -139,7 +133,7 @@ namespace FentaTec
 
         private static void AddMandehHesabRow(string FK_taraf, string t)
         {
-            string fromdate = DB.DLookup("2017/01/01 00:00:00").ToString();
+            string fromdate = string.Join("،", DB.GetDtRow("SELECT ISNULL(SUM(Bd), 0), ISNULL(SUM(Bs), 0) FROM TableTradingWithCustomers WHERE FK_Person = ? AND Tarikh < ?", FK_taraf, "2017/01/01 00:00:00"));
             string[] gr3 = Cvariables.SplitWord("،" + fromdate);
             double bedehkar = Convert.ToDouble(gr3[1].Trim());
             double bestankar = Convert.ToDouble(gr3[2].Trim());

@@ -9,12 +9,12 @@ namespace FentaTec
         {
             string gozaresh = Singletons.KeyEncoder.Encode(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(108992), Fk_taraf));
 
-            string[] teer = DataHelpers.SelfSingleton073.Invoke(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(109065), Fk_taraf));
+            string[] teer = Singletons.SelfSingleton073.Invoke(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(109065), Fk_taraf));
             // Running balance is the value read from row field plus the report figure; either
             // string must parse as a number or this throws before anything is written.
-            double mande = DataHelpers.DoubleParser.Parse(Singletons.ValueConverter.Convert(teer[Singletons.ResourceNumbers.ReadInt32(73176)])) + DataHelpers.DoubleParser.Parse(gozaresh);
+            double mande = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(teer[Singletons.ResourceNumbers.ReadInt32(73176)])) + Singletons.DoubleParser.Parse(gozaresh);
 
-            string tedady = DataHelpers.SingletonHolder0282.Format(ref mande);
+            string tedady = Singletons.SingletonHolder0282.Format(ref mande);
 
             string mande_sar = Singletons.ValueConverter.Convert(teer[Singletons.ResourceNumbers.ReadInt32(73180)]);
 
@@ -23,9 +23,9 @@ namespace FentaTec
             // Amount still due is the formatted balance minus the opening balance and the settled
             // amount, e.g. 1000 - (200 + 300) = 500. Parsing the formatted text means rounding
             // from the formatter carries into this result.
-            mande = DataHelpers.DoubleParser.Parse(tedady) - (DataHelpers.DoubleParser.Parse(mande_sar) + DataHelpers.DoubleParser.Parse(tasviye));
+            mande = Singletons.DoubleParser.Parse(tedady) - (Singletons.DoubleParser.Parse(mande_sar) + Singletons.DoubleParser.Parse(tasviye));
 
-            string mande_s = DataHelpers.SingletonHolder0282.Format(ref mande);
+            string mande_s = Singletons.SingletonHolder0282.Format(ref mande);
 
             // The shared table is emptied first so only this supplier's four figures remain for
             // later display or reports.
@@ -36,7 +36,7 @@ namespace FentaTec
             Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29543), tasviye);
             Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25326), mande_sar);
 
-            DataHelpers.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(525), Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(15854), Fk_taraf), Singletons.ResourceNumbers.ReadInt32(73184) != 0);
+            Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(525), Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(15854), Fk_taraf), Singletons.ResourceNumbers.ReadInt32(73184) != 0);
         }
     }
 

@@ -96,6 +96,9 @@ namespace FentaTec
         public static string _typeMohasebeSarmaye;
         public static string pTypeNafar;
 
+        public static int _FA_MNFIMOSBT;
+        public static string _CustomerInfoPrintAdres;
+
         static Cvariables()
         {
             _AppCurrentVersion = "1.0.0";
@@ -189,5 +192,11 @@ namespace FentaTec
         public static string ExecuteScalar(string sql) => DB.GetValue(sql);
 
         public static List<string> ExecuteList(string sql) => DB.DLookUPAsListString(sql);
+
+        /// <summary>The parts of a "،"-separated text.</summary>
+        public static string[] SplitWord(string text) => text.Split('،');
+
+        /// <summary>An amount as text, with its sign, or without it when showSign is false.</summary>
+        public static string xxz(string amount, bool showSign) => showSign ? amount : amount.TrimStart('-');
     }
 }

@@ -5,6 +5,8 @@ namespace FentaTec
 {
     public partial class FHazine : FInheritance
     {
+        private System.ComponentModel.IContainer cf79c2b953991df148bc7837c635de086 = null;
+
         /// <summary>
         /// Runs when the form is disposed; disposing is true only when called from Dispose, not
         /// from finalization.

@@ -6,6 +6,8 @@ namespace FentaTec
 {
     public partial class Fchek : FInheritance
     {
+        private System.ComponentModel.IContainer cf79c2b953991df148bc7837c635de086 = null;
+
         // Cleanup
         protected override void Dispose(bool disposing)
         {

@@ -1,5 +1,3 @@
-using FentaTec.Class;
-using FentaTec.UcControl;
 using System;
 using System.Drawing;
 using System.IO;

@@ -37,7 +37,7 @@ namespace FentaTec
             {
               Sentinel0462.Release(cf79c2b953991df148bc7837c635de086);
              }
-            InstanceHolder0125.Invoke(this, disposing);
+            base.Dispose(disposing);
        
         }
     }

@@ -419,7 +419,7 @@ namespace FentaTec
 			panel1.SuspendLayout();
 			SuspendLayout();
 			TxlsBtnSabt.BackColor = Singletons.SingletonHolder059.Get();
-			TxlsBtnSabt.BorderColor = Singletons.Sentinel21.Get();
+			TxlsBtnSabt.Cursor = Singletons.Sentinel21.Get();
 			TxlsBtnSabt.Font = new Font(Singletons.ResourceStrings.ReadString(34976), Singletons.ResourceNumbers.ReadSingle(11556));
 			TxlsBtnSabt.ForeColor = Singletons.InstanceHolder0445.Get();
 			TxlsBtnSabt.ImageAlign = (ContentAlignment)Singletons.ResourceNumbers.ReadInt32(11560);
@@ -450,7 +450,7 @@ namespace FentaTec
 			panel1.Size = new Size(Singletons.ResourceNumbers.ReadInt32(11652), Singletons.ResourceNumbers.ReadInt32(11656));
 			panel1.TabIndex = Singletons.ResourceNumbers.ReadInt32(11660);
 			TxlsBtnClose.BackColor = Singletons.SingletonHolder059.Get();
-			TxlsBtnClose.BorderColor = Singletons.Sentinel21.Get();
+			TxlsBtnClose.Cursor = Singletons.Sentinel21.Get();
 			TxlsBtnClose.Font = new Font(Singletons.ResourceStrings.ReadString(34976), Singletons.ResourceNumbers.ReadSingle(11664));
 			TxlsBtnClose.ForeColor = Singletons.InstanceHolder0445.Get();
 			TxlsBtnClose.ImageAlign = (ContentAlignment)Singletons.ResourceNumbers.ReadInt32(11668);
@@ -490,7 +490,7 @@ namespace FentaTec
 			label4.TabIndex = Singletons.ResourceNumbers.ReadInt32(11824);
 			label4.Text = Singletons.ResourceStrings.ReadString(37082);
 			TxlsBtnTemplate.BackColor = Singletons.SingletonHolder1253.Get();
-			TxlsBtnTemplate.BorderColor = Singletons.Sentinel21.Get();
+			TxlsBtnTemplate.Cursor = Singletons.Sentinel21.Get();
 			TxlsBtnTemplate.Font = new Font(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(11828));
 			TxlsBtnTemplate.ImageAlign = (ContentAlignment)Singletons.ResourceNumbers.ReadInt32(11832);
 			TxlsBtnTemplate.Location = new Point(Singletons.ResourceNumbers.ReadInt32(11836), Singletons.ResourceNumbers.ReadInt32(11840));
