@@ -50,7 +50,7 @@ namespace FentaTec
             lst = new List<string>();
             lst.Clear();
 
-            string xxselect = "SELECT ISNULL(DataPacket, '')  FROM TableTradingWithCustomers  WHERE FK_Person = " + FK_taraf + "  AND Tarikh BETWEEN '" + AZ + "' AND '" + TA + "'";
+            string xxselect = "SELECT DISTINCT ISNULL(DataPacket, '')  FROM TableTradingWithCustomers  WHERE FK_Person = " + FK_taraf + "  AND Tarikh BETWEEN '" + AZ + "' AND '" + TA + "'";
             lst = DB.DLookUPAsListString(xxselect);
 
             List<string> lstPanchKharid;

@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FentaTec.Tests
+{
+    public class PurchaseChequeExpenseTests
+    {
+        public PurchaseChequeExpenseTests() => TestDb.Fresh();
+
+        /// <summary>Runs the job, closing each modal window it opens; returns how many it closed.</summary>
+        static int ClosingDialogs(Action job)
+        {
+            int closed = 0;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        form.Close();
+                        closed++;
+                    }
+                };
+                timer.Start();
+                job();
+            }
+            return closed;
+        }
+
+        static string[] Statement() => DB.DLookUPAsListString("SELECT IFNULL(p1, '') || '|' || IFNULL(p9, '') || '|' || IFNULL(p12, '') || '|' || IFNULL(Sharh, '') || '|' || NamTaraf FROM TmpTableTradingWithCustomers ORDER BY ID").ToArray();
+
+        [Fact]
+        public void PurchaseStatementSumsTheSuppliersPacketsInThePeriod()
+        {
+            DB.ExecuteSQL("INSERT INTO TableTradingWithCustomers (FK_Person, Tarikh, Shomareh, DataPacket, Bd, Bs) VALUES " +
+                "(5, '2016/05/01', 'F0', 3, 300, 100), (5, '2023/02/01', 'F1', 1, 800, 0), (5, '2023/02/03', 'P1', 1, 0, 300), (5, '2023/02/04', 'panchKharid', 1, 0, 50), " +
+                "(5, '2023/03/01', 'F2', 2, 500, 0), (5, '2024/01/05', 'F3', 4, 900, 0), (6, '2023/02/01', 'F9', 9, 700, 70)");
+            Assert.Equal(1, ClosingDialogs(() => CchapSoratVaziatKharidJamei.DoJob("5", "2023/01/01", "2023/12/31", "Ali", "vaz", "")));
+            Assert.Equal("350،300،vaz", Cvariables._HesabInfoSoratHesabJozei);
+            Assert.Equal("TmpTableTradingWithCustomers", Cvariables._ReportTable);
+            Assert.Equal(new[] { "|300|-300||طرف حساب: Ali", "1|800|||طرف حساب: Ali", "2|350|450||طرف حساب: Ali", "3|500|||طرف حساب: Ali", "|||مانده محجوز: 450|طرف حساب: Ali" }, Statement());
+
+            ClosingDialogs(() => CchapSoratVaziatKharidJamei.DoJob("5", "2023/01/01", "2023/12/31", "Ali", "vaz", "", "1"));
+            Assert.Equal("TableReport", Cvariables._ReportTable);
+            Assert.Equal(4, Statement().Length);
+        }
+
+        [Fact]
+        public void ExpenseIsNotSavedWithoutItsCustomer()
+        {
+            var form = new FhazineAX();
+            AppDatabase.MyDictionary.Clear();
+            AppDatabase.MyDictionary.Add("kept", 1);
+            var save = typeof(FhazineAX).GetMethod("HandleSaveClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Equal(1, ClosingDialogs(() => save.Invoke(form, new object[] { form, EventArgs.Empty })));
+            Assert.Equal(new[] { "kept" }, AppDatabase.MyDictionary.Keys);
+        }
+    }
+}
