@@ -113,6 +113,8 @@ namespace FentaTec
         public static string _PosReturnMsg;
         public static bool AddFastcustomer;
         public static string AddFastcustomerName;
+        public static int _FA_MNFIMOSBT;
+        public static string _CustomerInfoPrintAdres;
         static Cvariables()
         {
             _AppCurrentVersion = "1.0.0";
@@ -218,5 +220,9 @@ namespace FentaTec
                 public static string CMojodi(string code) => DB.GetValue("SELECT Mojodi FROM Kala WHERE Kode_Kala = ?", code);
             }
         }
+        /// <summary>The parts of a "،"-separated text.</summary>
+        public static string[] SplitWord(string text) => text.Split('،');
+        /// <summary>An amount as text, with its sign, or without it when showSign is false.</summary>
+        public static string xxz(string amount, bool showSign) => showSign ? amount : amount.TrimStart('-');
     }
 }

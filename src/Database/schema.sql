@@ -24,3 +24,5 @@ CREATE TABLE invfact (Code TEXT, Send_Status TEXT, Tm_Date2 TEXT, Tmdid TEXT, Na
 CREATE TABLE Moadian_Invoice_Details (ID INTEGER PRIMARY KEY, IDinv TEXT, ReferenceNumber TEXT, TaxId TEXT, Status TEXT);
 CREATE TABLE M_CUST (MCUST_ID TEXT);
 CREATE TABLE fct_seller (Name TEXT, Code TEXT);
+CREATE TABLE TableTradingWithCustomers (ID INTEGER PRIMARY KEY, FK_Person INTEGER, Tarikh TEXT, Shomareh TEXT, DataPacket INTEGER, Bd REAL, Bs REAL);
+CREATE TABLE TmpTableTradingWithCustomers (ID INTEGER PRIMARY KEY, Sharh TEXT, NamTaraf TEXT, Period TEXT, AzPeriod TEXT, TaPeriod TEXT, p1 TEXT, p2 TEXT, p9 TEXT, p11 TEXT, p12 TEXT, p13 TEXT);

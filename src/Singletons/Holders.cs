@@ -95,3 +95,10 @@ public static partial class Holder1402
 {
     public static void Invoke(Control control, Color color) => control.ForeColor = color;
 }
+
+
+// Ccommon.AddInterfaceReminderDelete (main-window issue) once it is in the build.
+public static partial class Holder1052
+{
+    public static void Run(string table, string idRecord) { }
+}

@@ -425,7 +425,6 @@ public static partial class InstanceHolder0033
     public static Color Invoke() => Color.Empty;
 }
 
-
 public static partial class InstanceHolder0935
 {
     public static bool Invoke(string first, string second) => first != second;
@@ -439,4 +438,35 @@ public static partial class InstanceHolder1033
 public static partial class InstanceHolder76
 {
     public static double Invoke(double value) => Math.Round(value);
+}
+
+
+
+// Colour getters: which named colour each reads can't be told, so each gives Color.Empty.
+public static partial class InstanceHolder0445
+{
+    public static Color GetColor() => Color.Empty;
+    public static Color Run() => Color.Empty;
+}
+
+public static partial class InstanceHolder0702
+{
+    public static Color Run() => Color.Empty;
+}
+
+public static partial class InstanceHolder0452
+{
+    public static void Apply(TextBoxBase c, bool value) => c.ReadOnly = value;
+}
+
+public static partial class InstanceHolder06
+{
+    public static void Apply(Form f, bool value) => f.MaximizeBox = value;
+}
+
+
+// The dialog Fkharid opens as it loads: nothing in the project tells which form it is.
+public static partial class InstanceHolder0674
+{
+    public static Form Create() => null;
 }

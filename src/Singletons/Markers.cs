@@ -96,3 +96,9 @@ public static partial class Marker064
 {
     public static void Invoke(Timer timer) => timer.Stop();
 }
+
+
+public static partial class Marker088
+{
+    public static string GetScalar(string sql) => DB.GetValue(sql);
+}

@@ -67,8 +67,14 @@ public static partial class SelfInstanceHolder122 { public static void Apply(Con
 
 public static partial class SelfInstanceHolder069 { public static Image Get() => null; }
 
-
 public static partial class SelfInstanceHolder021
 {
     public static string Invoke(string first, string second, string third) => string.Concat(first, second, third);
 }
+
+public static partial class SelfInstanceHolder063
+{
+    public static string Format(string format, object arg) => string.Format(format, arg);
+    public static string Invoke(string format, object arg) => string.Format(format, arg);
+}
+

@@ -92,3 +92,9 @@ public static partial class StaticHolder016
             grid.Rows.Add(row.ItemArray);
     }
 }
+
+public static partial class StaticHolder119
+{
+    public static void Apply(MaskedTextBox c, string mask) => c.Mask = mask;
+}
+
