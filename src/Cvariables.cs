@@ -95,6 +95,11 @@ namespace FentaTec
         public static string _typeBardashAzAnbar;
         public static string _typeMohasebeSarmaye;
         public static string pTypeNafar;
+        public static string NameFont = SystemFonts.DefaultFont.Name;
+        public static float font_size_Normal = SystemFonts.DefaultFont.Size;
+        public static Singletons.DataJson DataJson11 = new Singletons.DataJson();
+        public static string _TxtSetting = "";
+        public static string _CategorySmsID = "";
 
         static Cvariables()
         {
@@ -189,5 +194,35 @@ namespace FentaTec
         public static string ExecuteScalar(string sql) => DB.GetValue(sql);
 
         public static List<string> ExecuteList(string sql) => DB.DLookUPAsListString(sql);
+    
+
+        public static string GetToday() => Ccommon.GetDate();
+
+        public static string ToDbDate(string date) => Ccommon.ToShamsi(Ccommon.FromShamsi(date));
+
+        /// <summary>The first and last day of this Persian month.</summary>
+        public static string[] GetMonthRange()
+        {
+            var pc = new System.Globalization.PersianCalendar();
+            System.DateTime first = System.DateTime.Today.AddDays(1 - pc.GetDayOfMonth(System.DateTime.Today));
+            return new[] { Ccommon.ToShamsi(first), Ccommon.ToShamsi(first.AddDays(pc.GetDaysInMonth(pc.GetYear(first), pc.GetMonth(first)) - 1)) };
+        }
+
+        /// <summary>The Saturday and Friday of the date's week.</summary>
+        public static string[] GetWeekRange(string date)
+        {
+            System.DateTime day = Ccommon.FromShamsi(date);
+            System.DateTime saturday = day.AddDays(-(((int)day.DayOfWeek + 1) % 7));
+            return new[] { Ccommon.ToShamsi(saturday), Ccommon.ToShamsi(saturday.AddDays(6)) };
+        }
+
+        public static int DaysBetween(string from, string to) => (Ccommon.FromShamsi(to) - Ccommon.FromShamsi(from)).Days;
+
+        /// <summary>A number with thousands separators; other text as it is.</summary>
+        public static string Numbering(string number)
+        {
+            double value;
+            return double.TryParse(number, out value) ? value.ToString("#,0.##") : number;
+        }
     }
 }

@@ -9,7 +9,7 @@ using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static FentaTec.FBlakUi2;
+using static FentaTec.FBlakUi;
 
 namespace FentaTec
 {
@@ -52,7 +52,7 @@ namespace FentaTec
                 using (HttpClient client = new HttpClient())
                 {
                     client.Timeout = TimeSpan.FromSeconds(10);
-                    string url = Cvariables.ServerAddress + Cvariables.DataJson11.ReadConfig(156744);
+                    string url = Cvariables._webSite + Cvariables.DataJson11.ReadConfig(156744);
                     var response = await client.GetAsync(url);
                     if (!response.IsSuccessStatusCode)
                         return new List<VideoItem>();
@@ -85,11 +85,11 @@ namespace FentaTec
             {
                 var card = new UC_VideoCard();
                 card.Width = flpCards.Size.Width - 20; // عدد 20 برای حاشیه‌ها
-                card.Title = video.Title;
-                card.Description = video.Description;
+                card.TitleText = video.Title;
+                card.DescriptionText = video.Description;
                 card.VideoUrl = video.Video;
                 card.Height = 90;
-                card.VideoSelected += Card81_VideoSelected;
+                card.VideoClicked += Card81_VideoSelected;
                 flpCards.Controls.Add(card);
             }
             flpCards.ResumeLayout();

@@ -19,6 +19,14 @@ namespace FentaTec
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "ورود";
+            btnEnter.Click += btnEnter_Click;
+        }
+
+        /// <summary>Opens the main window; closing it ends the program.</summary>
+        void btnEnter_Click(object sender, EventArgs e)
+        {
+            new Main().Show();
+            Hide();
         }
     }
 }

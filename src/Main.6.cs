@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using FentaTec.Properties;
-using FentaTec.Singletons;
+using Singletons;
 
 namespace FentaTec
 {

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing;
 using Microsoft.Web.WebView2.Core;
 using System.Net.Http;
-using Microsoft.Reporting.WinForms;
 using System.Drawing.Printing;
 using Newtonsoft.Json;
 using System.Web;

@@ -55,7 +55,7 @@ namespace FentaTec
             // 
             this.picThumbnail.BackColor = System.Drawing.Color.Silver;
             this.picThumbnail.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.picThumbnail.Image = global::FentaTec.Resources.Resource.default_thumbnail;
+            this.picThumbnail.Image = global::FentaTec.Properties.Resources.default_thumbnail;
             this.picThumbnail.Location = new System.Drawing.Point(0, 40);
             this.picThumbnail.Name = "picThumbnail";
             this.picThumbnail.Size = new System.Drawing.Size(173, 128);
@@ -78,7 +78,7 @@ namespace FentaTec
             // 
             this.lblVideoDescription.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.lblVideoDescription.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblVideoDescription.Image = global::FentaTec.Resources.Resource.youtube;
+            this.lblVideoDescription.Image = global::FentaTec.Properties.Resources.youtube;
             this.lblVideoDescription.Location = new System.Drawing.Point(0, 168);
             this.lblVideoDescription.Name = "lblVideoDescription";
             this.lblVideoDescription.Size = new System.Drawing.Size(173, 38);

@@ -16,7 +16,7 @@ namespace FentaTec
         public UC_VideoCard()
         {
             InitializeComponent();
-            this.Size = new System.Drawing.Size(Cvariables.width_Video_id, 176);
+            this.Size = new System.Drawing.Size(Cvariables.width_pnlVideoCard, 176);
             this.lblSpacer.BackColor = Cvariables._BackColor;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             // The region is built from the current Width and Height, so it must come after the

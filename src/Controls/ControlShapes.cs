@@ -44,5 +44,12 @@ namespace FentaTec
             if (m.Msg == 0xF)
                 Border(c, required && empty ? Color.Red : color);
         }
+
+        /// <summary>Draws a soft shadow along the control's bottom and right edges.</summary>
+        internal static void PaintDropShadow(this Control c, PaintEventArgs e)
+        {
+            using (var pen = new Pen(Color.FromArgb(80, Color.Black), 2))
+                e.Graphics.DrawLines(pen, new[] { new Point(1, c.Height - 1), new Point(c.Width - 1, c.Height - 1), new Point(c.Width - 1, 1) });
+        }
     }
 }

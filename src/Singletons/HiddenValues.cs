@@ -36,3 +36,9 @@ public static partial class ResourceNumbers
 
     public static double ReadDouble(int id) => EmbeddedResourceReader.ReadDouble(id);
 }
+
+/// <summary>The reader behind Cvariables.DataJson11.</summary>
+public partial class DataJson
+{
+    public string ReadConfig(int id) => StringResources.ReadString(id);
+}
