@@ -22,6 +22,7 @@ namespace FentaTec.Tests
         [Fact]
         public void LoginOpensMainWithItsControlsAndMainOpensTheHelpVideos()
         {
+            using var site = TestSite.Start();
             var login = new Login();
             login.Show();
             ((Button)login.Controls[0]).PerformClick();
