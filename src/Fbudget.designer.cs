@@ -54,7 +54,7 @@ namespace FentaTec
 			// pnPn
 			//
 			pnPn.AutoScroll = EmbeddedResourceReader.ReadInt32(12552) != 0;
-			pnPn.BackgroundImage = InstanceHolder0964.Get();
+			pnPn.BackgroundImage = InstanceHolder0964.Get() as Image;
 			pnPn.Dock = (DockStyle)EmbeddedResourceReader.ReadInt32(12556);
 			pnPn.Location = new Point(EmbeddedResourceReader.ReadInt32(12560), EmbeddedResourceReader.ReadInt32(12564));
 			pnPn.Name = StringResources.ReadString(38588);

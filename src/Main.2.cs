@@ -18,8 +18,8 @@ namespace FentaTec
             // colours.
             if (Theme == StringResources.ReadString(191299))
             {
-                c3719a55d077433a9c8bbe495bed95645.BackColor = InstanceHolder0964.Get();
-                c0d451399943d9382f03721c92c95ab3a.BackColor = InstanceHolder0964.Get();
+                c3719a55d077433a9c8bbe495bed95645.BackColor = (Color)InstanceHolder0964.Get();
+                c0d451399943d9382f03721c92c95ab3a.BackColor = (Color)InstanceHolder0964.Get();
             }
             else if (Theme == StringResources.ReadString(191304))
             {

@@ -87,9 +87,10 @@ namespace FentaTec
         public static void SetDataValue(MyDictionary dictionary, string key, object value) => dictionary.Add(key, value);
     }
 
-    public class FAlertMsg
+    public partial class FAlertMsg
     {
-        public static readonly FAlertMsg Instance = new FAlertMsg();
+        static FAlertMsg instance;
+        public static FAlertMsg Instance => instance ?? (instance = new FAlertMsg("", "", "", "", ""));
         public bool Query(string table, bool ModalMode) { SystemMethods.ForDp(table, ModalMode); return Cvariables.ReturnMsg; }
     }
 

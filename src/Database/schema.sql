@@ -26,3 +26,6 @@ CREATE TABLE M_CUST (MCUST_ID TEXT);
 CREATE TABLE fct_seller (Name TEXT, Code TEXT);
 CREATE TABLE TableTradingWithCustomers (ID INTEGER PRIMARY KEY, FK_Person INTEGER, Tarikh TEXT, Shomareh TEXT, DataPacket INTEGER, Bd REAL, Bs REAL);
 CREATE TABLE TmpTableTradingWithCustomers (ID INTEGER PRIMARY KEY, Sharh TEXT, NamTaraf TEXT, Period TEXT, AzPeriod TEXT, TaPeriod TEXT, p1 TEXT, p2 TEXT, p9 TEXT, p11 TEXT, p12 TEXT, p13 TEXT);
+CREATE TABLE tblclinder (Id INTEGER PRIMARY KEY, idscategory TEXT, title TEXT, description TEXT, vdate TEXT, vtime TEXT, upddate TEXT, updtime TEXT, uactive TEXT, idreserved TEXT, type TEXT, idrecord TEXT);
+CREATE TABLE tblSms (ID INTEGER PRIMARY KEY, category TEXT, tarikh TEXT, body TEXT, cb_ersal TEXT);
+CREATE TABLE tblsetting (ModifiedValueForever TEXT);

@@ -20,5 +20,12 @@ namespace FentaTec.Properties
         internal static System.Drawing.Bitmap Online => new System.Drawing.Bitmap(16, 16);
         internal static System.Drawing.Bitmap Offline => new System.Drawing.Bitmap(16, 16);
         internal static System.Drawing.Image search, refresh;
+        static System.Drawing.Bitmap Blank() => new System.Drawing.Bitmap(1, 1);
+        internal static System.Drawing.Bitmap nodata => Blank();
+        internal static System.Drawing.Bitmap NoData => Blank();
+        internal static System.Drawing.Bitmap NoDataList => Blank();
+        internal static System.Drawing.Bitmap ic_Mali => Blank();
+        internal static System.Drawing.Bitmap default_thumbnail => Blank();
+        internal static System.Drawing.Bitmap youtube => Blank();
     }
 }

@@ -78,4 +78,12 @@ namespace A
     public static partial class c4d7f9883a87d23d06b08db33d11135a7
     {
     }
+
+    public static partial class ResourceStrings
+    {
+    }
+
+    public static partial class ResourceNumbers
+    {
+    }
 }

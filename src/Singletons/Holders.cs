@@ -13,11 +13,20 @@ public static partial class Holder097
 }
 
 // Forms of other issues' files, or not known: they create nothing until they are joined.
-public static partial class Holder0192 { public static Form Create() => null; }
+public static partial class Holder0192
+{
+    public static Form Create() => null;
+}
 
-public static partial class Holder021 { public static Form Create() => null; }
+public static partial class Holder021
+{
+    public static Form Create() => null;
+}
 
-public static partial class Holder0632 { public static Form Create() => null; }
+public static partial class Holder0632
+{
+    public static Form Create() => null;
+}
 
 public static partial class Holder042
 {
@@ -75,16 +84,25 @@ public static partial class Holder064
 }
 
 // What these wrap can't be told from their call sites: each gives its type's empty value.
-public static partial class Holder059 { public static Image Get() => null; }
+public static partial class Holder059
+{
+    public static Image Get() => null;
+}
 
-public static partial class Holder0402 { public static Form Create() => null; }
+public static partial class Holder0402
+{
+    public static Form Create() => null;
+}
 
 public static partial class Holder053
 {
     public static void Apply(Control control, Color color) => control.BackColor = color;
 }
 
-public static partial class Holder0492 { public static Image Invoke() => null; }
+public static partial class Holder0492
+{
+    public static Image Invoke() => null;
+}
 
 public static partial class Holder097
 {
@@ -96,9 +114,14 @@ public static partial class Holder1402
     public static void Invoke(Control control, Color color) => control.ForeColor = color;
 }
 
-
 // Ccommon.AddInterfaceReminderDelete (main-window issue) once it is in the build.
 public static partial class Holder1052
 {
     public static void Run(string table, string idRecord) { }
+}
+
+// One of the built-in logo images; which resource it is is unknown, so it gives none.
+public static partial class Holder0822
+{
+    public static Image Get() => null;
 }

@@ -99,31 +99,70 @@ public static partial class InstanceHolder0792
 }
 
 // Forms and print jobs of other issues' files, or not known: they do nothing until they are joined.
-public static partial class InstanceHolder0783 { public static Form Create(string kind) => null; }
+public static partial class InstanceHolder0783
+{
+    public static Form Create(string kind) => null;
+}
 
-public static partial class InstanceHolder0542 { public static Form Create(string kind) => null; }
+public static partial class InstanceHolder0542
+{
+    public static Form Create(string kind) => null;
+}
 
-public static partial class InstanceHolder1272 { public static Form Create() => null; }
+public static partial class InstanceHolder1272
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder123 { public static Form Create() => null; }
+public static partial class InstanceHolder123
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder0115 { public static Form Create() => null; }
+public static partial class InstanceHolder0115
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder0592 { public static Form Create() => null; }
+public static partial class InstanceHolder0592
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder6 { public static Form Create() => null; }
+public static partial class InstanceHolder6
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder382 { public static Form Create() => null; }
+public static partial class InstanceHolder382
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder092 { public static Form Create() => null; }
+public static partial class InstanceHolder092
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder093 { public static Form Create() => null; }
+public static partial class InstanceHolder093
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder086 { public static Form Create() => null; }
+public static partial class InstanceHolder086
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder41 { public static void Create(string party, string from, string to) { } }
+public static partial class InstanceHolder41
+{
+    public static void Create(string party, string from, string to) { }
+}
 
-public static partial class InstanceHolder1143 { public static void Run(string person, string from, string to) { } }
+public static partial class InstanceHolder1143
+{
+    public static void Run(string person, string from, string to) { }
+}
 
 public static partial class InstanceHolder0033
 {
@@ -354,29 +393,66 @@ public static partial class InstanceHolder1185
     public static System.IO.DirectoryInfo GetDirectory(string path) => new System.IO.DirectoryInfo(path);
 }
 
-public static partial class InstanceHolder0964 { public static Image Get() => null; }
+// Main.2 reads it as a colour, Fbudget as an image: the callers cast.
+public static partial class InstanceHolder0964
+{
+    public static object Get() => Color.Empty;
+}
 
-public static partial class InstanceHolder0422 { public static Form Create(string id) => null; }
+public static partial class InstanceHolder0422
+{
+    public static Form Create(string id) => null;
+}
 
-public static partial class InstanceHolder1016 { public static Image Get() => null; }
+public static partial class InstanceHolder1016
+{
+    public static Image Get() => null;
+}
 
-public static partial class InstanceHolder1036 { public static Image Get() => null; }
+public static partial class InstanceHolder1036
+{
+    public static Image Get() => null;
+}
 
-public static partial class InstanceHolder282 { public static Image Get() => null; }
+public static partial class InstanceHolder282
+{
+    public static Image Get() => null;
+}
 
-public static partial class InstanceHolder10 { public static Image Get() => null; }
+public static partial class InstanceHolder10
+{
+    public static Image Get() => null;
+}
 
-public static partial class InstanceHolder0895 { public static Image Get() => null; }
+public static partial class InstanceHolder0895
+{
+    public static Image Get() => null;
+}
 
-public static partial class InstanceHolder1153 { public static Image Get() => null; }
+public static partial class InstanceHolder1153
+{
+    public static Image Get() => null;
+}
 
-public static partial class InstanceHolder0913 { public static Image Get() => null; }
+public static partial class InstanceHolder0913
+{
+    public static Image Get() => null;
+}
 
-public static partial class InstanceHolder0854 { public static Image Get() => null; }
+public static partial class InstanceHolder0854
+{
+    public static Image Get() => null;
+}
 
-public static partial class InstanceHolder0553 { public static Form Create() => null; }
+public static partial class InstanceHolder0553
+{
+    public static Form Create() => null;
+}
 
-public static partial class InstanceHolder472 { public static Form Create() => null; }
+public static partial class InstanceHolder472
+{
+    public static Form Create() => null;
+}
 
 public static partial class InstanceHolder0255
 {
@@ -394,11 +470,20 @@ public static partial class InstanceHolder0112
 }
 
 // What these wrap can't be told from their call sites: each gives its type's empty value.
-public static partial class InstanceHolder0964 { public static Color Invoke() => Color.Empty; }
+public static partial class InstanceHolder0964
+{
+    public static Color Invoke() => Color.Empty;
+}
 
-public static partial class InstanceHolder0494 { public static Image Invoke() => null; }
+public static partial class InstanceHolder0494
+{
+    public static Image Invoke() => null;
+}
 
-public static partial class InstanceHolder1313 { public static object Invoke(Control chart) => null; }
+public static partial class InstanceHolder1313
+{
+    public static object Invoke(Control chart) => null;
+}
 
 /// <summary>
 /// The balance in words with its side: Caccounting.ConvertAmountToWords, which another part of
@@ -440,8 +525,6 @@ public static partial class InstanceHolder76
     public static double Invoke(double value) => Math.Round(value);
 }
 
-
-
 // Colour getters: which named colour each reads can't be told, so each gives Color.Empty.
 public static partial class InstanceHolder0445
 {
@@ -464,9 +547,56 @@ public static partial class InstanceHolder06
     public static void Apply(Form f, bool value) => f.MaximizeBox = value;
 }
 
-
 // The dialog Fkharid opens as it loads: nothing in the project tells which form it is.
 public static partial class InstanceHolder0674
 {
     public static Form Create() => null;
+}
+
+public static partial class InstanceHolder0935
+{
+    public static bool Call(string a, string b) => a != b;
+}
+
+public static partial class InstanceHolder0545
+{
+    public static void Invoke(DataGridViewColumn column, int width) => column.Width = width;
+}
+
+public static partial class InstanceHolder069
+{
+    public static DataGridViewRow Invoke(DataGridView grid) => grid.RowTemplate;
+}
+
+public static partial class InstanceHolder0195
+{
+    public static void Invoke(Control control, Font font) => control.Font = font;
+}
+
+// Fixed colours whose values are unknown: the empty colour, which leaves a control's own.
+
+
+/// <summary>The month part of a "year/month/day" date.</summary>
+public static partial class InstanceHolder0032
+{
+    public static string Invoke(string date) => date.Split('/')[1];
+}
+
+// The forms of these factories are not known or not in the build yet.
+
+
+
+public static partial class InstanceHolder0435
+{
+    public static Form Create() => null;
+}
+
+public static partial class InstanceHolder0414
+{
+    public static Form Create() => null;
+}
+
+public static partial class InstanceHolder1414
+{
+    public static Form Create() => new FupVersion();
 }

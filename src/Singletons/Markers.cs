@@ -29,7 +29,10 @@ public static partial class Marker140
 }
 
 // A form of another issue's files, or not known: it creates nothing until it is joined.
-public static partial class Marker003 { public static Form Create() => null; }
+public static partial class Marker003
+{
+    public static Form Create() => null;
+}
 
 public static partial class Marker043
 {
@@ -85,7 +88,10 @@ public static partial class Marker088
 }
 
 // What these wrap can't be told from their call sites: each gives its type's empty value.
-public static partial class Marker093 { public static Color Get() => Color.Empty; }
+public static partial class Marker093
+{
+    public static Color Get() => Color.Empty;
+}
 
 public static partial class Marker088
 {
@@ -97,8 +103,14 @@ public static partial class Marker064
     public static void Invoke(Timer timer) => timer.Stop();
 }
 
-
 public static partial class Marker088
 {
     public static string GetScalar(string sql) => DB.GetValue(sql);
+}
+
+public static partial class Marker088
+{
+    public static string Call(string sql) => DB.GetValue(sql);
+
+    public static string Get(string sql) => DB.GetValue(sql);
 }

@@ -59,3 +59,28 @@ public static partial class c352c41ef1f864efcf0af675069a93ecc
 {
     public static void cf46e00ef85f1480398ebdf2f558faf3b(MyTextBox_Str box, object first, object second) => SporsmanCboxAttributes.ApplyView(box, System.Convert.ToString(first), System.Convert.ToString(second));
 }
+
+public static partial class KeyFormatter
+{
+    public static string Invoke(string a, string b) => string.Concat(a, b);
+}
+
+public static partial class QueryBuilder
+{
+    public static string Invoke(string[] parts) => string.Concat(parts);
+}
+
+public static partial class TextJoiner
+{
+    public static string Invoke(string a, string b, string c) => string.Concat(a, b, c);
+}
+
+public static partial class ValueConverter
+{
+    public static string Call(object value) => System.Convert.ToString(value);
+}
+
+public static partial class KeyEncoder
+{
+    public static string Invoke(string sql) => DB.GetValue(sql);
+}

@@ -159,15 +159,30 @@ public static partial class HeaderSelectionColor
 }
 
 // Forms and print jobs of other issues' files, or not known: they do nothing until they are joined.
-public static partial class PrintPromptText { public static Form Create() => null; }
+public static partial class PrintPromptText
+{
+    public static Form Create() => null;
+}
 
-public static partial class InlineHandler { public static Form Create() => null; }
+public static partial class InlineHandler
+{
+    public static Form Create() => null;
+}
 
-public static partial class ReportFormFactory15 { public static Form Create() => null; }
+public static partial class ReportFormFactory15
+{
+    public static Form Create() => null;
+}
 
-public static partial class BirchBank { public static void Run(string person, string from, string to) { } }
+public static partial class BirchBank
+{
+    public static void Run(string person, string from, string to) { }
+}
 
-public static partial class ReportRunner { public static void Run(string person, string from, string to) { } }
+public static partial class ReportRunner
+{
+    public static void Run(string person, string from, string to) { }
+}
 
 public static partial class CedarCrate
 {
@@ -266,7 +281,7 @@ public static partial class DialogButtonsProvider
 public static partial class DoubleParser
 {
 
-    public static double Invoke(string value) => Convert.ToDouble(value);
+    public static double Invoke(string value) => System.Convert.ToDouble(value);
 }
 
 public static partial class ControlWidth
@@ -435,27 +450,57 @@ public static partial class CedarCrate
 }
 
 // Forms and images that nothing names: each gives null.
-public static partial class BirchBankTwo { public static Form Get() => null; }
+public static partial class BirchBankTwo
+{
+    public static Form Get() => null;
+}
 
-public static partial class RemoteBuffer { public static Form Create() => null; }
+public static partial class RemoteBuffer
+{
+    public static Form Create() => null;
+}
 
-public static partial class ShortcutSettingsDialogHolder { public static Form Create() => null; }
+public static partial class ShortcutSettingsDialogHolder
+{
+    public static Form Create() => null;
+}
 
-public static partial class ShortcutDialogHolder2 { public static Form Create() => null; }
+public static partial class ShortcutDialogHolder2
+{
+    public static Form Create() => null;
+}
 
-public static partial class ShortcutDialogHolder18 { public static Form Create() => null; }
+public static partial class ShortcutDialogHolder18
+{
+    public static Form Create() => null;
+}
 
-public static partial class ShortcutDialogHolder19 { public static Form Create() => null; }
+public static partial class ShortcutDialogHolder19
+{
+    public static Form Create() => null;
+}
 
-public static partial class ShortcutImageHolder15 { public static Image Get() => null; }
+public static partial class ShortcutImageHolder15
+{
+    public static Image Get() => null;
+}
 
 // What these wrap can't be told from their call sites: each does nothing or gives its type's empty
 // value.
-public static partial class WarningStatusColor { public static Color Invoke() => Color.Empty; }
+public static partial class WarningStatusColor
+{
+    public static Color Invoke() => Color.Empty;
+}
 
-public static partial class ItemsEmptyFactoryB { public static Color Invoke() => Color.Empty; }
+public static partial class ItemsEmptyFactoryB
+{
+    public static Color Invoke() => Color.Empty;
+}
 
-public static partial class CachedRegistry { public static void Apply(Control control, bool value) { } }
+public static partial class CachedRegistry
+{
+    public static void Apply(Control control, bool value) { }
+}
 
 public static partial class GridStyler
 {
@@ -581,7 +626,6 @@ public static partial class CedarCrate
     public static string Run() => Today();
 }
 
-
 public static partial class ComboOptionSetter
 {
     public static void Apply(ComboBox c, bool value) => c.Sorted = value;
@@ -601,10 +645,6 @@ public static partial class DeferredDecoder
     public static void Run(string path, string data) => Methods.SaveBase64File(path, data);
 }
 
-
-
-
-
 public static partial class EmberShelf
 {
     public static void Delete(string table, bool flag) => OpenForm.Open_Delete_Automatically(table, flag);
@@ -623,7 +663,7 @@ public static partial class EmptySession
 
 public static partial class IntConverter
 {
-    public static int ToInt(object value) => Convert.ToInt32(value);
+    public static int ToInt(object value) => System.Convert.ToInt32(value);
 }
 
 public static partial class KeyEncoder
@@ -675,3 +715,42 @@ public static partial class ReportHelper
 {
     public static Form Create(string from, string to, string value) => null;
 }
+
+public static partial class CedarCrate
+{
+    public static string Call() => Ccommon.GetDate();
+
+}
+
+public static partial class ControlWidth
+{
+    public static int Call(Control control) => control.Width;
+
+    public static int Invoke(Control control) => control.Width;
+}
+
+
+// Built-in logo images; which resources they are is unknown, so none gives one.
+public static partial class GlobalFilter
+{
+    public static Image Get() => null;
+}
+
+public static partial class BirchDepot
+{
+    public static Image Get() => null;
+}
+
+public static partial class AppImageHolder
+{
+    public static Image Get() => null;
+}
+
+// A fixed colour whose value is unknown: the empty colour, which leaves a control's own.
+public static partial class WarningStatusColor
+{
+    public static Color Get() => Color.Empty;
+}
+
+// The forms of these factories are not known.
+

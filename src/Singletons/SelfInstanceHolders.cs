@@ -23,9 +23,11 @@ public static partial class SelfInstanceHolder019
 }
 
 // Forms of other issues' files, or not known: they create nothing until they are joined.
-public static partial class SelfInstanceHolder010 { public static Form Create() => null; }
+public static partial class SelfInstanceHolder010
+{
+    public static Form Create() => null;
+}
 
-public static partial class SelfInstanceHolder116 { public static Form Create(string caption, string text, string note, string yes, string no) => null; }
 
 public static partial class SelfInstanceHolder021
 {
@@ -63,9 +65,15 @@ public static partial class SelfInstanceHolder125
 
 // What these wrap can't be told from their call sites: each does nothing or gives its type's empty
 // value.
-public static partial class SelfInstanceHolder122 { public static void Apply(Control control, string text) { } }
+public static partial class SelfInstanceHolder122
+{
+    public static void Apply(Control control, string text) { }
+}
 
-public static partial class SelfInstanceHolder069 { public static Image Get() => null; }
+public static partial class SelfInstanceHolder069
+{
+    public static Image Get() => null;
+}
 
 public static partial class SelfInstanceHolder021
 {
@@ -78,3 +86,12 @@ public static partial class SelfInstanceHolder063
     public static string Invoke(string format, object arg) => string.Format(format, arg);
 }
 
+public static partial class SelfInstanceHolder021
+{
+    public static string Call(string a, string b, string c) => string.Concat(a, b, c);
+}
+
+public static partial class SelfInstanceHolder116
+{
+    public static Form Create(string title, string text, string detail, string kind, string mode) => new FAlertMsg(title, text, detail, kind, mode);
+}

@@ -35,11 +35,20 @@ public static partial class SelfSingleton117
 }
 
 // Forms and jobs of other issues' files, or not known: they do nothing until they are joined.
-public static partial class SelfSingleton106 { public static Form Create() => null; }
+public static partial class SelfSingleton106
+{
+    public static Form Create() => null;
+}
 
-public static partial class SelfSingleton122 { public static Form Create() => null; }
+public static partial class SelfSingleton122
+{
+    public static Form Create() => null;
+}
 
-public static partial class SelfSingleton006 { public static void Invoke(string document) { } }
+public static partial class SelfSingleton006
+{
+    public static void Invoke(string document) { }
+}
 
 public static partial class SelfSingleton004
 {
@@ -95,7 +104,10 @@ public static partial class SelfSingleton135
 }
 
 // Forms that nothing names: each gives null.
-public static partial class SelfSingleton096 { public static Form Create() => null; }
+public static partial class SelfSingleton096
+{
+    public static Form Create() => null;
+}
 
 public static partial class SelfSingleton004
 {
@@ -144,4 +156,21 @@ public static partial class SelfSingleton129
     public static void Apply(MyTextBox_Str t, string table, string field) => t.Set(table, field);
     public static void Run(MyTextBox_Str t, string table, string field) => t.Set(table, field);
     public static void SetupAutoComplete(MyTextBox_Str t, string table, string field) => t.Set(table, field);
+}
+
+public static partial class SelfSingleton073
+{
+    public static string[] Get(string sql) => DB.GetDtRow(sql);
+
+}
+
+public static partial class SelfSingleton033
+{
+    public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(text, caption, buttons, icon, defaultButton);
+}
+
+// The form of this factory is not known.
+public static partial class SelfSingleton036
+{
+    public static Form Create() => null;
 }

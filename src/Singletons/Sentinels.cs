@@ -43,9 +43,15 @@ public static partial class Sentinel096
 }
 
 // Forms of other issues' files, or not known: they create nothing until they are joined.
-public static partial class Sentinel018 { public static Form Create() => null; }
+public static partial class Sentinel018
+{
+    public static Form Create() => null;
+}
 
-public static partial class Sentinel44 { public static Form Create() => null; }
+public static partial class Sentinel44
+{
+    public static Form Create() => null;
+}
 
 public static partial class Sentinel063
 {
@@ -195,9 +201,15 @@ public static partial class Sentinel079
     public static string GetBasePath() => MyProjeri.appStartupPath;
 }
 
-public static partial class Sentinel0472 { public static Image Get() => null; }
+public static partial class Sentinel0472
+{
+    public static Image Get() => null;
+}
 
-public static partial class Sentinel040 { public static Image Get() => null; }
+public static partial class Sentinel040
+{
+    public static Image Get() => null;
+}
 
 public static partial class Sentinel0972
 {
@@ -224,9 +236,15 @@ public static partial class Sentinel0262
     public static System.Collections.Generic.List<string> Invoke(string sql) => DB.DLookUPAsListString(sql);
 }
 
-public static partial class Sentinel053 { public static Color Invoke() => Color.Empty; }
+public static partial class Sentinel053
+{
+    public static Color Invoke() => Color.Empty;
+}
 
-public static partial class Sentinel1172 { public static void Invoke(object value) { } }
+public static partial class Sentinel1172
+{
+    public static void Invoke(object value) { }
+}
 
 public static partial class Sentinel0702
 {
@@ -241,7 +259,7 @@ public static partial class Sentinel117
 
 public static partial class Sentinel125
 {
-    public static int Invoke(string value) => Convert.ToInt32(value);
+    public static int Invoke(string value) => System.Convert.ToInt32(value);
 }
 
 public static partial class Sentinel0702
@@ -289,5 +307,51 @@ public static partial class Sentinel1143
 
 public static partial class Sentinel125
 {
-    public static double ParseNumber(string s) => Convert.ToDouble(s);
+    public static double ParseNumber(string s) => System.Convert.ToDouble(s);
+}
+
+public static partial class Sentinel0192
+{
+    public static void Invoke(Control control, int width) => control.Width = width;
+}
+
+public static partial class Sentinel137
+{
+    public static void Invoke(DataGridViewRow row, int height) => row.Height = height;
+}
+
+// Fixed colours whose values are unknown: the empty colour, which leaves a control's own.
+public static partial class Sentinel053
+{
+    public static Color Get() => Color.Empty;
+}
+
+
+/// <summary>Main's start-up call: the check for a new version, which Main's refresh timer reads.</summary>
+public static partial class Sentinel0272
+{
+    public static void Get() => Ccommon.AppUpdate();
+}
+
+public static partial class Sentinel0702
+{
+    public static void Call(ComboBox combo, string text) => combo.Text = text;
+}
+
+// The forms of these factories are not known or not in the build yet.
+
+
+public static partial class Sentinel007
+{
+    public static Form Create() => null;
+}
+
+public static partial class Sentinel0752
+{
+    public static void Exit() => Application.Exit();
+}
+
+public static partial class Sentinel0462
+{
+    public static void Release(FBlakUi form) => form.Dispose();
 }

@@ -8,7 +8,7 @@ namespace Singletons;
 
 public static partial class SingletonHolder0866
 {
-    public static DialogResult Show(Form form) => form.ShowDialog();
+    public static DialogResult Show(Form form) => form?.ShowDialog() ?? DialogResult.None;
 }
 
 public static partial class SingletonHolder12910
@@ -193,19 +193,40 @@ public static partial class SingletonHolder0609
 }
 
 // Forms of other issues' files, or not known: they create nothing until they are joined.
-public static partial class SingletonHolder0962 { public static Form Create() => null; }
+public static partial class SingletonHolder0962
+{
+    public static Form Create() => null;
+}
 
-public static partial class SingletonHolder013 { public static Form Create() => null; }
+public static partial class SingletonHolder013
+{
+    public static Form Create() => null;
+}
 
-public static partial class SingletonHolder0518 { public static Form Create() => null; }
+public static partial class SingletonHolder0518
+{
+    public static Form Create() => null;
+}
 
-public static partial class SingletonHolder1065 { public static Form Create() => null; }
+public static partial class SingletonHolder1065
+{
+    public static Form Create() => null;
+}
 
-public static partial class SingletonHolder0499 { public static Form Create() => null; }
+public static partial class SingletonHolder0499
+{
+    public static Form Create() => null;
+}
 
-public static partial class SingletonHolder118 { public static Form Create() => null; }
+public static partial class SingletonHolder118
+{
+    public static Form Create() => null;
+}
 
-public static partial class SingletonHolder138 { public static Form Create() => null; }
+public static partial class SingletonHolder138
+{
+    public static Form Create() => null;
+}
 
 public static partial class SingletonHolder0035
 {
@@ -547,23 +568,50 @@ public static partial class SingletonHolder1319
     public static string Get(UC_Budge card) => card._IdRecord;
 }
 
-public static partial class SingletonHolder0267 { public static bool Check(Control control) => false; }
+public static partial class SingletonHolder0267
+{
+    public static bool Check(Control control) => false;
+}
 
-public static partial class SingletonHolder1023 { public static Form Create(string id) => null; }
+public static partial class SingletonHolder1023
+{
+    public static Form Create(string id) => null;
+}
 
-public static partial class SingletonHolder1075 { public static Image Get() => null; }
+public static partial class SingletonHolder1075
+{
+    public static Image Get() => null;
+}
 
-public static partial class SingletonHolder0979 { public static Image Get() => null; }
+public static partial class SingletonHolder0979
+{
+    public static Image Get() => null;
+}
 
-public static partial class SingletonHolder1136 { public static Image Get() => null; }
+public static partial class SingletonHolder1136
+{
+    public static Image Get() => null;
+}
 
-public static partial class SingletonHolder0736 { public static Image Get() => null; }
+public static partial class SingletonHolder0736
+{
+    public static Image Get() => null;
+}
 
-public static partial class SingletonHolder13810 { public static Image Get() => null; }
+public static partial class SingletonHolder13810
+{
+    public static Image Get() => null;
+}
 
-public static partial class SingletonHolder067 { public static Image Get() => null; }
+public static partial class SingletonHolder067
+{
+    public static Image Get() => null;
+}
 
-public static partial class SingletonHolder0068 { public static Form Create() => null; }
+public static partial class SingletonHolder0068
+{
+    public static Form Create() => null;
+}
 
 // F3maheNomodar's date parts: a date is year/month/day.
 public static partial class SingletonHolder0336
@@ -577,11 +625,20 @@ public static partial class SingletonHolder0457
 }
 
 // What these wrap can't be told from their call sites: each gives its type's empty value.
-public static partial class SingletonHolder83 { public static string Invoke(string date, int days, string text) => ""; }
+public static partial class SingletonHolder83
+{
+    public static string Invoke(string date, int days, string text) => "";
+}
 
-public static partial class SingletonHolder0144 { public static double Invoke(string from, string to) => 0; }
+public static partial class SingletonHolder0144
+{
+    public static double Invoke(string from, string to) => 0;
+}
 
-public static partial class SingletonHolder0353 { public static Color Invoke() => Color.Empty; }
+public static partial class SingletonHolder0353
+{
+    public static Color Invoke() => Color.Empty;
+}
 
 public static partial class SingletonHolder0103
 {
@@ -619,7 +676,6 @@ public static partial class SingletonHolder12910
     public static string Resolve(Control c) => c.Text;
 }
 
-
 // Colour getters: which named colour each reads can't be told, so each gives Color.Empty (the
 // control's default colour).
 public static partial class SingletonHolder1134
@@ -636,7 +692,6 @@ public static partial class SingletonHolder059
 
 public static partial class SingletonHolder0768
 {
-    public static Color GetColor() => Color.Empty;
     public static Color Run() => Color.Empty;
 }
 
@@ -692,4 +747,94 @@ public static partial class SingletonHolder0687
 public static partial class SingletonHolder0917
 {
     public static string Replace(string s, string oldValue, string newValue) => s.Replace(oldValue, newValue);
+}
+
+public static partial class SingletonHolder83
+{
+    public static string Call(string text, int index, string value) => text.Insert(index, value);
+}
+
+public static partial class SingletonHolder0103
+{
+    public static int Invoke(Control control) => control.Height;
+}
+
+public static partial class SingletonHolder1362
+{
+    public static DataGridViewColumnCollection Invoke(DataGridView grid) => grid.Columns;
+}
+
+public static partial class SingletonHolder0188
+{
+    public static DataGridViewColumn Invoke(DataGridViewColumnCollection columns, int index) => columns[index];
+}
+
+public static partial class SingletonHolder0042
+{
+    public static Font Call(string name, float size, FontStyle style) => new Font(name, size, style);
+}
+
+public static partial class SingletonHolder0986
+{
+    public static string Apply(string text) => text.Trim();
+}
+
+// Two of the built-in logo images; which resources they are is unknown, so neither gives one.
+public static partial class SingletonHolder1403
+{
+    public static Image Get() => null;
+}
+
+public static partial class SingletonHolder1122
+{
+    public static Image Get() => null;
+}
+
+public static partial class SingletonHolder0634
+{
+    public static void Get(string table, bool flag) => DB.InsertRecord(table, flag);
+}
+
+// Income for a date range: its SQL pieces match Caccounting.DaramadFaktor(from, to), which is not
+// in this build yet; until it is, 0.
+
+public static partial class SingletonHolder0457
+{
+    public static string Call(ComboBox combo) => combo.Text;
+}
+
+
+/// <summary>The back colours of the selected and the other mode labels of the main window.</summary>
+public static partial class SingletonHolder1253
+{
+    public static Color GetColor() => SystemColors.Highlight;
+}
+
+public static partial class SingletonHolder0768
+{
+    public static Color GetColor() => SystemColors.Control;
+}
+
+/// <summary>Shows a dialog; a factory whose form is not in the build yet gives none.</summary>
+
+// The forms of these factories are not known or not in the build yet.
+public static partial class SingletonHolder0327
+{
+    public static Form Create() => null;
+}
+
+
+public static partial class SingletonHolder1342
+{
+    public static Form Create() => null;
+}
+
+public static partial class SingletonHolder130
+{
+    public static void Exit(int code) => Environment.Exit(code);
+}
+
+public static partial class SingletonHolder13110
+{
+    public static void SetCancel(FormClosingEventArgs e, bool cancel) => e.Cancel = cancel;
 }

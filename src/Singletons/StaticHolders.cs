@@ -17,7 +17,10 @@ public static partial class StaticHolder016
 }
 
 // A form of another issue's files, or not known: it creates nothing until it is joined.
-public static partial class StaticHolder037 { public static Form Create() => null; }
+public static partial class StaticHolder037
+{
+    public static Form Create() => null;
+}
 
 public static partial class StaticHolder016
 {
@@ -76,11 +79,20 @@ public static partial class StaticHolder118
 
 // What these wrap can't be told from their call sites: each does nothing or gives its type's empty
 // value.
-public static partial class StaticHolder082 { public static void Draw(Control control, PaintEventArgs e) { } }
+public static partial class StaticHolder082
+{
+    public static void Draw(Control control, PaintEventArgs e) { }
+}
 
-public static partial class StaticHolder090 { public static string Build(string date, string today, bool flag) => ""; }
+public static partial class StaticHolder090
+{
+    public static string Build(string date, string today, bool flag) => "";
+}
 
-public static partial class StaticHolder027 { public static Image Get() => null; }
+public static partial class StaticHolder027
+{
+    public static Image Get() => null;
+}
 
 public static partial class StaticHolder016
 {
@@ -98,3 +110,7 @@ public static partial class StaticHolder119
     public static void Apply(MaskedTextBox c, string mask) => c.Mask = mask;
 }
 
+public static partial class StaticHolder099
+{
+    public static void Invoke(Control control, DockStyle dock) => control.Dock = dock;
+}

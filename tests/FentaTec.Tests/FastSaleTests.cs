@@ -63,23 +63,7 @@ namespace FentaTec.Tests
             using (var form = new FfroshBarkodAx())
             {
                 form.Show();
-                Form shown = null;
-                var timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (open.Modal)
-                        {
-                            shown = open;
-                            timer.Stop();
-                            open.Close();
-                            return;
-                        }
-                };
-                timer.Start();
-                form.GetType().GetMethod("_Barcode_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-                timer.Stop();
-                Assert.NotNull(shown);
+                Assert.Single(Dialogs.Closing(() => form.GetType().GetMethod("_Barcode_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty })));
             }
         }
     }

@@ -42,7 +42,7 @@ namespace FentaTec.Tests
         public void WorkerTimeImportWritesDayAndTimeOfTheSheetsKnownCodesAndLogsTheUnknown()
         {
             DB.ExecuteSQL("INSERT INTO S_Worker_MTS (Empcode, CardNo) VALUES ('E1', '100'), ('E2', '200')");
-            string sheet = Path.Combine(Path.GetTempPath(), "FentaTecWorkers.xlsx");
+            string sheet = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".xlsx");
             using (var book = new XLWorkbook())
             {
                 var rows = book.AddWorksheet("Sheet1");

@@ -23,3 +23,31 @@ namespace FentaTec.Tests
         }
     }
 }
+
+namespace FentaTec.Tests
+{
+    static class Dialogs
+    {
+        /// <summary>Runs the job, closing each modal window it opens; returns them, each once.</summary>
+        public static System.Collections.Generic.List<System.Windows.Forms.Form> Closing(System.Action job)
+        {
+            var closed = new System.Collections.Generic.List<System.Windows.Forms.Form>();
+            var before = new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms);
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        if (form.Modal && !closed.Contains(form) && !before.Contains(form))
+                        {
+                            closed.Add(form);
+                            form.Close();
+                        }
+                };
+                timer.Start();
+                job();
+            }
+            return closed;
+        }
+    }
+}
