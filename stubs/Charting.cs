@@ -31,12 +31,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class ChartArea
     {
+        public string Name { get; set; }
         public Axis AxisX { get; } = new Axis();
         public Axis AxisY { get; } = new Axis();
     }
 
     public class Legend
     {
+        public string Name { get; set; }
     }
 
     public class DataPoint
@@ -69,6 +71,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Series(string name) => Name = name;
 
         public string Name { get; set; }
+        public string ChartArea { get; set; }
+        public string Legend { get; set; }
         public SeriesChartType ChartType { get; set; }
         public int BorderWidth { get; set; } = 1;
         public Color Color { get; set; }
