@@ -167,7 +167,7 @@ namespace FentaTec
             // those values do not reach ConnectionString unless it is reassigned.
             string[] textArray1 = new string[] { ".", MyProjeri.appStartupPath, @"\MSSQLLocalDB;Initial Catalog=", MyProjeri.mojodiName, "; Integrated Security=True" };
             ConnectionString = string.Concat(textArray1);
-            UrlSms = "";
+            UrlSms = System.Configuration.ConfigurationManager.AppSettings["UrlSms"] ?? "";
             ReloadForm = "";
             Activate = "";
             ReturnMsg = false;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -14,15 +12,6 @@ namespace FentaTec.Tests
 {
     public class ShopTaxTests
     {
-        static int FreePort()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
         /// <summary>Runs the UI's messages until done (message boxes are closed as they open).</summary>
         static void Pump(Func<bool> done)
         {
@@ -57,7 +46,7 @@ namespace FentaTec.Tests
         [Fact]
         public void SendInvoiceListsTheRemoteInvoicesAndItsInquiryStoresTheConfirmedStatus()
         {
-            using (var tax = new TaxSite(FreePort()))
+            using (var tax = new TaxSite(TestSite.FreePort()))
             using (var form = OpenInvoices())
             {
                 tax.Invoices["R1"] = null;
@@ -79,7 +68,7 @@ namespace FentaTec.Tests
         [Fact]
         public void AnUnknownReferenceOrAnUnreachableTaxServiceLeavesTheInvoiceUnconfirmed()
         {
-            var tax = new TaxSite(FreePort());
+            var tax = new TaxSite(TestSite.FreePort());
             using (var form = OpenInvoices())
             {
                 Cvariables._MoadianApiUrl = tax.ApiUrl;
@@ -93,6 +82,19 @@ namespace FentaTec.Tests
                 Assert.True(unreachable.IsFaulted);
                 Assert.Equal("0", DB.GetValue("SELECT Moadian_Status FROM invfact WHERE Code = '1001'"));
             }
+        }
+
+        [Fact]
+        public void SmsIsPostedToTheServiceAndAnUnreachableServiceIsAFailure()
+        {
+            Cvariables._TxtSetting = "T1#S1#0012345678#09120000000";
+            using (var sms = new SmsSite(TestSite.FreePort()))
+            {
+                Cvariables.UrlSms = sms.SmsUrl;
+                Assert.True(Ccommon.SendPayamakgTakiMoshtari(new[] { "09121111111" }, "سلام", false));
+                Assert.Equal(new KeyValuePair<string, string>("09121111111", "سلام"), Assert.Single(sms.Sent));
+            }
+            Assert.False(Ccommon.SendPayamakgTakiMoshtari(new[] { "09121111111" }, "سلام", false));
         }
     }
 }

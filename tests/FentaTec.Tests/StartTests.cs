@@ -25,6 +25,11 @@ namespace FentaTec.Tests
                 string message;
                 Assert.False(RegisterForm.AskLicense("1001", "AB-12", out message));
                 Assert.Contains("1001", message);
+                // The program's own licence call (Ccommon.CT) is refused too: the licence stays invalid.
+                Cvariables._AppValid = "1";
+                Cvariables._TxtSetting = "1001#AB-12#0#0";
+                typeof(Ccommon).GetMethod("CT", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                Assert.Equal("1", Cvariables._AppValid);
             }
         }
 

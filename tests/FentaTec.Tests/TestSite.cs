@@ -11,13 +11,18 @@ namespace FentaTec.Tests
     /// <summary>Starts the local web-site stand-in on a free port and points Cvariables._webSite at it.</summary>
     static class TestSite
     {
-        public static LocalSite Start()
+        public static int FreePort()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            var site = new LocalSite(port);
+            return port;
+        }
+
+        public static LocalSite Start()
+        {
+            var site = new LocalSite(FreePort());
             Cvariables._webSite = site.Url;
             return site;
         }
