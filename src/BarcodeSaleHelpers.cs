@@ -15,10 +15,8 @@ namespace FentaTec
 
         public static void Show(string table, bool flag) => DB.InsertRecord(table, flag);
 
-        /// <summary>Prints the sale invoice: CchapFroshWithPics.Chap, which another part of the program brings in.</summary>
-        public static void Print(string invoice, string title)
-        {
-        }
+        /// <summary>Prints the sale invoice.</summary>
+        public static void Print(string invoice, string title) => CchapFroshWithPics.Chap(invoice, title);
 
         /// <summary>Runs after the payments of the invoice's customer are saved; no copy shows what it calls.</summary>
         public static void Release(string customer)
@@ -94,13 +92,10 @@ namespace FentaTec
         public static string GetValue(string sql) => DB.GetValue(sql);
     }
 
-    /// <summary>
-    /// The money format: Caccounting.SeRaghami, which another part of the program brings in;
-    /// until then the amount is shown as it is.
-    /// </summary>
+    /// <summary>The money format.</summary>
     public static class NumberFormat
     {
-        public static string Format(string value) => value;
+        public static string Format(string value) => Caccounting.SeRaghami(value);
     }
 
     /// <summary>Applied to the form when its entry panel gets the focus; no copy shows what it calls.</summary>

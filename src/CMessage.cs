@@ -4,7 +4,7 @@ namespace FentaTec
 {
     /// <summary>
     /// The program's message box: Create builds it with the text, caption and the captions of its
-    /// two buttons; Show shows it and leaves the answer (true for the first button) in
+    /// two buttons; closing it leaves the answer (true for the first button) in
     /// Cvariables.ReturnMsg.
     /// </summary>
     public static class CMessage
@@ -17,6 +17,7 @@ namespace FentaTec
             buttons.Controls.Add(new Button { Text = no ?? "خیر", DialogResult = DialogResult.No });
             form.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill });
             form.Controls.Add(buttons);
+            form.FormClosed += (s, e) => Cvariables.ReturnMsg = form.DialogResult == DialogResult.Yes;
             return form;
         }
 

@@ -144,6 +144,12 @@ namespace FentaTec
             Cvariables._jamTedadKala = Cutility.ConvertDecimalToString(ref jamTedad);
             // The second argument is false only when CustomerCode is exactly "1".
             Cutility.Message(CustomerCode, CustomerCode != "1");
+            Cvariables._ReportTable = ReportFile;
+            Cvariables._ReportQuery = sqlKalahaMortabet;
+            FBlakUi blakUi = Singletons.DialogHostFactory.Create();
+            Singletons.StaticHolder122.Save(blakUi);
+            Singletons.SingletonHolder0866.Show(Singletons.DialogButtonsProvider.Get());
+            Singletons.SelfSingleton060.Restore(blakUi);
         }
     }
 }

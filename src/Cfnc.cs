@@ -51,18 +51,4 @@ namespace FentaTec
             base.Dispose(disposing);
         }
     }
-
-    /// <summary>The program's message dialog: its text and detail under its caption, closed with OK.</summary>
-    public class FMessage : FInheritance
-    {
-        public FMessage(string text, string caption, string detail, string kind)
-        {
-            Text = caption;
-            StartPosition = FormStartPosition.CenterScreen;
-            var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-            Controls.Add(new Label { Text = text + Environment.NewLine + detail, Dock = DockStyle.Fill, RightToLeft = RightToLeft.Yes });
-            Controls.Add(ok);
-            AcceptButton = ok;
-        }
-    }
 }

@@ -115,6 +115,7 @@ namespace FentaTec
         public static string AddFastcustomerName;
         public static int _FA_MNFIMOSBT;
         public static string _CustomerInfoPrintAdres;
+        public static string _ShenaseKala = "", _NoeFaktor = "", _HazineErsal = "", _CustomerInfoPrintName = "";
         static Cvariables()
         {
             _AppCurrentVersion = "1.0.0";
@@ -224,5 +225,9 @@ namespace FentaTec
         public static string[] SplitWord(string text) => text.Split('،');
         /// <summary>An amount as text, with its sign, or without it when showSign is false.</summary>
         public static string xxz(string amount, bool showSign) => showSign ? amount : amount.TrimStart('-');
+        /// <summary>The rows of the report's table that match the filter, in the given order (the program's own query is not in the project).</summary>
+        public static string ReportMarnazSifaresh(string where, string report, string order) => "SELECT * FROM " + report + " WHERE " + where + " ORDER BY " + order;
+        /// <summary>The column holding a line's count.</summary>
+        public static string CalculateTedadAssasView() => "Tedad";
     }
 }

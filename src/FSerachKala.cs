@@ -164,7 +164,7 @@ namespace FentaTec
 			string json = JsonSerializer.Serialize(request, options);
 			StringContent content = new StringContent(json, Encoding.UTF8, "application/json");
 			HttpClient client = new HttpClient();
-			string url = ApiSettings.BaseUrl + "stuff/search";
+			string url = Cvariables._MoadianApiUrl + "/stuff/search";
 			HttpResponseMessage response = await client.PostAsync(url, content);
 			string body = await response.Content.ReadAsStringAsync();
 			if (!response.IsSuccessStatusCode)

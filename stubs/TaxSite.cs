@@ -1,7 +1,8 @@
 // Stand-in for the tax system's (Moadian) API (Cvariables._MoadianApiUrl), which can't be had here:
 // a small HTTP server on 127.0.0.1. It takes the invoices sent to it (an invoice with at least one
 // line is accepted and given a reference number and tax id), answers status queries for the
-// references it gave (an unknown reference gets an error) and the server check.
+// references it gave (an unknown reference gets an error) and the server check; its goods-ID
+// search (stuff/search) lists the goods it is given whose title holds the text searched.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,6 +16,8 @@ namespace Stubs
     {
         /// <summary>The invoices accepted, by reference number.</summary>
         public readonly Dictionary<string, JObject> Invoices = new Dictionary<string, JObject>();
+
+        public readonly List<FentaTec.FSerachKala.ItemKala> Stuff = new List<FentaTec.FSerachKala.ItemKala>();
 
         /// <summary>The address the tax setting points at, with no trailing "/".</summary>
         public string ApiUrl => Url.TrimEnd('/');
@@ -37,6 +40,11 @@ namespace Stubs
                     Data = new { Errors = Known(r) ? new object[0] : new[] { new { Code = "404", Message = "Unknown reference " + r } } }
                 });
                 return JsonConvert.SerializeObject(new { Status = true, Data = data });
+            };
+            pages["/stuff/search"] = request =>
+            {
+                string search = (string)Body(request)["search"] ?? "";
+                return JsonConvert.SerializeObject(new { items = Stuff.Where(s => s.title.Contains(search)) });
             };
             pages["/req/api/v2/UpdateServerCheck"] = request =>
             {

@@ -49,8 +49,7 @@ namespace A
 
     public static class caf1657979119bc77fe7762d8234197e4
     {
-        // As EmberShelf.Run: the alert form FAlertMsg of another issue; joined after merging.
-        public static void c53c013aeed8908ee8be8b0db488f93c4(string table, bool modal) { }
+        public static void c53c013aeed8908ee8be8b0db488f93c4(string table, bool modal) => FAlertMsg.Instance.Query(table, modal);
     }
 }
 

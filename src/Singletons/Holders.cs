@@ -21,7 +21,7 @@ public static partial class Holder0632 { public static Form Create() => null; }
 
 public static partial class Holder042
 {
-    // Asks and deletes the line, answering in Cvariables.ReturnMsg: the alert form FAlertMsg of another issue; joined after merging.
+    // Asks and deletes the line, answering in Cvariables.ReturnMsg. FAlertMsg takes the record through MyDictionary; under which key this id goes can't be told.
     public static void Ask(string table, string id) { }
 }
 

@@ -123,7 +123,7 @@ public static partial class InstanceHolder086 { public static Form Create() => n
 
 public static partial class InstanceHolder41 { public static void Create(string party, string from, string to) { } }
 
-public static partial class InstanceHolder1143 { public static void Run(string person, string from, string to) { } }
+public static partial class InstanceHolder1143 { public static void Run(string person, string from, string to) => ChesabMoshtari.ChapVaziatChekha(person, from, to); }
 
 public static partial class InstanceHolder0033
 {
@@ -400,21 +400,16 @@ public static partial class InstanceHolder0494 { public static Image Invoke() =>
 
 public static partial class InstanceHolder1313 { public static object Invoke(Control chart) => null; }
 
-/// <summary>
-/// The balance in words with its side: Caccounting.ConvertAmountToWords, which another part of
-/// the program brings in; until then the amount is shown as it is.
-/// </summary>
+/// <summary>The balance in words with its side.</summary>
 public static partial class InstanceHolder054
 {
-    public static string Format(string amount, bool reverse) => amount;
+    public static string Format(string amount, bool reverse) => Caccounting.ConvertAmountToWords(amount, reverse);
 }
 
-/// <summary>Prints the customer's cheques: ChesabMoshtari.ChapVaziatChekha (Venus.cs), which another part of the program brings in.</summary>
+/// <summary>Prints the customer's cheques (Venus.cs).</summary>
 public static partial class InstanceHolder1143
 {
-    public static void Print(string customer, string from, string to)
-    {
-    }
+    public static void Print(string customer, string from, string to) => ChesabMoshtari.ChapVaziatChekha(customer, from, to);
 }
 
 // Colours of the fast sale form that are not in the project: like a hidden value, each gives the
@@ -469,4 +464,9 @@ public static partial class InstanceHolder06
 public static partial class InstanceHolder0674
 {
     public static Form Create() => null;
+}
+
+public static partial class InstanceHolder0802
+{
+    public static string Invoke(string idKala, double mojodi, string tedad, string kolFrosh) => Validate(idKala, mojodi, tedad, kolFrosh);
 }

@@ -165,9 +165,9 @@ public static partial class InlineHandler { public static Form Create() => null;
 
 public static partial class ReportFormFactory15 { public static Form Create() => null; }
 
-public static partial class BirchBank { public static void Run(string person, string from, string to) { } }
+public static partial class BirchBank { public static void Run(string person, string from, string to) => ChesabMoshtari.ChapPardakhtha(person, from, to); }
 
-public static partial class ReportRunner { public static void Run(string person, string from, string to) { } }
+public static partial class ReportRunner { public static void Run(string person, string from, string to) => ChesabMoshtari.ChapSoratVaziatMoshtari(person, from, to); }
 
 public static partial class CedarCrate
 {
@@ -184,20 +184,10 @@ public static partial class CheckedReader
     public static bool IsChecked(CheckBox box) => box.Checked;
 }
 
-public static partial class EmberShelf
-{
-    // Asks and deletes the record MyDictionary names, answering in Cvariables.ReturnMsg: the alert form FAlertMsg of another issue; joined after merging.
-}
-
 public static partial class EntryFormFactory
 {
     // Nothing tells which form Ffroshjadid opens here with the customer, invoice and customer name.
     public static Form Create(string customerKey, string faktor, string customer) => null;
-}
-
-public static partial class ExceptionTextBuilder
-{
-    // The program's message form of another issue; joined after merging.
 }
 
 public static partial class FjordHolder
@@ -223,7 +213,7 @@ public static partial class LayeredEncoder
 
 public static partial class RecordReloader
 {
-    // Recomputes the customer's account (as TraceLogger): its target is not in this branch.
+    // Recomputes the customer's account (as TraceLogger): no class of the project does it.
     public static void Reload(string customerKey) { }
 }
 
@@ -239,7 +229,7 @@ public static partial class SharedInstanceHolder33
 
 public static partial class TraceLogger
 {
-    // Recomputes the customer's account (FmoeinFrosh calls it as Log): its target is not in this branch.
+    // Recomputes the customer's account (FmoeinFrosh calls it as Log): no class of the project does it.
     public static void Write(string customerKey) { }
 }
 
@@ -408,7 +398,7 @@ public static partial class FFormHeight
 public static partial class ExceptionTextBuilder
 {
 
-    public static Form Invoke(string text, string caption, string detail, string kind) => new FMessage(text, caption, detail, kind);
+    public static Form Invoke(string text, string caption, string detail, string kind) => Build(text, caption, detail, kind);
 }
 
 public static partial class FjordTray
@@ -425,8 +415,7 @@ public static partial class OrderSyncAction
 
 public static partial class RecordRemover
 {
-    // What runs for an item after its sale line is written (its stock) is not in this branch.
-    public static void Invoke(string code) { }
+    public static void Invoke(string code) => Caccounting.UpdateMojoidKala(code);
 }
 
 public static partial class CedarCrate
@@ -439,7 +428,7 @@ public static partial class BirchBankTwo { public static Form Get() => null; }
 
 public static partial class RemoteBuffer { public static Form Create() => null; }
 
-public static partial class ShortcutSettingsDialogHolder { public static Form Create() => null; }
+public static partial class ShortcutSettingsDialogHolder { public static Form Create() => new FfieldsShow(); }
 
 public static partial class ShortcutDialogHolder2 { public static Form Create() => null; }
 
@@ -516,18 +505,16 @@ public static partial class ValueSource
     public static object Get() => null;
 }
 
-/// <summary>Prints the customer's payments: ChesabMoshtari.ChapPardakhtha (Venus.cs), which another part of the program brings in.</summary>
+/// <summary>Prints the customer's payments (Venus.cs).</summary>
 public static partial class BirchBank
 {
-    public static void Print(string customer, string from, string to)
-    {
-    }
+    public static void Print(string customer, string from, string to) => ChesabMoshtari.ChapPardakhtha(customer, from, to);
 }
 
 /// <summary>Deletes the rows that match the record and reports through Cvariables.ReturnMsg whether any went.</summary>
 public static partial class EmberShelf
 {
-    public static void Run(string table, bool flag) => Cvariables.ReturnMsg = DB.CheckData(table, flag);
+    public static void Run(string table, bool flag) => FAlertMsg.Instance.Query(table, flag);
 }
 
 public static partial class KeyEncoder

@@ -25,7 +25,7 @@ public static partial class SelfInstanceHolder019
 // Forms of other issues' files, or not known: they create nothing until they are joined.
 public static partial class SelfInstanceHolder010 { public static Form Create() => null; }
 
-public static partial class SelfInstanceHolder116 { public static Form Create(string caption, string text, string note, string yes, string no) => null; }
+public static partial class SelfInstanceHolder116 { public static Form Create(string kind, string text, string caption, string yes, string no) => CMessage.Create(kind, text, caption, yes, no); }
 
 public static partial class SelfInstanceHolder021
 {
@@ -75,6 +75,6 @@ public static partial class SelfInstanceHolder021
 public static partial class SelfInstanceHolder063
 {
     public static string Format(string format, object arg) => string.Format(format, arg);
-    public static string Invoke(string format, object arg) => string.Format(format, arg);
+    public static string Invoke(string a, object b) => a + b;
 }
 

@@ -20,7 +20,7 @@ public static partial class SelfSingleton073
 public static partial class SelfSingleton060
 {
     public static void Restore(Form form) => form.Close();
-    public static void Apply(Form form) => form.Close();
+    public static void Apply(Form form) => form.Activate();
 }
 
 public static partial class SelfSingleton023
@@ -39,7 +39,7 @@ public static partial class SelfSingleton106 { public static Form Create() => nu
 
 public static partial class SelfSingleton122 { public static Form Create() => null; }
 
-public static partial class SelfSingleton006 { public static void Invoke(string document) { } }
+public static partial class SelfSingleton006 { public static void Invoke(string document) => CchapFroshWithPics.Chap(document); }
 
 public static partial class SelfSingleton004
 {
@@ -50,8 +50,8 @@ public static partial class SelfSingleton004
 
 public static partial class SelfSingleton006
 {
-    // Prints the invoice: its print job belongs to another issue; joined after merging.
-    public static void Open(string faktor) { }
+    // Prints the invoice.
+    public static void Open(string faktor) => CchapFroshWithPics.Chap(faktor);
 }
 
 public static partial class SelfSingleton060

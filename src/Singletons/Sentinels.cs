@@ -291,3 +291,18 @@ public static partial class Sentinel125
 {
     public static double ParseNumber(string s) => Convert.ToDouble(s);
 }
+
+public static partial class Sentinel063
+{
+    public static void Invoke(string idKala, string oldPrice, string newPrice) => Update(idKala, oldPrice, newPrice);
+}
+
+public static partial class Sentinel1273
+{
+    public static void Calculate(TextBox price, TextBox count, TextBox total) => Caccounting.MultiplyTextBoxes(price, count, total);
+}
+
+public static partial class Sentinel1242
+{
+    public static void Load(string kala, string from, string to, string name) => SalesRecorder.Hesab(kala, from, to, name);
+}

@@ -39,7 +39,7 @@ public static partial class SingletonHolder0282
 
 public static partial class SingletonHolder0128
 {
-    public static string Invoke(string number) => Fapp.RLNG(number);
+    public static string Invoke(string number) => Caccounting.SeRaghami(number);
 }
 
 public static partial class SingletonHolder1034
@@ -209,8 +209,7 @@ public static partial class SingletonHolder138 { public static Form Create() => 
 
 public static partial class SingletonHolder0035
 {
-    // A form of the customer's from another issue (FfroshPay(NamMoshtari) fits the call): joined after merging.
-    public static Form Create(string customer) => null;
+    public static Form Create(string customer) => new FfroshPay(customer);
 }
 
 public static partial class SingletonHolder0084
@@ -692,4 +691,14 @@ public static partial class SingletonHolder0687
 public static partial class SingletonHolder0917
 {
     public static string Replace(string s, string oldValue, string newValue) => s.Replace(oldValue, newValue);
+}
+
+public static partial class SingletonHolder0479
+{
+    public static bool Invoke(string text) => IsEmpty(text);
+}
+
+public static partial class SingletonHolder0696
+{
+    public static double Invoke(int kalaId, double mojodi) => Calculate(kalaId, mojodi);
 }

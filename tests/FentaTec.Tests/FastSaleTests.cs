@@ -82,5 +82,13 @@ namespace FentaTec.Tests
                 Assert.NotNull(shown);
             }
         }
+
+        [Fact]
+        public void FastSaleGoodsSearchGivesNameAndCodeOfTheSellersMatchingByNameOrCode()
+        {
+            DB.ExecuteSQL("INSERT INTO fct_seller VALUES ('Zed', 'A12'), ('Bob', 'K7'), ('Al12', 'X')");
+            Assert.Equal(new[] { "Al12__X", "Zed__A12" }, FfroshFastAx.GetTop10Kala("12"));
+            Assert.Empty(FfroshFastAx.GetTop10Kala(" "));
+        }
     }
 }

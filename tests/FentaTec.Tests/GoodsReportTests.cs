@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
@@ -75,6 +77,24 @@ namespace FentaTec.Tests
             }
             Assert.Equal(new[] { "2", "1250" }, DB.GetDtRow("SELECT Day, Time FROM S_Worker_MTS WHERE CardNo = '100'"));
             Assert.Equal(new[] { "", "" }, DB.GetDtRow("SELECT Day, Time FROM S_Worker_MTS WHERE CardNo = '200'"));
+        }
+
+        [Fact]
+        public void SaleInvoicePrintHandsTheViewerTheInvoicesLinesAndSumsTheirCounts()
+        {
+            DB.ExecuteSQL("INSERT INTO ReportFaktorPosKochak80mm (FK_Faktor, FK_Kala, Tedad, vahedeFatoorShomaresh, Mablagh) VALUES ('7', '2', '3', 'ab0', 300), ('7', '1', '2', 'ab1', 100), ('8', '1', '5', 'ab0', 50)");
+            // On a thread of its own: Fprint, which it opens, can't load here (its currency query is hidden) and leaves that thread's forms unusable.
+            var print = new Thread(() =>
+            {
+                Record.Exception(() => CchapFroshWithPics.Chap("7"));
+                Application.OpenForms.OfType<FBlakUi>().ToList().ForEach(f => f.Close());
+            });
+            print.SetApartmentState(ApartmentState.STA);
+            print.Start();
+            print.Join();
+            Assert.Equal("ReportFaktorPosKochak80mm", Cvariables._ReportTable);
+            Assert.Equal(new object[] { "1", "2" }, DB.GetDataTable(Cvariables._ReportQuery).Rows.Cast<DataRow>().Select(r => r["FK_Kala"]));
+            Assert.Equal("5", Cvariables._jamTedadKala);
         }
     }
 }

@@ -94,5 +94,26 @@ namespace FentaTec.Tests
                 Assert.Equal("0", DB.GetValue("SELECT Moadian_Status FROM invfact WHERE Code = '1001'"));
             }
         }
+
+        [Fact]
+        public void GoodsIdSearchListsTheTaxSystemsMatchingGoodsAndHandsBackThePickedId()
+        {
+            using (var tax = new TaxSite(FreePort()))
+            using (var form = new FSerachKala())
+            {
+                tax.Stuff.Add(new FSerachKala.ItemKala { id = 1, ps_id = 2710000123456, title = "Blue pencil" });
+                tax.Stuff.Add(new FSerachKala.ItemKala { id = 2, ps_id = 9, title = "Eraser" });
+                Cvariables._MoadianApiUrl = tax.ApiUrl;
+                form.Show();
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                var search = form.CheckAsync("pencil");
+                Pump(() => search.IsCompleted);
+                DataGridView grid = Grid(form);
+                Assert.Equal(new object[] { "Blue pencil" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value));
+                grid.CurrentCell = grid.Rows[0].Cells[7];
+                typeof(FSerachKala).GetMethod("dgvKala_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(7, 0) });
+                Assert.Equal("2710000123456", Cvariables._ShenaseKala);
+            }
+        }
     }
 }
