@@ -9,7 +9,7 @@ CREATE TABLE Worker (ID INTEGER PRIMARY KEY, Passive INTEGER, Kasr INTEGER);
 CREATE TABLE FKHARID (Id INTEGER PRIMARY KEY, KalaId INTEGER, Faktor INTEGER, Tedad REAL, Vahed TEXT, Fi REAL, Tarikh TEXT, IsBeginQty INTEGER, IsBuy INTEGER);
 CREATE TABLE kharid (ID INTEGER PRIMARY KEY, KALA_ID INTEGER, FAKTOR INTEGER, TEDAD REAL, VAHED TEXT, FI REAL, KARID INTEGER);
 CREATE TABLE fakharid (NUM1 INTEGER PRIMARY KEY, TARIKH TEXT);
-CREATE TABLE Kala (AutoID INTEGER PRIMARY KEY, Name TEXT, Kode_Kala TEXT, Vahed TEXT, GhSS REAL, Mojodi REAL, Miangin REAL, TotalFromFifo REAL);
+CREATE TABLE Kala (AutoID INTEGER PRIMARY KEY, Name TEXT, Kode_Kala TEXT, Vahed TEXT, GhSS REAL, Mojodi REAL, Miangin REAL, TotalFromFifo REAL, FirstPart TEXT);
 CREATE TABLE Gozareshat_kala (cCode TEXT, cName TEXT);
 CREATE TABLE GMojoodiBakhsh (ID_GMojoodiBakhsh INTEGER PRIMARY KEY, ID_kala INTEGER, KharidQty REAL, KharidPrice REAL, DaterMojodi TEXT);
 CREATE TABLE TStKalas2 (ID INTEGER PRIMARY KEY, ID_Faktor INTEGER, GrpK_id INTEGER, Kala_id INTEGER, Tedad REAL, NumbPrice REAL, AcceptPrice REAL, Energy REAL);
@@ -29,3 +29,4 @@ CREATE TABLE TmpTableTradingWithCustomers (ID INTEGER PRIMARY KEY, Sharh TEXT, N
 CREATE TABLE tblclinder (Id INTEGER PRIMARY KEY, idscategory TEXT, title TEXT, description TEXT, vdate TEXT, vtime TEXT, upddate TEXT, updtime TEXT, uactive TEXT, idreserved TEXT, type TEXT, idrecord TEXT);
 CREATE TABLE tblSms (ID INTEGER PRIMARY KEY, category TEXT, tarikh TEXT, body TEXT, cb_ersal TEXT);
 CREATE TABLE tblsetting (ModifiedValueForever TEXT);
+CREATE TABLE ReportFaktorPosKochak80mm (FK_Faktor TEXT, FK_Kala TEXT, Irad_Kala TEXT, Tedad TEXT, vahedeFatoorShomaresh TEXT, Mablagh REAL, Takhfif REAL, Maliat REAL, MablaghKol REAL);

@@ -485,22 +485,12 @@ public static partial class InstanceHolder1313
     public static object Invoke(Control chart) => null;
 }
 
-/// <summary>
-/// The balance in words with its side: Caccounting.ConvertAmountToWords, which another part of
-/// the program brings in; until then the amount is shown as it is.
-/// </summary>
+/// <summary>The balance in words with its side.</summary>
 public static partial class InstanceHolder054
 {
-    public static string Format(string amount, bool reverse) => amount;
+    public static string Format(string amount, bool reverse) => Caccounting.ConvertAmountToWords(amount, reverse);
 }
 
-/// <summary>Prints the customer's cheques: ChesabMoshtari.ChapVaziatChekha (Venus.cs), which another part of the program brings in.</summary>
-public static partial class InstanceHolder1143
-{
-    public static void Print(string customer, string from, string to)
-    {
-    }
-}
 
 // Colours of the fast sale form that are not in the project: like a hidden value, each gives the
 // empty colour.
@@ -599,4 +589,15 @@ public static partial class InstanceHolder0414
 public static partial class InstanceHolder1414
 {
     public static Form Create() => new FupVersion();
+}
+
+/// <summary>Prints the customer's cheques (Venus.cs).</summary>
+public static partial class InstanceHolder1143
+{
+    public static void Print(string customer, string from, string to) => ChesabMoshtari.ChapVaziatChekha(customer, from, to);
+}
+
+public static partial class InstanceHolder0802
+{
+    public static string Invoke(string idKala, double mojodi, string tedad, string kolFrosh) => Validate(idKala, mojodi, tedad, kolFrosh);
 }

@@ -199,9 +199,10 @@ public static partial class CheckedReader
     public static bool IsChecked(CheckBox box) => box.Checked;
 }
 
+/// <summary>Deletes the rows that match the record and reports through Cvariables.ReturnMsg whether any went.</summary>
 public static partial class EmberShelf
 {
-    // Asks and deletes the record MyDictionary names, answering in Cvariables.ReturnMsg: the alert form FAlertMsg of another issue; joined after merging.
+    public static void Run(string table, bool flag) => FAlertMsg.Instance.Query(table, flag);
 }
 
 public static partial class EntryFormFactory
@@ -212,7 +213,8 @@ public static partial class EntryFormFactory
 
 public static partial class ExceptionTextBuilder
 {
-    // The program's message form of another issue; joined after merging.
+
+    public static Form Invoke(string text, string caption, string detail, string kind) => Build(text, caption, detail, kind);
 }
 
 public static partial class FjordHolder
@@ -238,7 +240,7 @@ public static partial class LayeredEncoder
 
 public static partial class RecordReloader
 {
-    // Recomputes the customer's account (as TraceLogger): its target is not in this branch.
+    // Recomputes the customer's account (as TraceLogger): no class of the project does it.
     public static void Reload(string customerKey) { }
 }
 
@@ -254,7 +256,7 @@ public static partial class SharedInstanceHolder33
 
 public static partial class TraceLogger
 {
-    // Recomputes the customer's account (FmoeinFrosh calls it as Log): its target is not in this branch.
+    // Recomputes the customer's account (FmoeinFrosh calls it as Log): no class of the project does it.
     public static void Write(string customerKey) { }
 }
 
@@ -420,12 +422,6 @@ public static partial class FFormHeight
     public static void SetFormHeight(Form form, int height) => Cv.FixSizeForm(form, height);
 }
 
-public static partial class ExceptionTextBuilder
-{
-
-    public static Form Invoke(string text, string caption, string detail, string kind) => new FMessage(text, caption, detail, kind);
-}
-
 public static partial class FjordTray
 {
     // The call it wraps on the downloaded order list can't be told from its one call site.
@@ -440,8 +436,7 @@ public static partial class OrderSyncAction
 
 public static partial class RecordRemover
 {
-    // What runs for an item after its sale line is written (its stock) is not in this branch.
-    public static void Invoke(string code) { }
+    public static void Invoke(string code) => Caccounting.UpdateMojoidKala(code);
 }
 
 public static partial class CedarCrate
@@ -561,19 +556,6 @@ public static partial class ValueSource
     public static object Get() => null;
 }
 
-/// <summary>Prints the customer's payments: ChesabMoshtari.ChapPardakhtha (Venus.cs), which another part of the program brings in.</summary>
-public static partial class BirchBank
-{
-    public static void Print(string customer, string from, string to)
-    {
-    }
-}
-
-/// <summary>Deletes the rows that match the record and reports through Cvariables.ReturnMsg whether any went.</summary>
-public static partial class EmberShelf
-{
-    public static void Run(string table, bool flag) => Cvariables.ReturnMsg = DB.CheckData(table, flag);
-}
 
 public static partial class KeyEncoder
 {
@@ -729,7 +711,6 @@ public static partial class ControlWidth
     public static int Invoke(Control control) => control.Width;
 }
 
-
 // Built-in logo images; which resources they are is unknown, so none gives one.
 public static partial class GlobalFilter
 {
@@ -752,5 +733,8 @@ public static partial class WarningStatusColor
     public static Color Get() => Color.Empty;
 }
 
-// The forms of these factories are not known.
-
+/// <summary>Prints the customer's payments (Venus.cs).</summary>
+public static partial class BirchBank
+{
+    public static void Print(string customer, string from, string to) => ChesabMoshtari.ChapPardakhtha(customer, from, to);
+}

@@ -28,7 +28,6 @@ public static partial class SelfInstanceHolder010
     public static Form Create() => null;
 }
 
-
 public static partial class SelfInstanceHolder021
 {
     public static string Join(string a, string b, string c) => string.Concat(a, b, c);
@@ -83,7 +82,7 @@ public static partial class SelfInstanceHolder021
 public static partial class SelfInstanceHolder063
 {
     public static string Format(string format, object arg) => string.Format(format, arg);
-    public static string Invoke(string format, object arg) => string.Format(format, arg);
+    public static string Invoke(string a, object b) => a + b;
 }
 
 public static partial class SelfInstanceHolder021

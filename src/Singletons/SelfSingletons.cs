@@ -20,7 +20,7 @@ public static partial class SelfSingleton073
 public static partial class SelfSingleton060
 {
     public static void Restore(Form form) => form.Close();
-    public static void Apply(Form form) => form.Close();
+    public static void Apply(Form form) => form.Activate();
 }
 
 public static partial class SelfSingleton023
@@ -57,11 +57,6 @@ public static partial class SelfSingleton004
     public static void Fill(string sql, ComboBox combo) => DB.FillCombo(sql, combo);
 }
 
-public static partial class SelfSingleton006
-{
-    // Prints the invoice: its print job belongs to another issue; joined after merging.
-    public static void Open(string faktor) { }
-}
 
 public static partial class SelfSingleton060
 {
@@ -173,4 +168,10 @@ public static partial class SelfSingleton033
 public static partial class SelfSingleton036
 {
     public static Form Create() => null;
+}
+
+public static partial class SelfSingleton006
+{
+    // Prints the invoice.
+    public static void Open(string faktor) => CchapFroshWithPics.Chap(faktor);
 }

@@ -326,7 +326,6 @@ public static partial class Sentinel053
     public static Color Get() => Color.Empty;
 }
 
-
 /// <summary>Main's start-up call: the check for a new version, which Main's refresh timer reads.</summary>
 public static partial class Sentinel0272
 {
@@ -354,4 +353,19 @@ public static partial class Sentinel0752
 public static partial class Sentinel0462
 {
     public static void Release(FBlakUi form) => form.Dispose();
+}
+
+public static partial class Sentinel063
+{
+    public static void Invoke(string idKala, string oldPrice, string newPrice) => Update(idKala, oldPrice, newPrice);
+}
+
+public static partial class Sentinel1273
+{
+    public static void Calculate(TextBox price, TextBox count, TextBox total) => Caccounting.MultiplyTextBoxes(price, count, total);
+}
+
+public static partial class Sentinel1242
+{
+    public static void Load(string kala, string from, string to, string name) => SalesRecorder.Hesab(kala, from, to, name);
 }

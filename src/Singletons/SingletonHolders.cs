@@ -39,7 +39,7 @@ public static partial class SingletonHolder0282
 
 public static partial class SingletonHolder0128
 {
-    public static string Invoke(string number) => Fapp.RLNG(number);
+    public static string Invoke(string number) => Caccounting.SeRaghami(number);
 }
 
 public static partial class SingletonHolder1034
@@ -230,8 +230,7 @@ public static partial class SingletonHolder138
 
 public static partial class SingletonHolder0035
 {
-    // A form of the customer's from another issue (FfroshPay(NamMoshtari) fits the call): joined after merging.
-    public static Form Create(string customer) => null;
+    public static Form Create(string customer) => new FfroshPay(customer);
 }
 
 public static partial class SingletonHolder0084
@@ -803,7 +802,6 @@ public static partial class SingletonHolder0457
     public static string Call(ComboBox combo) => combo.Text;
 }
 
-
 /// <summary>The back colours of the selected and the other mode labels of the main window.</summary>
 public static partial class SingletonHolder1253
 {
@@ -823,7 +821,6 @@ public static partial class SingletonHolder0327
     public static Form Create() => null;
 }
 
-
 public static partial class SingletonHolder1342
 {
     public static Form Create() => null;
@@ -837,4 +834,14 @@ public static partial class SingletonHolder130
 public static partial class SingletonHolder13110
 {
     public static void SetCancel(FormClosingEventArgs e, bool cancel) => e.Cancel = cancel;
+}
+
+public static partial class SingletonHolder0479
+{
+    public static bool Invoke(string text) => IsEmpty(text);
+}
+
+public static partial class SingletonHolder0696
+{
+    public static double Invoke(int kalaId, double mojodi) => Calculate(kalaId, mojodi);
 }

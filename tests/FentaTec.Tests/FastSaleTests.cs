@@ -66,5 +66,13 @@ namespace FentaTec.Tests
                 Assert.Single(Dialogs.Closing(() => form.GetType().GetMethod("_Barcode_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty })));
             }
         }
+
+        [Fact]
+        public void FastSaleGoodsSearchGivesNameAndCodeOfTheSellersMatchingByNameOrCode()
+        {
+            DB.ExecuteSQL("INSERT INTO fct_seller VALUES ('Zed', 'A12'), ('Bob', 'K7'), ('Al12', 'X')");
+            Assert.Equal(new[] { "Al12__X", "Zed__A12" }, FfroshFastAx.GetTop10Kala("12"));
+            Assert.Empty(FfroshFastAx.GetTop10Kala(" "));
+        }
     }
 }
