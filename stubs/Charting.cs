@@ -99,8 +99,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Series this[string name] => this.FirstOrDefault(s => s.Name == name) ?? throw new ArgumentException("A chart element with the name '" + name + "' could not be found in the 'SeriesCollection'.");
     }
 
-    public class Chart : Control
+    public class Chart : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public ChartColorPalette Palette { get; set; }
         public BorderSkin BorderSkin { get; } = new BorderSkin();
         public SeriesCollection Series { get; } = new SeriesCollection();
