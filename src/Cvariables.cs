@@ -253,12 +253,7 @@ namespace FentaTec
 
         public static int DaysBetween(string from, string to) => (Ccommon.FromShamsi(to) - Ccommon.FromShamsi(from)).Days;
 
-        /// <summary>A number with thousands separators; other text as it is.</summary>
-        public static string Numbering(string number)
-        {
-            double value;
-            return double.TryParse(number, out value) ? value.ToString("#,0.##") : number;
-        }
+        public static string Numbering(string number) => Caccounting.SeRaghami(number);
         /// <summary>The rows of the report's table that match the filter, in the given order (the program's own query is not in the project).</summary>
         public static string ReportMarnazSifaresh(string where, string report, string order) => "SELECT * FROM " + report + " WHERE " + where + " ORDER BY " + order;
         /// <summary>The column holding a line's count.</summary>

@@ -7,7 +7,7 @@ namespace FentaTec
     /// <summary>The amount text of a ledger cell or label, with thousands separators.</summary>
     public static class Fapp
     {
-        public static string RLNG(string amount) => CAdad.MyToDouble(amount).ToString("#,0.##");
+        public static string RLNG(string amount) => Caccounting.SeRaghami(amount);
     }
 
     public static partial class Globals

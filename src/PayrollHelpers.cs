@@ -18,13 +18,7 @@ namespace FentaTec
         public static string PartString(string part) => (part ?? "").Trim();
         public static int StrToInt(string text) => int.TryParse(text, out int n) ? n : 0;
 
-        /// <summary>Today's date in the Persian calendar, as yyyy/MM/dd.</summary>
-        public static string GetDate()
-        {
-            var calendar = new PersianCalendar();
-            var now = DateTime.Now;
-            return calendar.GetYear(now) + "/" + calendar.GetMonth(now).ToString("00") + "/" + calendar.GetDayOfMonth(now).ToString("00");
-        }
+        public static string GetDate() => Ccommon.GetDate();
     }
 
     public static class Functions { public static string GetToday() => GlobalMethods.GetDate(); }
@@ -72,7 +66,7 @@ namespace FentaTec
     public static class CConvert
     {
         public static string ToStr(object value) => Convert.ToString(value);
-        public static string ToMoney(string amount) => Convert.ToDecimal(amount).ToString("#,0");
+        public static string ToMoney(string amount) => Caccounting.SeRaghami(amount);
     }
 
     public static class CGeneral
@@ -87,10 +81,9 @@ namespace FentaTec
         public static void SetDataValue(MyDictionary dictionary, string key, object value) => dictionary.Add(key, value);
     }
 
-    public partial class FAlertMsg
+    public class FAlertMsg
     {
-        static FAlertMsg instance;
-        public static FAlertMsg Instance => instance ?? (instance = new FAlertMsg("", "", "", "", ""));
+        public static readonly FAlertMsg Instance = new FAlertMsg();
         public bool Query(string table, bool ModalMode) { SystemMethods.ForDp(table, ModalMode); return Cvariables.ReturnMsg; }
     }
 

@@ -186,12 +186,13 @@ public static partial class ReportRunner
 
 public static partial class CedarCrate
 {
-    public static string Write()
-    {
-        var calendar = new System.Globalization.PersianCalendar();
-        var now = DateTime.Now;
-        return calendar.GetYear(now) + "/" + calendar.GetMonth(now).ToString("00") + "/" + calendar.GetDayOfMonth(now).ToString("00");
-    }
+    public static string Write() => Ccommon.GetDate();
+    public static string Invoke() => Ccommon.GetDate();
+    public static string GetValue() => Ccommon.GetDate();
+    public static string Get() => Ccommon.GetDate();
+    public static string GetCurrentDate() => Ccommon.GetDate();
+    public static string Run() => Ccommon.GetDate();
+    public static string Call() => Ccommon.GetDate();
 }
 
 public static partial class CheckedReader
@@ -379,19 +380,6 @@ public static partial class CachedHandler
     public static Color Invoke() => Color.Empty;
 }
 
-public static partial class CedarCrate
-{
-    /// <summary>Today's Persian date, as yyyy/MM/dd.</summary>
-    public static string Invoke()
-    {
-        var calendar = new System.Globalization.PersianCalendar();
-        DateTime now = DateTime.Now;
-        return $"{calendar.GetYear(now):0000}/{calendar.GetMonth(now):00}/{calendar.GetDayOfMonth(now):00}";
-    }
-
-    public static string GetValue() => Invoke();
-}
-
 public static partial class KeyEncoder
 {
     public static string Invoke(string sql) => DB.GetValue(sql);
@@ -437,11 +425,6 @@ public static partial class OrderSyncAction
 public static partial class RecordRemover
 {
     public static void Invoke(string code) => Caccounting.UpdateMojoidKala(code);
-}
-
-public static partial class CedarCrate
-{
-    public static string Get() => GlobalMethods.GetDate();
 }
 
 // Forms and images that nothing names: each gives null.
@@ -595,19 +578,6 @@ public static partial class EmberShelf
     public static void Invoke(string table, bool flag) => Run(table, flag);
 }
 
-public static partial class CedarCrate
-{
-    static string Today()
-    {
-        var pc = new System.Globalization.PersianCalendar();
-        var now = DateTime.Now;
-        return pc.GetYear(now) + "/" + pc.GetMonth(now).ToString("00") + "/" + pc.GetDayOfMonth(now).ToString("00");
-    }
-
-    public static string GetCurrentDate() => Today();
-    public static string Run() => Today();
-}
-
 public static partial class ComboOptionSetter
 {
     public static void Apply(ComboBox c, bool value) => c.Sorted = value;
@@ -696,12 +666,6 @@ public static partial class StatusText
 public static partial class ReportHelper
 {
     public static Form Create(string from, string to, string value) => null;
-}
-
-public static partial class CedarCrate
-{
-    public static string Call() => Ccommon.GetDate();
-
 }
 
 public static partial class ControlWidth

@@ -92,5 +92,5 @@ public static partial class SelfInstanceHolder021
 
 public static partial class SelfInstanceHolder116
 {
-    public static Form Create(string title, string text, string detail, string kind, string mode) => new FAlertMsg(title, text, detail, kind, mode);
+    public static Form Create(string kind, string text, string caption, string yes, string no) => CMessage.Create(kind, text, caption, yes, no);
 }

@@ -525,11 +525,6 @@ public static partial class SingletonHolder0906
     public static void Apply(DataGridView grid, bool value) => grid.ShowEditingIcon = value;
 }
 
-public static partial class SingletonHolder0128
-{
-    /// <summary>An amount as money text, in thousands groups.</summary>
-}
-
 public static partial class SingletonHolder0718
 {
     // The order-detail dialog it opens is no form of this program's source; nothing tells which.

@@ -79,8 +79,8 @@ namespace FentaTec.Tests
                 answer.Tick += (s, e) =>
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                        if (form is FAlertMsg alert)
-                            alert.AcceptButton.PerformClick();
+                        if (form.Modal && form.GetType() == typeof(Form))
+                            ((Button)form.Controls.OfType<FlowLayoutPanel>().Single().Controls[0]).PerformClick();
                         else if (form is FupVersion update)
                         {
                             shown.AddRange(update.Controls.OfType<Label>().Select(l => l.Text));
