@@ -16,6 +16,6 @@ namespace FentaTec
         public static string TryToString(object value) => Convert.ToString(value);
 
         /// <summary>The text as a number; 0 when it is none.</summary>
-        public static double ToDouble(string text) => double.TryParse(text, out double value) ? value : 0;
+        public static double ToDouble(string text) => C000.SUni(text);
     }
 }
