@@ -31,13 +31,11 @@ namespace FentaTec
     /// The price-change screen's text box: OnlyNumber takes digits only, AcceptDecimal lets one
     /// decimal point in too, Required turns its border red while it is empty.
     /// </summary>
-    public class ChAppTextBox : TextBox
+    public class ChAppTextBox : MyTextBox_Str
     {
         public bool AcceptDecimal { get; set; }
 
         public bool OnlyNumber { get; set; }
-
-        public bool Required { get; set; }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
@@ -45,19 +43,6 @@ namespace FentaTec
             if (OnlyNumber && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && !point)
                 e.Handled = true;
             base.OnKeyPress(e);
-        }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            if (Required)
-                Invalidate();
-        }
-
-        protected override void WndProc(ref Message m)
-        {
-            base.WndProc(ref m);
-            ControlShapes.PaintMark(this, ref m, Required, Text.Length == 0);
         }
     }
 
