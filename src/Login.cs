@@ -22,9 +22,10 @@ namespace FentaTec
             btnEnter.Click += btnEnter_Click;
         }
 
-        /// <summary>Opens the main window; closing it ends the program.</summary>
+        /// <summary>Starts the version check and opens the main window; closing it ends the program.</summary>
         void btnEnter_Click(object sender, EventArgs e)
         {
+            Ccommon.AppUpdate();
             new Main().Show();
             Hide();
         }

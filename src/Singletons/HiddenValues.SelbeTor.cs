@@ -1,6 +1,7 @@
 // SelbeTor.Common: the main window's message lookup and its child forms. GetMessage(key) is a
 // hidden-value reader under another name: the messages are not in the project, so every key gives
-// the empty value of what its caller needs ("", 0 or the default alignment); nothing is decoded.
+// the empty value of what its caller needs ("", 0, or MiddleCenter for an alignment: a button's default,
+// which the key Ui_ButtonAlign names); nothing is decoded.
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,7 +14,7 @@ public struct Message
 
     public static implicit operator int(Message m) => 0;
 
-    public static explicit operator ContentAlignment(Message m) => default(ContentAlignment);
+    public static explicit operator ContentAlignment(Message m) => ContentAlignment.MiddleCenter;
 
     public override string ToString() => "";
 }

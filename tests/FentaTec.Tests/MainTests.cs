@@ -20,15 +20,27 @@ namespace FentaTec.Tests
         static T Get<T>(object form, string field) => (T)form.GetType().GetField(field, Own).GetValue(form);
 
         [Fact]
-        public void LoginOpensMainWithItsControlsAndMainOpensTheHelpVideos()
+        public void LoginOpensMainWhichOffersANewReleaseByItselfStaysOpenAndOpensTheHelpVideos()
         {
             using var site = TestSite.Start();
+            site.SetRelease("9.0", "", "");
             var login = new Login();
             login.Show();
             ((Button)login.Controls[0]).PerformClick();
             var main = Application.OpenForms.OfType<Main>().Single();
             try
             {
+                // Login's version check lets Main's timer offer the update; the status label's
+                // 5-second refresh leaves Main open.
+                var offers = Dialogs.Closing(() =>
+                {
+                    var clock = System.Diagnostics.Stopwatch.StartNew();
+                    while ((Get<Timer>(main, "refreshTimer").Enabled || Get<Timer>(main, "refreshTimer2").Enabled) && clock.Elapsed.TotalSeconds < 10)
+                        Application.DoEvents();
+                });
+                Assert.Single(offers, f => f.GetType() == typeof(Form));
+                Assert.False(Get<Timer>(main, "refreshTimer2").Enabled);
+                Assert.Equal(ContentAlignment.MiddleCenter, Get<Label>(main, "statusLabel").TextAlign);
                 Assert.True(main.Visible);
                 Assert.False(login.Visible);
                 Assert.Equal(2, Get<DataGridView>(main, "dataGrid").Columns.Count);
