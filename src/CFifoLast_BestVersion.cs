@@ -153,10 +153,9 @@ namespace FentaTec
                 }
                 else
                 {
-                    // Invoice lines write the invoice number and the batch's in-stock quantity
-                    // (batch.Tedad), not ava.
+                    // Invoice lines write the invoice number and the quantity taken.
                     detailStr.Append(string.Format("{0}{1}{2}{3}{4}{5}{6}{7}{8}{9}{10}",
-                        "\r\n", "010109", batch.Faktor, "010109", "010109", batch.Tedad, "010109", "010109", batch.Fi, "010109", "0\r\n"));
+                        "\r\n", "010109", batch.Faktor, "010109", "010109", ava, "010109", "010109", batch.Fi, "010109", "0\r\n"));
                 }
 
                 remaining -= ava;
