@@ -81,8 +81,8 @@ namespace FentaTec
                 }
 
                 string Tedad = dr1["Tedad"].ToString();
-                // jamTedad is a running total across all rows, so each row's TedadKol entry holds
-                // the count so far, not that row's own count; two rows of 3 and 2 give 3, then 5.
+                // jamTedad is a running total across all rows; each row's TedadKol entry holds
+                // that row's own count.
                 jamTedad += Cutility.Tanzim_Long(dr1[Cvariables.CalculateTedadAssasView()].ToString());
 
                 string noeVahedeFatoorShomaresh = dr1["vahedeFatoorShomaresh"].ToString();
@@ -107,7 +107,7 @@ namespace FentaTec
                 DB.MyDictionary.Add("Maliat", Cutility.Tanzim_Short(Maliat));
                 DB.MyDictionary.Add("MablaghKol", Cutility.Tanzim_Short(MablaghKol));
                 DB.MyDictionary.Add("FK_Faktor", FK_Faktor);
-                DB.MyDictionary.Add("TedadKol", Cutility.ConvertDecimalToString(ref jamTedad));
+                DB.MyDictionary.Add("TedadKol", TedadKol);
 
 
                 Dictionary<string, string> dic = new Dictionary<string, string>()
