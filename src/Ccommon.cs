@@ -423,11 +423,11 @@ namespace FentaTec
                 {
             "mn=",myMelli //شماره ملی مشتری
             ,"&mb=",myMobile2 //شماره همراه
-            ,"&t=",MatnSms //متن پیامک
+            ,"&t=",WebUtility.UrlEncode(MatnSms) //متن پیامک
             ,"&g=",terminalId
             ,"&d=",Tell[0].ToString()
         };
-                // The values are joined without URL-encoding.
+                // The message text is URL-encoded; the other values are joined as they are.
                 string _Body = string.Join(string.Empty, _Parame);
                 // Quotes and literal backslash-n sequences are stripped, so a reply like "0\n..."
                 // is reduced to its leading status code.
@@ -481,7 +481,7 @@ namespace FentaTec
                 {
             "mn=",myMelli       //شماره ملی مشتری
             ,"&mb=",myMobile2   //شماره همراه
-            ,"&t=",MatnSms      //متن پیامک
+            ,"&t=",WebUtility.UrlEncode(MatnSms)      //متن پیامک
             ,"&g=",terminalId
             ,"&d=",_ForListTel  //tel
         };
