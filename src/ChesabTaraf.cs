@@ -11,7 +11,7 @@ namespace FentaTec
             Cvariables._ReportTable = Strings._4_TARAF_PARDAKHT_LIST;
             Cvariables._ReportQuery = Strings._4_TARAF_PARDAKHT_LIST_SEL_SUM
                                                 +Environment.NewLine +
-                                                "WHERE ("+EscapeSql(Fk_taraf)+" = '" + Strings._272_TARAF+
+                                                "WHERE ("+Strings._272_TARAF+" = '" + EscapeSql(Fk_taraf)+
                                                 "' ) "+ Environment.NewLine + " And ([Date] >= '" + EscapeSql(AZ) + "') " +
                                                 Environment.NewLine + " And ([Date] <= '" + EscapeSql(TA) + "') ";
             Cvariables._ReportDescription = Strings._575_CHAP_4 + " " + AZ + " " + Strings._181_TA_LOWERCASE +
