@@ -163,10 +163,10 @@ namespace FentaTec
             width_pnlBudge = 400;
             DbRestored = false;
             _HesabInfoSoratHesabJozei = "";
-            // The connection string is built once from MyProjeri.appStartupPath and
-            // MyProjeri.mojodiName as they stand at first use of this class. Later changes to
-            // those values do not reach ConnectionString unless it is reassigned.
-            string[] textArray1 = new string[] { ".", MyProjeri.appStartupPath, @"\MSSQLLocalDB;Initial Catalog=", MyProjeri.mojodiName, "; Integrated Security=True" };
+            // The connection string is built once from MyProjeri.mojodiName as it stands at first
+            // use of this class. Later changes to that value do not reach ConnectionString unless
+            // it is reassigned.
+            string[] textArray1 = new string[] { @"Data Source=(LocalDB)\MSSQLLocalDB;Initial Catalog=", MyProjeri.mojodiName, "; Integrated Security=True" };
             ConnectionString = string.Concat(textArray1);
             UrlSms = System.Configuration.ConfigurationManager.AppSettings["UrlSms"] ?? "";
             ReloadForm = "";
