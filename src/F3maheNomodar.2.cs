@@ -170,8 +170,10 @@ namespace FentaTec
             }
             finally
             {
-                FGrapL.Dispose();
-                BimgL.Dispose();
+                if (FGrapL != null)
+                    FGrapL.Dispose();
+                if (BimgL != null)
+                    BimgL.Dispose();
             }
 
             return ChartImg;
@@ -180,6 +182,8 @@ namespace FentaTec
         private void OnSaveImageClick(object sender, EventArgs e)
         {
             Image image = CaptureChartImage();
+            if (image == null)
+                return;
             image.Save(ResourceStrings.ReadString(191590));
         }
 
