@@ -83,7 +83,8 @@ namespace FentaTec
         {
             BrkDictionary.Clear(DB.MyDictionary);
             BrkDictionary.SetDataValue(DB.MyDictionary, BrkVariables.GetString(3958), BrkVariables.GetString(3958));
-            FAYesNo.Instance.Query(BrkVariables.GetString(468), ModalMode: BrkVariables.GetIndex(61124) != 0);
+            if (!FAYesNo.Instance.Query(BrkVariables.GetString(468), ModalMode: BrkVariables.GetIndex(61124) != 0))
+                return;
 
             var Datas = new string[BrkVariables.GetIndex(61128)];
             Datas[BrkVariables.GetIndex(61132)] = BrkVariables.GetString(45792);
