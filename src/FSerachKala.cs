@@ -216,15 +216,22 @@ namespace FentaTec
 			txtSearch.SelectAll();
 		}
 
-		private void btnSearch_Click(object sender, EventArgs e)
+		private async void btnSearch_Click(object sender, EventArgs e)
 		{
 			// This only searches when the text has more than four characters, which matches the
 			// hint asking for at least five.
 			if (txtSearch.Text.Length > 4)
 			{
-				// The task is not awaited, so a failed request or an HTTP error never reaches this
-				// handler.
-				Task<ApiResponse> task = CheckAsync(txtSearch.Text);
+				// The task is awaited, so a failed request or an HTTP error is shown to the user.
+				try
+				{
+					Task<ApiResponse> task = CheckAsync(txtSearch.Text);
+					await task;
+				}
+				catch (Exception ex)
+				{
+					MessageBox.Show(ex.Message);
+				}
 			}
 		}
 
