@@ -296,6 +296,8 @@ namespace FentaTec
             // Text that is only spaces counts as empty and brings back the full list. Otherwise a
             // video matches when its title or description contains the text, ignoring case.
             string searchText = TextBox11.Text?.Trim();
+            if (Mylist == null)
+                return;
             if (string.IsNullOrEmpty(searchText))
             {
                 LoadVideoList(Mylist);
@@ -341,6 +343,7 @@ namespace FentaTec
                     try
                     {
                         var client = new WebClient();
+                        string savePath = sfd.FileName;
                         // These events come on the thread that started the download, which is the
                         // UI thread, so the label can be set directly.
                         client.DownloadProgressChanged += (s, args) =>
@@ -350,6 +353,13 @@ namespace FentaTec
                         };
                         client.DownloadFileCompleted += (s, args) =>
                         {
+                            if (args.Error != null || args.Cancelled)
+                            {
+                                lblTotalSize.Text = "";
+                                try { File.Delete(savePath); } catch { }
+                                MessageBox.Show("خطا در دانلود فایل: " + args.Error?.Message);
+                                return;
+                            }
                             lblTotalSize.Text = "تکمیل";
                             DialogResult result = MessageBox.Show("دانلود تمام شد. می‌خواهید پوشه ذخیره‌سازی را باز کنید؟");
                         };
