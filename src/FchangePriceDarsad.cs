@@ -17,7 +17,8 @@ namespace FentaTec
 
         private void txtUdGrpCods_TextChanged(object sender, System.EventArgs e)
         {
-            if (System.Convert.ToSingle(txtUdGrpCods.Text) > 100 || System.Convert.ToSingle(txtUdGrpCods.Text) < -100)
+            float percent;
+            if (!float.TryParse(txtUdGrpCods.Text, out percent) || percent > 100 || percent < -100)
             {
                 ErrorProvider1.SetError(txtUdGrpCods, "درصد نامعتبر است");
                 txtUdGrpCods.Focus();
