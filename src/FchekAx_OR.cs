@@ -143,21 +143,21 @@ namespace FentaTec
         {
             this.sendToDatabase();
             FlagSetter.Run(ResourceStrings.ReadString(469), ResourceNumbers.ReadInt32(110076) != 0);
+            // The new record's key is fetched only after the insert above, and it must be set
+            // before SaveFiles, because each copied file's destination name and the later
+            // LoadFiles search pattern both include idFofok.
+            this.idFofok = KeyEncoder.Run(ResourceStrings.ReadString(46597));
             if (this.chk_reminder.Checked)
             {
-                string tableName = "";
+                string tableName = ResourceStrings.ReadString(469);
                 string[] parts = new string[ResourceNumbers.ReadInt32(110080)];
                 parts[ResourceNumbers.ReadInt32(110084)] = this.txt_name.Text;
                 parts[ResourceNumbers.ReadInt32(110088)] = ResourceStrings.ReadString(32880);
                 parts[ResourceNumbers.ReadInt32(110092)] = this.cmb_bank.Text;
                 parts[ResourceNumbers.ReadInt32(110096)] = ResourceStrings.ReadString(32880);
                 parts[ResourceNumbers.ReadInt32(110100)] = this.txt_amount.Text;
-                ConfigWriter.Run(tableName, QueryBuilder.Run(parts), this.cmb_reminderDate.Text, this.cmb_reminderTime.Text, "");
+                ConfigWriter.Run(tableName, QueryBuilder.Run(parts), this.cmb_reminderDate.Text, this.cmb_reminderTime.Text, this.idFofok);
             }
-            // The new record's key is fetched only after the insert above, and it must be set
-            // before SaveFiles, because each copied file's destination name and the later
-            // LoadFiles search pattern both include idFofok.
-            this.idFofok = KeyEncoder.Run(ResourceStrings.ReadString(46597));
             // Attachments are written only after the record exists. Until then a new form has an
             // empty idFofok, so there is no key to name the files by.
             this.SaveFiles();
