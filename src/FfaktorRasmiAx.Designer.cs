@@ -125,7 +125,8 @@ namespace FentaTec
 		}
 		private void ValidatePercentForGrid(object e, EventArgs m)
 		{
-			if (Convert.ToDouble(c441e52fcef78d8fa7e8c04b3065b7240.Text) > 100 || Convert.ToDouble(c441e52fcef78d8fa7e8c04b3065b7240.Text) < 0)
+			double pct;
+			if (!double.TryParse(c441e52fcef78d8fa7e8c04b3065b7240.Text, out pct) || pct > 100 || pct < 0)
 			{
 				c31936e909518546bd6af62368985ff62.SetError(cbdbf52c82ff64cddb94de592f4376720, AY.e354b0aa3a15f9304ff7415e65b1a5423(0xC309));
 				bool ax = c441e52fcef78d8fa7e8c04b3065b7240.Focus();
@@ -191,7 +192,8 @@ namespace FentaTec
 		}
 		private void ValidatePercent(object e, EventArgs m)
 		{
-			if (Convert.ToDouble(c441e52fcef78d8fa7e8c04b3065b7240.Text) > 100 || Convert.ToDouble(c441e52fcef78d8fa7e8c04b3065b7240.Text) < 0)
+			double pct;
+			if (!double.TryParse(c441e52fcef78d8fa7e8c04b3065b7240.Text, out pct) || pct > 100 || pct < 0)
 			{
 				c6d42f89dbab3f36d263a6736a8774c8f.SetError(c441e52fcef78d8fa7e8c04b3065b7240, AY.e354b0aa3a15f9304ff7415e65b1a5423(0xC309));
 				bool fk = c441e52fcef78d8fa7e8c04b3065b7240.Focus();
