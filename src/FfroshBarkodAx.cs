@@ -14,7 +14,7 @@ namespace FentaTec
             c3ebc4f38c65108977a7096bdadc29897 = false;
             if (c9b990614f57cc69acd261b9d21a751b4 > 0)
             {
-                c678115cad97542e935669f979e8ce59c = DB.GetText(DB.FVL[3] + cffc64c53740ffa459e46e17137470ea5.Text + DB.FVL[4]);
+                c678115cad97542e935669f979e8ce59c = DB.GetText(DB.FVL[3] + cffc64c53740ffa459e46e17137470ea5.Text.Replace("'", "''") + DB.FVL[4]);
                 if (c678115cad97542e935669f979e8ce59c == DB.FVL[34])
                 {
                     DialogResult DR2 = MessageBox.Show(DB.FVL[36], DB.FVL[37], MessageBoxButtons.OK, MessageBoxIcon.Warning);
