@@ -180,12 +180,12 @@ namespace FentaTec
 
         private void txtPardakhti_TextChanged(object e, EventArgs m)
         {
-            c9877c0171b72999005fefb350af659c0 = cFilter.FilterStr(persian.n38617 + ca3d73456d8eb1a4c00244909da4ea609.Text + persian.n7004);
+            c9877c0171b72999005fefb350af659c0 = cFilter.FilterStr(persian.n38617 + ca3d73456d8eb1a4c00244909da4ea609.Text.Replace("'", "''") + persian.n7004);
         }
 
         private void txtkalamhanke_TextChanged(object e, EventArgs m)
         {
-            cbdb0423d1724baa31b844f81c2872cb0 = cFilter.FilterStr(persian.n38617 + cedad1d192679ea928441fb4ace0dd862.Text + persian.n7004);
+            cbdb0423d1724baa31b844f81c2872cb0 = cFilter.FilterStr(persian.n38617 + cedad1d192679ea928441fb4ace0dd862.Text.Replace("'", "''") + persian.n7004);
         }
 
         private void save_button_Click(object e, EventArgs m)
