@@ -154,12 +154,12 @@ namespace FentaTec
 
         private void CmbHesabNaghd_TextChanged(object sender, EventArgs e)
         {
-            c9877c0171b72999005fefb350af659c0 = A.SqlText.SelectValue(A.StringTable.SelectString(38617) + ca3d73456d8eb1a4c00244909da4ea609.Text + A.StringTable.SelectString(7004));
+            c9877c0171b72999005fefb350af659c0 = A.SqlText.SelectValue(A.StringTable.SelectString(38617) + ca3d73456d8eb1a4c00244909da4ea609.Text.Replace("'", "''") + A.StringTable.SelectString(7004));
         }
 
         private void CmbHesabKart_TextChanged(object sender, EventArgs e)
         {
-            cbdb0423d1724baa31b844f81c2872cb0 = A.SqlText.SelectValue(A.StringTable.SelectString(38617) + cedad1d192679ea928441fb4ace0dd862.Text + A.StringTable.SelectString(7004));
+            cbdb0423d1724baa31b844f81c2872cb0 = A.SqlText.SelectValue(A.StringTable.SelectString(38617) + cedad1d192679ea928441fb4ace0dd862.Text.Replace("'", "''") + A.StringTable.SelectString(7004));
         }
 
         #endregion
