@@ -166,15 +166,15 @@ namespace FentaTec
 	    {
 
 	        // Only the error whose message matches resource 39587 is handled. When the cell value
-	        // is found in the combo column's Items, it is removed from that list and the error is
-	        // not cancelled; other errors are left to the grid's default handling.
+	        // is missing from the combo column's Items, it is added to that list and the exception
+	        // is not thrown; other errors are left to the grid's default handling.
 	        if (C.Exception.Message == bscommon.readtext(39587))
 	        {
 	            object vN = cd4c7065e4e740b7e36cac55924cc2c39.Rows[C.RowIndex].Cells[C.ColumnIndex].Value;
-	            if (((DataGridViewComboBoxColumn)cd4c7065e4e740b7e36cac55924cc2c39.Columns[C.ColumnIndex]).Items.Contains(vN))
+	            if (!((DataGridViewComboBoxColumn)cd4c7065e4e740b7e36cac55924cc2c39.Columns[C.ColumnIndex]).Items.Contains(vN))
 	            {
-	                ((DataGridViewComboBoxColumn)cd4c7065e4e740b7e36cac55924cc2c39.Columns[C.ColumnIndex]).Items.Remove(vN);
-	                C.Cancel = false;
+	                ((DataGridViewComboBoxColumn)cd4c7065e4e740b7e36cac55924cc2c39.Columns[C.ColumnIndex]).Items.Add(vN);
+	                C.ThrowException = false;
 	            }
 	        }
 	    }
