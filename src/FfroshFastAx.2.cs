@@ -98,11 +98,10 @@ namespace FentaTec
                 string unitPrice = SingletonHolder12910.Invoke(UnitPriceField);
                 string quantity = SingletonHolder12910.Invoke(QuantityField);
                 string address = SingletonHolder12910.Invoke(AddressLabel);
-                // Adds onto the field itself, not a local copy, so the rate passed to
-                // InstanceHolder0802 and the stored TaxRate both carry the sum afterwards, and
-                // each further save adds DiscountRate again.
-                TaxRate += DiscountRate;
-                SelectedCode = InstanceHolder0802.Invoke(PendingText, TaxRate, SingletonHolder12910.Invoke(UnitPriceField), SingletonHolder12910.Invoke(TotalField));
+                // Adds onto a local copy, not the field itself, so only the rate passed to
+                // InstanceHolder0802 carries the sum, and the stored TaxRate stays as loaded.
+                var rateWithDiscount = TaxRate + DiscountRate;
+                SelectedCode = InstanceHolder0802.Invoke(PendingText, rateWithDiscount, SingletonHolder12910.Invoke(UnitPriceField), SingletonHolder12910.Invoke(TotalField));
 
                 // The shared dictionary is loaded before any entries are added, so this save's
                 // values go into the freshly loaded record.
