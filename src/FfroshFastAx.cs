@@ -174,7 +174,7 @@ namespace FentaTec
         }
         void LoadItemDetails(object sender, EventArgs e)
         {
-            ResolvedName = Marker088.Scalar(SelfInstanceHolder021.Concat(StringResources.ReadString(59824), SingletonHolder12910.GetText(ProductCodeBox), StringResources.ReadString(27247)));
+            ResolvedName = Marker088.Scalar(SelfInstanceHolder021.Concat(StringResources.ReadString(59824), SingletonHolder12910.GetText(ProductCodeBox).Replace("'", "''"), StringResources.ReadString(27247)));
             SelfSingleton004.Fill(SelfInstanceHolder063.Concat(StringResources.ReadString(59895), ResolvedName), DateBox);
             Marker079.SetText(DateBox, "");
             Marker079.SetText(AddressLabel, "");
