@@ -32,7 +32,7 @@ namespace FentaTec
 
         private void HandleCellContentClick(object e, DataGridViewCellEventArgs m)
         {
-            // Any exception in either column branch ends the handler without a message.
+            // Any exception in either column branch ends the handler and its message is shown.
             try
             {
                 if (LayeredEncoder.GetColumnIndex(m) == EmbeddedResourceReader.ReadInt32(116416))
@@ -72,9 +72,9 @@ namespace FentaTec
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                //ignored
+                MessageBox.Show(ex.Message);
             }
         }
 
