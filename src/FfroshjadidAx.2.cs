@@ -70,6 +70,8 @@ namespace FentaTec
         {
             detailPanel.SuspendLayout();
             detailPanel.Visible = false;
+            for (int i = detailPanel.Controls.Count - 1; i >= 0; i--)
+                detailPanel.Controls[i].Dispose();
             detailPanel.Controls.Clear();
 
             int y = 0;
