@@ -215,7 +215,7 @@ namespace FentaTec
 			// The fixed columns sum to 520 (40 + 4×70 + 80 + 120), and 20 more is kept for margin,
 			// so column 1 takes whatever remains. For example, a 900-wide grid leaves 360 for
 			// column 1.
-			int width = dgv_kalaJadid.Width - 520 - 20;
+			int width = Math.Max(dgv_kalaJadid.Columns[1].MinimumWidth, dgv_kalaJadid.Width - 520 - 20);
 			dgv_kalaJadid.Columns[1].Width = width;
 		}
 
