@@ -13,7 +13,8 @@ public partial class Ffroshjadid_takhfifAx : FInheritance
     private void ValidateDiscountPercent(object sender, System.EventArgs e)
     {
         // Both 0 and 100 are accepted.
-        if (Convert.ToDouble(c441e52fcef78d8fa7e8c04b3065b7240.Text) > 100 || Convert.ToDouble(c441e52fcef78d8fa7e8c04b3065b7240.Text) < 0)
+        double percent;
+        if (!double.TryParse(c441e52fcef78d8fa7e8c04b3065b7240.Text, out percent) || percent > 100 || percent < 0)
         {
             c6d42f89dbab3f36d263a6736a8774c8f.SetError(c441e52fcef78d8fa7e8c04b3065b7240, "");
             c441e52fcef78d8fa7e8c04b3065b7240.Focus();
