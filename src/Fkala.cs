@@ -188,9 +188,10 @@ namespace FentaTec
             StaticHolder122.Save(now);
             DialogResult fn = SingletonHolder0866.Show(InstanceHolder443.Create());
             SelfSingleton060.Restore(now);
-            // mainGrid rows are cleared after the about dialog closes; they come back only when
-            // RefreshMainGrid runs again, as on a reload tick.
+            // mainGrid rows are cleared after the about dialog closes and then reloaded at once
+            // through RefreshMainGrid.
             SingletonHolder1334.ClearRows(mainGrid);
+            RefreshMainGrid("");
         }
         private void OnMainGridCellClick(object sender, DataGridViewCellEventArgs e)
         {
