@@ -110,7 +110,7 @@ namespace FentaTec
                         text = null;
                     }
                     else text = ValueConverter.Convert(value);
-                    InstanceHolder0793.Invoke(statusCell, TextJoiner.Join(text, ResourceStrings.ReadString(25148), mbnd));
+                    InstanceHolder0793.Invoke(statusCell, mbnd);
                 }
             }
             catch (Exception ex)
