@@ -45,9 +45,9 @@ namespace FentaTec
             queryParts[Singletons.ResourceNumbers.ReadInt32(130856)] = Singletons.ResourceStrings.ReadString(29038);
             queryParts[Singletons.ResourceNumbers.ReadInt32(130860)] = displayText;
             queryParts[Singletons.ResourceNumbers.ReadInt32(130864)] = Singletons.ResourceStrings.ReadString(29163);
-            queryParts[Singletons.ResourceNumbers.ReadInt32(130868)] = Singletons.SingletonHolder12910.Invoke(secondaryField);
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130868)] = Singletons.SingletonHolder12910.Invoke(secondaryField).Replace("'", "''");
             queryParts[Singletons.ResourceNumbers.ReadInt32(130872)] = Singletons.ResourceStrings.ReadString(27214);
-            queryParts[Singletons.ResourceNumbers.ReadInt32(130876)] = Singletons.SingletonHolder12910.Invoke(primaryField);
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130876)] = Singletons.SingletonHolder12910.Invoke(primaryField).Replace("'", "''");
             queryParts[Singletons.ResourceNumbers.ReadInt32(130880)] = Singletons.ResourceStrings.ReadString(148986);
             string query = Singletons.QueryBuilder.Build(queryParts);
 
