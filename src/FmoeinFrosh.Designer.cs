@@ -19,7 +19,7 @@ namespace FentaTec
             if (string.IsNullOrWhiteSpace(searchText))
                 return Clogic.GetTopKalas();
 
-            var list = Clogic.GetTopKalas();
+            var list = new System.Collections.Generic.List<string>();
             string sql =
                 "SELECT TOP 10 cCode, cName FROM Gozareshat_kala " +
                 "WHERE (cCode LIKE ? OR cName LIKE ?) " +
