@@ -53,8 +53,8 @@ namespace FentaTec
                     AcNoBlock = Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[5].Value);
                     c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[5].Value = AcNoBlock + " " + Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[6].Value);
                     grt19 = Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value);
-                    // An empty amount cell has no first character, so indexing it throws here.
-                    char crp = grt19[0];
+                    // An empty amount cell has no first character, so it is treated as non-negative.
+                    char crp = grt19.Length > 0 ? grt19[0] : ' ';
                     // A negative amount is stored as its absolute value, and the sign is shown
                     // afterwards as a trailing "-" on column 16.
                     if (crp.ToString() == "-")
@@ -68,7 +68,7 @@ namespace FentaTec
                     {
                         // Setting NumberDecimalDigits to 0 makes the "N" format print whole
                         // amounts with group separators, so 1234.6 is shown as 1,235.
-                        NumberFormatInfo provider = NumberFormatInfo.CurrentInfo;
+                        NumberFormatInfo provider = (NumberFormatInfo)NumberFormatInfo.CurrentInfo.Clone();
                         provider.NumberDecimalDigits = 0;
                         DataGridViewCell CB2 = c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11];
                         // Columns 1 and 2 are both filled from column 11's value after it has been
