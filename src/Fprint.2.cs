@@ -50,7 +50,7 @@ namespace FentaTec
             this.Lvw_HD_F.TabIndex = 0;
             this.Lvw_HD_F.Text = "صورتحساب";
             this.Lvw_HD_F.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Lvw_HD_F.Click += new System.EventHandler(this.OnSaveReportClick);
+            this.Lvw_HD_F.Click += new System.EventHandler(this.OnPrintReportClick);
             // 
             // Lvw_HD_R
             // 
@@ -94,7 +94,7 @@ namespace FentaTec
             this.Lvw_HD_L.TabIndex = 13;
             this.Lvw_HD_L.Text = "ذخیره";
             this.Lvw_HD_L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Lvw_HD_L.Click += new System.EventHandler(this.OnPrintReportClick);
+            this.Lvw_HD_L.Click += new System.EventHandler(this.OnSaveReportClick);
             // 
             // Fprint
             // 
