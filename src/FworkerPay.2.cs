@@ -8,7 +8,7 @@ namespace FentaTec
     {
         private void SaveData(string IdList)
         {
-            string Sql = DB.ExecScalarStr(string.Concat(Strings.Get(33924), cde91ca262f34a88a0016e8d296d533d6.Text, Strings.Get(69200)));
+            string Sql = DB.ExecScalarStr(string.Concat(Strings.Get(33924), cde91ca262f34a88a0016e8d296d533d6.Text.Replace("'", "''"), Strings.Get(69200)));
             DB.MyDictionary.Clear();
             if (c21e7403e199444e1bef6d2a21945e5f4.Text == "") c21e7403e199444e1bef6d2a21945e5f4.Text = Strings.Get(4152);
             double BedCas = Numbers.GetDouble(56704);
@@ -178,7 +178,7 @@ namespace FentaTec
 
         private void CmbAccount_TextChanged(object sender, EventArgs e)
         {
-            cf363cddb9460fb41e0a760f2a45f94f3 = DB.ExecScalarStr(string.Concat(Strings.Get(39446), cb29487eab9991e62b8ffeec379fdce86.Text, Strings.Get(33342)));
+            cf363cddb9460fb41e0a760f2a45f94f3 = DB.ExecScalarStr(string.Concat(Strings.Get(39446), cb29487eab9991e62b8ffeec379fdce86.Text.Replace("'", "''"), Strings.Get(33342)));
         }
     }
 }
