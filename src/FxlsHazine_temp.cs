@@ -40,6 +40,8 @@ namespace FentaTec
 
 		private string selectedItemCode = "";
 
+		private bool importRunning = false;
+
 		private IContainer components = null;
 
 		public FxlsHazine_temp()
@@ -75,6 +77,10 @@ namespace FentaTec
 
 		private async void TxlsBtnSabt_Click_1(object sender, EventArgs e)
 		{
+			if (importRunning)
+			{
+				return;
+			}
 			// The old log is deleted before the dialog opens, so any log shown at the end belongs
 			// to this run. Cancelling the dialog still removes it.
 			string logPath = Path.Combine(Application.StartupPath, Singletons.ResourceStrings.ReadString(601372));
@@ -100,6 +106,9 @@ namespace FentaTec
 			// The import runs on a pool thread so the form stays responsive. The counters and
 			// message list are touched only inside the task and are read after the await, back on
 			// the UI thread.
+			importRunning = true;
+			try
+			{
 			await Task.Run(() =>
 			{
 				try
@@ -279,6 +288,11 @@ namespace FentaTec
 					messages.Add(Singletons.ResourceStrings.ReadString(601351) + ex2.Message);
 				}
 			});
+			}
+			finally
+			{
+				importRunning = false;
+			}
 			MessageBox.Show(Singletons.StatusText.Get());
 			MessageBox.Show(string.Concat(Singletons.ResourceStrings.ReadString(601657), string.Format(Singletons.ResourceStrings.ReadString(601688), successCount, errorCount), "", Singletons.ResourceStrings.ReadString(24089)));
 			// The log is written and opened only when a row failed or the file could not be read.
