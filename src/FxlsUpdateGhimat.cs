@@ -71,7 +71,9 @@ namespace FentaTec
             state.messages = new List<string>();
             // The import runs off the UI thread. The counters and messages are read only after the
             // await, back on the UI thread.
+            btnReadDanesh.Enabled = false;
             await Task.Run(new Action(state.RunImport));
+            btnReadDanesh.Enabled = true;
             if (state.messages.Count > 0)
             {
                 File.WriteAllLines(logPath, state.messages, Encoding.UTF8);
