@@ -74,12 +74,17 @@ namespace FentaTec
             int pnlHorizontal = 5;
             string strStay = Cvariables.ExecuteScalar(ResourceStrings.ReadString(191434) + DBString);
             double mStay = 0;
-            // In this mode the day count is added to the divisor, so shares include the extra
+            // The day count is added to the divisor in every mode, so shares include the extra
             // slice. For example, 30 recorded plus 10 days gives 40, and 10 days shows as 25.
             if (themeMode == ResourceStrings.ReadString(220))
             {
                 mStay = Cvariables.DaysBetween(fromDate, toDate);
                 double total = Convert.ToDouble(strStay) + mStay;
+                strStay = total.ToString();
+            }
+            else
+            {
+                double total = Convert.ToDouble(strStay) + Cvariables.DaysBetween(fromDate, toDate);
                 strStay = total.ToString();
             }
 
