@@ -66,7 +66,6 @@ namespace FentaTec
         {
 
             FBlakUi frmMsgBox = new FBlakUi();
-            SelbeTor.Common.ShowFormAsChild(frmMsgBox);
             // ShowDialog blocks until the dialog closes, so RemoveChildForm runs only after that.
             DialogResult dlgRes = frmMsgBox.ShowDialog();
             SelbeTor.Common.RemoveChildForm(frmMsgBox);
