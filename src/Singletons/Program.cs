@@ -61,7 +61,7 @@ namespace Singletons
                 "لازم است نرم افزار را به روز رسانی کنید." +
                 "آیا مایل به دانلود جدیدترین نسخه از سایت پشتیبانی می باشید؟";
                 var Res = MessageBox.Show(Tx, Title, MessageBoxButtons.YesNo);
-                if (Cvariables.ReturnMsg)
+                if (Res == DialogResult.Yes)
                     try
                     {
                         // If the updater cannot be started, the web page is opened instead. An
