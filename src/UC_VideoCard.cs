@@ -53,6 +53,7 @@ namespace FentaTec
             get => this.lblVideoDescription.Text;
             set
             {
+                this.lblVideoDescription.Text = value;
                 this.toolTip1.SetToolTip(this.lblVideoDescription, value);
             }
         }
