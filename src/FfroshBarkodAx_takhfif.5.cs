@@ -105,12 +105,12 @@ namespace FentaTec
 
 	    void FirstCombo_SelectedIndexChanged(object B, EventArgs C)
 	    {
-	        c9877c0171b72999005fefb350af659c0 = Ytools.ConvertToEnglishDigits(bscommon.readtext(39446) + ca3d73456d8eb1a4c00244909da4ea609.Text + bscommon.readtext(33342));
+	        c9877c0171b72999005fefb350af659c0 = Ytools.ConvertToEnglishDigits(bscommon.readtext(39446) + ca3d73456d8eb1a4c00244909da4ea609.Text.Replace("'", "''") + bscommon.readtext(33342));
 	    }
 
 	    void SecondCombo_SelectedIndexChanged(object B, EventArgs C)
 	    {
-	        cbdb0423d1724baa31b844f81c2872cb0 = Ytools.ConvertToEnglishDigits(bscommon.readtext(39446) + cedad1d192679ea928441fb4ace0dd862.Text + bscommon.readtext(33342));
+	        cbdb0423d1724baa31b844f81c2872cb0 = Ytools.ConvertToEnglishDigits(bscommon.readtext(39446) + cedad1d192679ea928441fb4ace0dd862.Text.Replace("'", "''") + bscommon.readtext(33342));
 	    }
 
 	    void BarcodeAction_Click(object B, EventArgs C)
