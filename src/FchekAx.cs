@@ -134,13 +134,16 @@ namespace FentaTec
             // on the dictionary it fills.
             SaveSettings();
             Singletons.FlagSetter.Set(Singletons.ResourceStrings.ReadString(469), Singletons.ResourceNumbers.ReadInt32(25668) != 0);
-            // The extra config entry is written only when the advanced box is checked; target and
-            // extra are passed as empty strings.
+            // emptyText is replaced before the config write and SaveReportFiles, so both use the
+            // new encoded key rather than the ID the form opened with.
+            emptyText = Singletons.KeyEncoder.Encode(Singletons.ResourceStrings.ReadString(46597));
+            // The extra config entry is written only when the advanced box is checked, under the
+            // record's table and key.
             if (Singletons.CheckedReader.IsChecked(advancedCheck))
             {
                 string target, extra;
-                target = "";
-                extra = "";
+                target = Singletons.ResourceStrings.ReadString(469);
+                extra = emptyText;
                 // The parts array size and each slot index come from the resource table, so
                 // changing one without the others leaves a slot null or throws
                 // IndexOutOfRangeException.
@@ -154,9 +157,6 @@ namespace FentaTec
                 parts[Singletons.ResourceNumbers.ReadInt32(25692)] = Singletons.SingletonHolder12910.GetText(lastNameTextBox);
                 Singletons.ConfigWriter.Write(target, Singletons.QueryBuilder.Build(parts), Singletons.SingletonHolder12910.GetText(secondReportOption), Singletons.SingletonHolder12910.GetText(subtitleValue), extra);
             }
-            // emptyText is replaced before SaveReportFiles, so the report files are saved under
-            // the new encoded key rather than the ID the form opened with.
-            emptyText = Singletons.KeyEncoder.Encode(Singletons.ResourceStrings.ReadString(46597));
             SaveReportFiles();
             // Setting ReloadForm before closing tells the main window to reload; it must happen
             // before CloseForm so the flag is set when the window reacts to the close.
