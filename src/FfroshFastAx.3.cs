@@ -41,6 +41,8 @@ namespace FentaTec
             GoodsPanel.Visible = false;
 
             // ✅ پاکسازی اولیه جابجایی سطرهای قبل
+            for (int i = GoodsPanel.Controls.Count - 1; i >= 0; i--)
+                GoodsPanel.Controls[i].Dispose();
             GoodsPanel.Controls.Clear();
 
             // Tiles stack from 5px down with a 10px gap. For example, three tiles 30px high sit at

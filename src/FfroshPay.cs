@@ -312,6 +312,8 @@ namespace FentaTec
             // children.
             pnl_GridKala.SuspendLayout();
             pnl_GridKala.Visible = ResourceNumbers.ReadInt32(122032) != 0;
+            for (int i = pnl_GridKala.Controls.Count - 1; i >= 0; i--)
+                pnl_GridKala.Controls[i].Dispose();
             pnl_GridKala.Controls.Clear();
             int top = ResourceNumbers.ReadInt32(122036);
             foreach (var item in items)

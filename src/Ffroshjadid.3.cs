@@ -183,6 +183,8 @@ namespace FentaTec
         {
             SingletonHolder0728.Prepare(itemPanel);
             itemPanel.Visible = ResourceNumbers.ReadInt32(116612) != 0;
+            for (int i = itemPanel.Controls.Count - 1; i >= 0; i--)
+                itemPanel.Controls[i].Dispose();
             itemPanel.Controls.Clear();
 
 

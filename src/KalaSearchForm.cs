@@ -114,6 +114,8 @@ namespace FentaTec
         {
             PanelSearch.SuspendLayout();
             PanelSearch.Visible = EmbeddedResourceReader.ReadInt32(59324) != 0;
+            for (int i = PanelSearch.Controls.Count - 1; i >= 0; i--)
+                PanelSearch.Controls[i].Dispose();
             PanelSearch.Controls.Clear();
             int top = EmbeddedResourceReader.ReadInt32(59328);
             foreach (var text in items)
