@@ -73,9 +73,9 @@ namespace FentaTec
             grid_SendInvoice.Columns[10].Width = 70;
             grid_SendInvoice.Columns[11].Width = 70;
             // Gives the last column whatever is left after the fixed widths plus a 60 pixel
-            // margin. On a 1184 pixel grid it gets 1184 - 900 - 60 = 224. On a grid narrower than
-            // 960 pixels the result is zero or negative.
-            int width = grid_SendInvoice.Width - 900 - 60;
+            // margin. On a 1184 pixel grid it gets 1184 - 900 - 60 = 224. A grid with no room left
+            // leaves it at its minimum width.
+            int width = Math.Max(grid_SendInvoice.Columns[12].MinimumWidth, grid_SendInvoice.Width - 900 - 60);
             grid_SendInvoice.Columns[12].Width = width;
         }
 

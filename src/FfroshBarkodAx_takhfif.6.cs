@@ -16,8 +16,8 @@ namespace FentaTec
             _DataGridViewFfrosh.Columns[6].Width = 60;
             _DataGridViewFfrosh.Columns[7].Width = 60;
             // The last column takes the grid width minus 60; with a 700-pixel grid it gets 640. A
-            // grid narrower than 60 yields a negative width, which the grid rejects.
-            int width = _DataGridViewFfrosh.Width - 40 - 20;
+            // narrower grid leaves it at its minimum width.
+            int width = Math.Max(_DataGridViewFfrosh.Columns[8].MinimumWidth, _DataGridViewFfrosh.Width - 40 - 20);
             _DataGridViewFfrosh.Columns[8].Width = width;
         }
 

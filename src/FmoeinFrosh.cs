@@ -120,10 +120,10 @@ namespace FentaTec
             itemsGrid.Columns[EmbeddedResourceReader.ReadInt32(130628)].Width = EmbeddedResourceReader.ReadInt32(130632);
 
             // The last column takes whatever width the grid has left after two fixed amounts. For
-            // example, a 900-pixel grid minus 250 and 150 leaves 500. The grid must be wider than
-            // the two amounts together, because a column refuses a width below its minimum.
-            int sizeColumns = itemsGrid.Width -
-                 EmbeddedResourceReader.ReadInt32(130636) - EmbeddedResourceReader.ReadInt32(130640);
+            // example, a 900-pixel grid minus 250 and 150 leaves 500. A narrower grid leaves it at
+            // its minimum width.
+            int sizeColumns = Math.Max(itemsGrid.Columns[EmbeddedResourceReader.ReadInt32(130644)].MinimumWidth, itemsGrid.Width -
+                 EmbeddedResourceReader.ReadInt32(130636) - EmbeddedResourceReader.ReadInt32(130640));
 
             itemsGrid.Columns[EmbeddedResourceReader.ReadInt32(130644)].Width = sizeColumns;
         }

@@ -17,7 +17,7 @@ namespace FentaTec
             c8f241ee54832ee5b4729167e72133dee.Columns[6].Width = 80;
             // Column 1 takes whatever width sizdg leaves: with a width of 800 and ScrolSize 20 it
             // gets 420.
-            c8f241ee54832ee5b4729167e72133dee.Columns[1].Width = c8f241ee54832ee5b4729167e72133dee.Width - sizdg;
+            c8f241ee54832ee5b4729167e72133dee.Columns[1].Width = Math.Max(c8f241ee54832ee5b4729167e72133dee.Columns[1].MinimumWidth, c8f241ee54832ee5b4729167e72133dee.Width - sizdg);
         }
 
 
