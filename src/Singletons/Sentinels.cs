@@ -34,7 +34,7 @@ public static partial class Sentinel10
 
 public static partial class Sentinel134
 {
-    public static System.Globalization.NumberFormatInfo Invoke() => System.Globalization.NumberFormatInfo.CurrentInfo;
+    public static System.Globalization.NumberFormatInfo Invoke() => (System.Globalization.NumberFormatInfo)System.Globalization.NumberFormatInfo.CurrentInfo.Clone();
 }
 
 public static partial class Sentinel096
