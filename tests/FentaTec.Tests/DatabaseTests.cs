@@ -76,6 +76,8 @@ namespace FentaTec.Tests
             var sale = CFifoLast_BestVersion.DoSaleFIFO(5, 5, 10);
             Assert.Equal(new[] { "20 4 200", "0 1 210" }, sale.List.Select(d => d.Faktor + " " + d.Qty + " " + d.Fi));
             Assert.Equal(1010, sale.Total);
+            // The detail text of a batch taken in part names the quantity taken, 3 of invoice 20's 4.
+            Assert.Contains("0101090101093010109010109", CFifoLast_BestVersion.DoSaleFIFO(5, 3, 10).BaieDetail);
             Assert.Throws<Exception>(() => CFifoLast_BestVersion.DoSaleFIFO(5, 11, 10));
         }
     }

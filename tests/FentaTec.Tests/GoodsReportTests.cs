@@ -37,6 +37,8 @@ namespace FentaTec.Tests
                 Assert.NotEqual("", errors.GetError(percent));
                 percent.Text = "-100";
                 Assert.Equal("", errors.GetError(percent));
+                percent.Text = "";
+                Assert.NotEqual("", errors.GetError(percent));
             }
         }
 

@@ -53,6 +53,7 @@ namespace FentaTec.Tests
             Assert.Equal("700", grid.Rows[19].Cells[16].Value);
             Assert.Equal("A B", grid.Rows[16].Cells[5].Value);
             Assert.Equal("-", grid.Rows[16].Cells[16].Value);
+            Assert.Equal("1,234", grid.Rows[16].Cells[1].Value);
         }
     }
 }

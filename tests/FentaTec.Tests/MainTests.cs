@@ -55,6 +55,7 @@ namespace FentaTec.Tests
                 Call(help, "LoadVideoList", new List<FShowHelpVideos.VideoItem> { new FShowHelpVideos.VideoItem { Title = "فاکتور", Description = "ثبت", Video = "http://127.0.0.1/1.mp4" } });
                 var card = Get<FlowLayoutPanel>(help, "flpCards").Controls.OfType<UC_VideoCard>().Single();
                 Assert.Equal("فاکتور", card.TitleText);
+                Assert.Equal("ثبت", Get<Label>(card, "lblVideoDescription").Text);
                 typeof(Control).GetMethod("OnClick", Own).Invoke(card.Controls[0], new object[] { EventArgs.Empty });
                 Assert.Equal("http://127.0.0.1/1.mp4", Get<Microsoft.Web.WebView2.WinForms.WebView2>(help, "WebView21").CoreWebView2.Source);
                 help.Dispose();

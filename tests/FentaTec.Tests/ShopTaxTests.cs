@@ -93,6 +93,9 @@ namespace FentaTec.Tests
                 Cvariables.UrlSms = sms.SmsUrl;
                 Assert.True(Ccommon.SendPayamakgTakiMoshtari(new[] { "09121111111" }, "سلام", false));
                 Assert.Equal(new KeyValuePair<string, string>("09121111111", "سلام"), Assert.Single(sms.Sent));
+                // Characters that a form body reserves arrive as they were typed.
+                Assert.True(Ccommon.SendPayamakgTakiMoshtari(new[] { "09121111111" }, "۲+۲ & t=۵", false));
+                Assert.Equal("۲+۲ & t=۵", sms.Sent[1].Value);
             }
             Assert.False(Ccommon.SendPayamakgTakiMoshtari(new[] { "09121111111" }, "سلام", false));
         }
