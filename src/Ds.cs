@@ -43,8 +43,7 @@ namespace FentaTec
 
     public static class cuParsi
     {
-        // Ccommon.PersianNormalizeString (main-window issue) after merging.
-        public static string Fix(string text) => text;
+        public static string Fix(string text) => Ccommon.PersianNormalizeString(text);
     }
 
     public static class cmbCustmerSelect

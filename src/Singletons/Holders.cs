@@ -12,7 +12,7 @@ public static partial class Holder097
     public static bool Invoke(string a, string b) => a == b;
 }
 
-// Forms of other issues' files, or not known: they create nothing until they are joined.
+// Forms that can't be told (what they open is hidden): they create nothing.
 public static partial class Holder0192
 {
     public static Form Create() => null;
@@ -114,10 +114,9 @@ public static partial class Holder1402
     public static void Invoke(Control control, Color color) => control.ForeColor = color;
 }
 
-// Ccommon.AddInterfaceReminderDelete (main-window issue) once it is in the build.
 public static partial class Holder1052
 {
-    public static void Run(string table, string idRecord) { }
+    public static void Run(string table, string idRecord) => FentaTec.Ccommon.AddInterfaceReminderDelete(table, idRecord);
 }
 
 // One of the built-in logo images; which resource it is is unknown, so it gives none.

@@ -98,7 +98,7 @@ public static partial class InstanceHolder0792
     public static void Start(System.Threading.Thread thread) => thread.Start();
 }
 
-// Forms and print jobs of other issues' files, or not known: they do nothing until they are joined.
+// Forms and print jobs that can't be told (what they open is hidden): they do nothing.
 public static partial class InstanceHolder0783
 {
     public static Form Create(string kind) => null;

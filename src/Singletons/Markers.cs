@@ -28,7 +28,7 @@ public static partial class Marker140
     public static void SetLocation(Control control, Point location) => control.Location = location;
 }
 
-// A form of another issue's files, or not known: it creates nothing until it is joined.
+// A form that can't be told (what it opens is hidden): it creates nothing.
 public static partial class Marker003
 {
     public static Form Create() => null;

@@ -158,7 +158,7 @@ public static partial class HeaderSelectionColor
     public static Color Get() => SystemColors.HighlightText;
 }
 
-// Forms and print jobs of other issues' files, or not known: they do nothing until they are joined.
+// Forms and print jobs that can't be told (what they open is hidden): they do nothing.
 public static partial class PrintPromptText
 {
     public static Form Create() => null;
@@ -583,12 +583,11 @@ public static partial class ComboOptionSetter
     public static void Apply(ComboBox c, bool value) => c.Sorted = value;
 }
 
-// Ccommon.AddInterfaceReminder (main-window issue) once it is in the build.
 public static partial class ConfigWriter
 {
-    public static void Write(string table, string title, string date, string time, string idRecord) { }
-    public static void Invoke(string table, string title, string date, string time, string idRecord) { }
-    public static void Run(string table, string title, string date, string time, string idRecord) { }
+    public static void Write(string table, string title, string date, string time, string idRecord) => FentaTec.Ccommon.AddInterfaceReminder(table, title, date, time, idRecord);
+    public static void Invoke(string table, string title, string date, string time, string idRecord) => FentaTec.Ccommon.AddInterfaceReminder(table, title, date, time, idRecord);
+    public static void Run(string table, string title, string date, string time, string idRecord) => FentaTec.Ccommon.AddInterfaceReminder(table, title, date, time, idRecord);
 }
 
 public static partial class DeferredDecoder
@@ -650,10 +649,9 @@ public static partial class SharedInstanceHolder66
     public static void Apply(TextBoxBase c, bool value) => c.ShortcutsEnabled = value;
 }
 
-// Ccommon.PersianNormalizeString (main-window issue) once it is in the build.
 public static partial class CellText
 {
-    public static string Clean(string text) => text;
+    public static string Clean(string text) => FentaTec.Ccommon.PersianNormalizeString(text);
 }
 
 // The message FxlsHazine_temp shows when its import ends: nothing tells what it reads.

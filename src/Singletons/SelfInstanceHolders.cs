@@ -22,7 +22,7 @@ public static partial class SelfInstanceHolder019
     public static bool IsChecked(RadioButton radio) => radio.Checked;
 }
 
-// Forms of other issues' files, or not known: they create nothing until they are joined.
+// Forms that can't be told (what they open is hidden): they create nothing.
 public static partial class SelfInstanceHolder010
 {
     public static Form Create() => null;

@@ -34,7 +34,7 @@ public static partial class SelfSingleton117
     public static Image Get() => null;
 }
 
-// Forms and jobs of other issues' files, or not known: they do nothing until they are joined.
+// Forms and jobs that can't be told (what they open is hidden): they do nothing.
 public static partial class SelfSingleton106
 {
     public static Form Create() => null;

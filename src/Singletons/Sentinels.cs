@@ -42,7 +42,7 @@ public static partial class Sentinel096
     public static bool IsInvokeRequired(Control control) => control.InvokeRequired;
 }
 
-// Forms of other issues' files, or not known: they create nothing until they are joined.
+// Forms that can't be told (what they open is hidden): they create nothing.
 public static partial class Sentinel018
 {
     public static Form Create() => null;

@@ -192,7 +192,7 @@ public static partial class SingletonHolder0609
     public static FmoeinFrosh Create() => new FmoeinFrosh();
 }
 
-// Forms of other issues' files, or not known: they create nothing until they are joined.
+// Forms that can't be told (what they open is hidden): they create nothing.
 public static partial class SingletonHolder0962
 {
     public static Form Create() => null;
@@ -732,10 +732,9 @@ public static partial class SingletonHolder0799
     public static void Apply(CategoryCombo c, bool value) => c.ReadOnly = value;
 }
 
-// Ccommon.ConvertToEnglishNumbers (main-window issue) once it is in the build.
 public static partial class SingletonHolder0687
 {
-    public static string Normalize(string text) => text;
+    public static string Normalize(string text) => FentaTec.Ccommon.ConvertToEnglishNumbers(text);
 }
 
 public static partial class SingletonHolder0917

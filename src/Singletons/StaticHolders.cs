@@ -16,7 +16,7 @@ public static partial class StaticHolder016
     public static void Invoke(string sql, DataGridView grid, string key, int mode) => DB.FillGrid(sql, grid);
 }
 
-// A form of another issue's files, or not known: it creates nothing until it is joined.
+// A form that can't be told (what it opens is hidden): it creates nothing.
 public static partial class StaticHolder037
 {
     public static Form Create() => null;
