@@ -5,7 +5,7 @@ namespace FentaTec
 {
     public partial class FHazine : FInheritance
     {
-        private System.ComponentModel.IContainer cf79c2b953991df148bc7837c635de086 = null;
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Runs when the form is disposed; disposing is true only when called from Dispose, not
@@ -15,9 +15,9 @@ namespace FentaTec
         {
             // Managed components are released only when disposing; the null check covers a
             // container never created.
-            if (disposing && cf79c2b953991df148bc7837c635de086 != null)
+            if (disposing && components != null)
             {
-                cf79c2b953991df148bc7837c635de086.Dispose();
+                components.Dispose();
             }
             // Base cleanup runs last, after owned components, so the form releases its own handle
             // afterwards.

@@ -9,14 +9,14 @@ namespace FentaTec
     partial class FMainWorkers
     {
         private IContainer components = null;
-        private DataGridView cd4c7065e4e740b7e36cac55924cc2c39, DV1;
-        private ComboBox ccc0d2ee5b5860965d6e9606f4b09e7e3, cmbPayType, cmbBank;
-        private ShamsiTextBox cf9b7cddd214a59e539896e7c074aafcc, cd753c7859ff1156dafdc4ea86f14ea1b, txtFromDate, txtToDate;
-        private Label c66fea2d91c03297103d9302dadcd8372, cd5e8aca58bf83bfc55ee2f4ffedd6760, label1;
+        private DataGridView dgvMain, DV1;
+        private ComboBox cmbFilter, cmbPayType, cmbBank;
+        private ShamsiTextBox dateFrom, dateTo, txtFromDate, txtToDate;
+        private Label c66fea2d91c03297103d9302dadcd8372, lblTaxSummary, label1;
         private Button btnOpen, btnRefresh, BtnBankPay;
         private ContextMenuStrip menu;
         private ToolStripMenuItem menuOpen;
-        private string c0c94712144f980a26cc76f73a3d3776b = "", cfb986b16417b442e0bccbbac39ad3ffa = "", c81da630240105cf62926c8445e3dbd2b = "";
+        private string c0c94712144f980a26cc76f73a3d3776b = "", workerId = "", workerName = "";
         private string SumPayOLD = "", SumPay1 = "";
         private bool ST;
 
@@ -32,20 +32,20 @@ namespace FentaTec
             menuOpen = new ToolStripMenuItem();
             menu.Items.Add(menuOpen);
             menuOpen.Click += menuOpen_Click;
-            cd4c7065e4e740b7e36cac55924cc2c39 = new DataGridView { Dock = DockStyle.Fill, ContextMenuStrip = menu };
-            cd4c7065e4e740b7e36cac55924cc2c39.CellDoubleClick += dataGridView_CellDoubleClick;
+            dgvMain = new DataGridView { Dock = DockStyle.Fill, ContextMenuStrip = menu };
+            dgvMain.CellDoubleClick += dataGridView_CellDoubleClick;
             DV1 = new DataGridView { Dock = DockStyle.Bottom };
             DV1.CellContentDoubleClick += DV1_CellContentDoubleClick;
-            ccc0d2ee5b5860965d6e9606f4b09e7e3 = new ComboBox();
-            ccc0d2ee5b5860965d6e9606f4b09e7e3.SelectedIndexChanged += cmbFilter_SelectedIndexChanged;
-            cf9b7cddd214a59e539896e7c074aafcc = new ShamsiTextBox();
-            cd753c7859ff1156dafdc4ea86f14ea1b = new ShamsiTextBox();
+            cmbFilter = new ComboBox();
+            cmbFilter.SelectedIndexChanged += cmbFilter_SelectedIndexChanged;
+            dateFrom = new ShamsiTextBox();
+            dateTo = new ShamsiTextBox();
             btnRefresh = new Button();
             btnRefresh.Click += btnRefresh_Click;
             btnOpen = new Button();
             btnOpen.Click += btnOpen_Click;
             c66fea2d91c03297103d9302dadcd8372 = new Label { Visible = false };
-            cd5e8aca58bf83bfc55ee2f4ffedd6760 = new Label { AutoSize = true };
+            lblTaxSummary = new Label { AutoSize = true };
             txtFromDate = new ShamsiTextBox();
             txtToDate = new ShamsiTextBox();
             cmbPayType = new ComboBox();
@@ -54,10 +54,10 @@ namespace FentaTec
             BtnBankPay = new Button();
             BtnBankPay.Click += BtnBankPay_Click;
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
-            top.Controls.AddRange(new Control[] { ccc0d2ee5b5860965d6e9606f4b09e7e3, cf9b7cddd214a59e539896e7c074aafcc, cd753c7859ff1156dafdc4ea86f14ea1b, btnRefresh, btnOpen, c66fea2d91c03297103d9302dadcd8372, cd5e8aca58bf83bfc55ee2f4ffedd6760 });
+            top.Controls.AddRange(new Control[] { cmbFilter, dateFrom, dateTo, btnRefresh, btnOpen, c66fea2d91c03297103d9302dadcd8372, lblTaxSummary });
             var bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
             bottom.Controls.AddRange(new Control[] { txtFromDate, txtToDate, cmbPayType, cmbBank, label1, BtnBankPay });
-            Controls.AddRange(new Control[] { cd4c7065e4e740b7e36cac55924cc2c39, DV1, bottom, top });
+            Controls.AddRange(new Control[] { dgvMain, DV1, bottom, top });
             Activated += FMainWorkers_Activated;
             FormClosing += FIshPardakht_FormClosing;
         }

@@ -20,18 +20,18 @@ namespace FentaTec
             // date values, so the default report returns both parts together.
             string[] array = new string[15]
             {
-                "9210", cfb986b16417b442e0bccbbac39ad3ffa, text, "7638", CSQLConvert.ToStr(cf9b7cddd214a59e539896e7c074aafcc), "", CSQLConvert.ToStr(cd753c7859ff1156dafdc4ea86f14ea1b), "8164",
-                cfb986b16417b442e0bccbbac39ad3ffa, text, "7638", CSQLConvert.ToStr(cf9b7cddd214a59e539896e7c074aafcc), "", CSQLConvert.ToStr(cd753c7859ff1156dafdc4ea86f14ea1b), "4690"
+                "9210", workerId, text, "7638", CSQLConvert.ToStr(dateFrom), "", CSQLConvert.ToStr(dateTo), "8164",
+                workerId, text, "7638", CSQLConvert.ToStr(dateFrom), "", CSQLConvert.ToStr(dateTo), "4690"
             };
             string sql = string.Concat(array);
-            string s = CConvert.ToStr(ccc0d2ee5b5860965d6e9606f4b09e7e3.SelectedValue);
+            string s = CConvert.ToStr(cmbFilter.SelectedValue);
             // Report choices "29" and "30" replace the default query; any other value keeps the
             // combined one.
             if (s == "29")
             {
                 string[] array2 = new string[8]
                 {
-                    "9210", cfb986b16417b442e0bccbbac39ad3ffa, text, "7638", CSQLConvert.ToStr(cf9b7cddd214a59e539896e7c074aafcc), "", CSQLConvert.ToStr(cd753c7859ff1156dafdc4ea86f14ea1b), ""
+                    "9210", workerId, text, "7638", CSQLConvert.ToStr(dateFrom), "", CSQLConvert.ToStr(dateTo), ""
                 };
                 sql = string.Concat(array2);
             }
@@ -39,13 +39,13 @@ namespace FentaTec
             {
                 string[] array3 = new string[8]
                 {
-                    "824", cfb986b16417b442e0bccbbac39ad3ffa, text, "7218", CSQLConvert.ToStr(cf9b7cddd214a59e539896e7c074aafcc), "802", CSQLConvert.ToStr(cd753c7859ff1156dafdc4ea86f14ea1b), "4690"
+                    "824", workerId, text, "7218", CSQLConvert.ToStr(dateFrom), "802", CSQLConvert.ToStr(dateTo), "4690"
                 };
                 sql = string.Concat(array3);
             }
             // When the company value is "1" the query is cleared, so the grid is not refilled and
             // keeps whatever rows it already held.
-            if (cfb986b16417b442e0bccbbac39ad3ffa == "1")
+            if (workerId == "1")
             {
                 c66fea2d91c03297103d9302dadcd8372.Visible = true;
                 sql = "";
@@ -56,23 +56,23 @@ namespace FentaTec
             }
             if (sql != "")
             {
-                CSQLRun.fillGrid(sql, cd4c7065e4e740b7e36cac55924cc2c39, "", 0);
+                CSQLRun.fillGrid(sql, dgvMain, "", 0);
                 // Column 2 decides how column 1 is written: empty takes the reference from column
                 // 3, otherwise column 0 is formatted as money and joined with columns 4 and 5.
-                for (int i = 0; i < cd4c7065e4e740b7e36cac55924cc2c39.Rows.Count; i++)
+                for (int i = 0; i < dgvMain.Rows.Count; i++)
                 {
-                    string type = CConvert.ToStr(cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[2].Value);
+                    string type = CConvert.ToStr(dgvMain.Rows[i].Cells[2].Value);
                     if (type == "")
                     {
-                        string reference = CConvert.ToStr(cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[3].Value);
-                        cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[1].Value = string.Concat("", reference);
-                        cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[6].Value = "";
+                        string reference = CConvert.ToStr(dgvMain.Rows[i].Cells[3].Value);
+                        dgvMain.Rows[i].Cells[1].Value = string.Concat("", reference);
+                        dgvMain.Rows[i].Cells[6].Value = "";
                     }
                     else
                     {
-                        string id = CConvert.ToStr(cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[0].Value);
-                        string flag = CConvert.ToStr(cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[4].Value);
-                        string description = CConvert.ToStr(cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[5].Value);
+                        string id = CConvert.ToStr(dgvMain.Rows[i].Cells[0].Value);
+                        string flag = CConvert.ToStr(dgvMain.Rows[i].Cells[4].Value);
+                        string description = CConvert.ToStr(dgvMain.Rows[i].Cells[5].Value);
                         string result = "";
                         // The flag in column 4 sets the order: "1" puts the description before the
                         // amount, any other flag puts the amount first.
@@ -80,14 +80,14 @@ namespace FentaTec
                             result = string.Concat(description, "", CConvert.ToMoney(id));
                         else
                             result = string.Concat(CConvert.ToMoney(id), "", flag, description);
-                        cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[1].Value = result;
-                        cd4c7065e4e740b7e36cac55924cc2c39.Rows[i].Cells[6].Value = "";
+                        dgvMain.Rows[i].Cells[1].Value = result;
+                        dgvMain.Rows[i].Cells[6].Value = "";
                     }
                 }
             }
-            CGeneral.setLastDataBase(cfb986b16417b442e0bccbbac39ad3ffa);
-            CworkerHesab.Hesab(cfb986b16417b442e0bccbbac39ad3ffa);
-            cd5e8aca58bf83bfc55ee2f4ffedd6760.Text = CworkerHesab.Vaziat;
+            CGeneral.setLastDataBase(workerId);
+            CworkerHesab.Hesab(workerId);
+            lblTaxSummary.Text = CworkerHesab.Vaziat;
         }
         private void FMainWorkers_Activated(object sender, EventArgs e)
         {
@@ -103,22 +103,22 @@ namespace FentaTec
         {
             try
             {
-                string code = CConvert.ToStr(cd4c7065e4e740b7e36cac55924cc2c39.CurrentRow.Cells[0].Value);
-                string kind = CConvert.ToStr(cd4c7065e4e740b7e36cac55924cc2c39.CurrentRow.Cells[6].Value);
+                string code = CConvert.ToStr(dgvMain.CurrentRow.Cells[0].Value);
+                string kind = CConvert.ToStr(dgvMain.CurrentRow.Cells[6].Value);
                 // Column 6 picks the detail window; the loop writes an empty string into every
                 // row, so the payment window is the one opened.
                 if (kind == "")
                 {
                     FBlakUi blakUi = new FBlakUi();
                     blakUi.Show();
-                    DialogResult dialogResult = new FworkerPay(code, c81da630240105cf62926c8445e3dbd2b).ShowDialog();
+                    DialogResult dialogResult = new FworkerPay(code, workerName).ShowDialog();
                     blakUi.Close();
                 }
                 else
                 {
                     FBlakUi blakUi2 = new FBlakUi();
                     blakUi2.Show();
-                    DialogResult dialogResult2 = new FworkerPay(cfb986b16417b442e0bccbbac39ad3ffa, code, c81da630240105cf62926c8445e3dbd2b).ShowDialog();
+                    DialogResult dialogResult2 = new FworkerPay(workerId, code, workerName).ShowDialog();
                     blakUi2.Close();
                 }
             }

@@ -6,12 +6,12 @@ namespace FentaTec
 {
     public partial class Fchek : FInheritance
     {
-        private System.ComponentModel.IContainer cf79c2b953991df148bc7837c635de086 = null;
+        private System.ComponentModel.IContainer components = null;
 
         // Cleanup
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (cf79c2b953991df148bc7837c635de086 != null)) cf79c2b953991df148bc7837c635de086.Dispose();
+            if (disposing && (components != null)) components.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -17,7 +17,7 @@ namespace FentaTec
         private void CreteView()
         {
             // The two texts go to ApplyView in this order; swapping the keys swaps their roles.
-            A.SporsmanCboxAttributes.ApplyView( cffc64c53740ffa459e46e17137470ea5, A.StringTable.GetString(27908), A.StringTable.GetString(27912) );
+            A.SporsmanCboxAttributes.ApplyView( txtCustomer, A.StringTable.GetString(27908), A.StringTable.GetString(27912) );
         }
     }
 }

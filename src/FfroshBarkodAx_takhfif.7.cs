@@ -7,6 +7,6 @@ namespace FentaTec
         /// <summary>
         /// Passes the two stored numbers to the barcode control in this order.
         /// </summary>
-        private void ApplyBarcodeValues() => BarcodeControlCalls.Invoke(cffc64c53740ffa459e46e17137470ea5, IntConstants.Get(8872), IntConstants.Get(8876));
+        private void ApplyBarcodeValues() => BarcodeControlCalls.Invoke(txtCustomer, IntConstants.Get(8872), IntConstants.Get(8876));
     }
 }

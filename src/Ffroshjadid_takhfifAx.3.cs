@@ -14,15 +14,15 @@ public partial class Ffroshjadid_takhfifAx : FInheritance
     {
         // Both 0 and 100 are accepted.
         double percent;
-        if (!double.TryParse(c441e52fcef78d8fa7e8c04b3065b7240.Text, out percent) || percent > 100 || percent < 0)
+        if (!double.TryParse(txtField2.Text, out percent) || percent > 100 || percent < 0)
         {
-            c6d42f89dbab3f36d263a6736a8774c8f.SetError(c441e52fcef78d8fa7e8c04b3065b7240, "");
-            c441e52fcef78d8fa7e8c04b3065b7240.Focus();
+            errorProvider1.SetError(txtField2, "");
+            txtField2.Focus();
         }
         else
         {
             // Clears errors on every control of this provider.
-            c6d42f89dbab3f36d263a6736a8774c8f.Clear();
+            errorProvider1.Clear();
         }
     }
 
@@ -32,12 +32,12 @@ public partial class Ffroshjadid_takhfifAx : FInheritance
         {
             // Multiplies in decimal before converting to double. For example, price 250 at 12
             // percent gives 30. Non-numeric input blanks the amount.
-            double result = Convert.ToDouble(Convert.ToDecimal(c282be453dd49487c25387394c3242b5c.Text) * Convert.ToDecimal(c441e52fcef78d8fa7e8c04b3065b7240.Text) / 100m);
-            c7f340b126f6836d84dbf6ea269ea851e.Text = result.ToString();
+            double result = Convert.ToDouble(Convert.ToDecimal(txtField1.Text) * Convert.ToDecimal(txtField2.Text) / 100m);
+            txtField3.Text = result.ToString();
         }
         catch
         {
-            c7f340b126f6836d84dbf6ea269ea851e.Text = "";
+            txtField3.Text = "";
         }
     }
 
@@ -48,8 +48,8 @@ public partial class Ffroshjadid_takhfifAx : FInheritance
             // Uses the discount amount box rather than the percentage, so the discount must be
             // calculated first. If that box is blank the conversion throws and the payable box
             // keeps its old value. For example, 250 - 30 = 220.
-            double result = Convert.ToDouble(Convert.ToDecimal(c282be453dd49487c25387394c3242b5c.Text) - Convert.ToDecimal(c7f340b126f6836d84dbf6ea269ea851e.Text));
-            c59fbb353a6f4048a2b55c983dfd42abf.Text = result.ToString();
+            double result = Convert.ToDouble(Convert.ToDecimal(txtField1.Text) - Convert.ToDecimal(txtField3.Text));
+            txtField4.Text = result.ToString();
         }
         catch
         {
@@ -60,8 +60,8 @@ public partial class Ffroshjadid_takhfifAx : FInheritance
     {
         try
         {
-            double result = Convert.ToDouble(Convert.ToDecimal(c282be453dd49487c25387394c3242b5c.Text) - Convert.ToDecimal(c7f340b126f6836d84dbf6ea269ea851e.Text));
-            c59fbb353a6f4048a2b55c983dfd42abf.Text = result.ToString();
+            double result = Convert.ToDouble(Convert.ToDecimal(txtField1.Text) - Convert.ToDecimal(txtField3.Text));
+            txtField4.Text = result.ToString();
         }
         catch
         {
@@ -73,9 +73,9 @@ public partial class Ffroshjadid_takhfifAx : FInheritance
     /// </summary>
     protected override void Dispose(bool disposing)
     {
-        if (disposing && cf79c2b953991df148bc7837c635de086 != null)
+        if (disposing && components != null)
         {
-            cf79c2b953991df148bc7837c635de086.Dispose();
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

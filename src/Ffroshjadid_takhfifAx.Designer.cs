@@ -6,40 +6,15 @@ namespace FentaTec
     // The hashed names of .2 and .3 are this form's own members under the names of another pass.
     public partial class Ffroshjadid_takhfifAx
     {
-        private System.ComponentModel.IContainer cf79c2b953991df148bc7837c635de086 => components;
-        private A.FaTextBox ce25a7026cb5a5ee8716bbf45cda563ff => txtField5;
-        private A.FaTextBox cf47bc4152768f635df1075c74c017822 => txtAmount;
-        private A.FaTextBox c282be453dd49487c25387394c3242b5c => txtField1;
-        private A.FaTextBox c441e52fcef78d8fa7e8c04b3065b7240 => txtField2;
-        private A.FaTextBox c7f340b126f6836d84dbf6ea269ea851e => txtField3;
-        private A.FaTextBox c59fbb353a6f4048a2b55c983dfd42abf => txtField4;
-        private Label cc9104521f1c58c6b141009e1489331c5 => lblDaramad;
-        private Label cd6f9a0dc220aac86fae7d0954c39b83e => lblStatus;
-        private A.FaComboBox c692e1ebe22ac265a31df4298ed2e0309 => cmbItem;
-        private A.FaComboBox cdcbe58c17a68e80e345680b1e7736cc9 => cmbGroup;
-        private A.FaComboBox cc9b2c3b815f04e6e752b569c07e8e33b => cmbUnit;
-        private A.FaComboBox c1d8f80f7193698a8cb1c6cb6321a48a1 => cmbOption;
-        private CheckBox c9f6421ad6bd4742e84a83ebc3389a6b8 => checkBox1;
-        private Panel c5dea23b786e9eecdba8728aae55aa384 => panel2;
-        private RadioButton c74806ca49ebde68f4959cc17a8e9bd2d => radioButton1;
-        private DataGridView cee0280455faed154719a24864996f1b3 => dataGridView1;
-        private TextBox ca41c8845ab5069f91a4060e054a20191 => textBox1;
-        private ComboBox c37d16505dad04178ddef819e0a4ba31b => comboBox1;
-        private ErrorProvider c6d42f89dbab3f36d263a6736a8774c8f => errorProvider1;
-        private string c6e5fcb456123a9af31bfefe6f5af49db => idRecord;
-        private string c9cbfff5e5937057f6a7592a602537e10 => initialAmountText;
-        private string cf3c955bacb675892f81e87fa771f38cd => initialUnitText;
         // Which of .cs's spare fields these are can't be told.
-        private string ce25b4825c57911aa08ff42dd809dcae1 = "", cf46d92f32b8a840bdf2014c92f19bd95 = "", ceda59216764ddc319391703ae2c668be = "";
+        private string itemId = "", cf46d92f32b8a840bdf2014c92f19bd95 = "", ceda59216764ddc319391703ae2c668be = "";
         private bool c03a2424d770801a1bc718dd2cf94c856, c9c259230eed4c7e4357c25f7bf1a247a, c4dbca524062fbcf99584d25c9cfce06c;
-        private double c5985a306deeb9e00c9afb2413013603f;
+        private double unitCost;
 
-        private void cec3d1c889ca19380d1694d8ca89a3018() => ClearForm();
 
-        private void cd2544916087cbce1f52866eb7bdd71b9(object sender, EventArgs e) => CalculateDiscountAmount(sender, e);
 
         // Builds the line's record in DB.MyDictionary; its body is not in the project.
-        private void c3ef6bc3ebd4f62cabc6b9c0016f35f47()
+        private void BuildLineRecord()
         {
         }
 

@@ -13,7 +13,7 @@ namespace FentaTec
             // The busy dialog is saved before the report is shown and restored afterwards, so the
             // report runs while that dialog is held.
             StaticHolder122.Save(r);
-            DialogResult bs = SingletonHolder0866.Show(ReportHelper.Create(SingletonHolder12910.Resolve(c5dfd0e155ac720dbd99090fee306a1f5), SingletonHolder12910.Resolve(c47a7250d9f14eaf03274318366e77c7d), c980ae1814b32c0dea0f16569599ea687));
+            DialogResult bs = SingletonHolder0866.Show(ReportHelper.Create(SingletonHolder12910.Resolve(c5dfd0e155ac720dbd99090fee306a1f5), SingletonHolder12910.Resolve(txtInvoiceNumber), c980ae1814b32c0dea0f16569599ea687));
             SelfSingleton060.Restore(r);
         }
 
@@ -33,9 +33,9 @@ namespace FentaTec
         {
             // Release only runs when disposing with a non-null handle, or otherwise when the
             // stored value is non-zero.
-            if ((disposing ? (cf79c2b953991df148bc7837c635de086 != null ? 1 : 0) : EmbeddedResourceReader.ReadInt32(73444)) != 0)
+            if ((disposing ? (components != null ? 1 : 0) : EmbeddedResourceReader.ReadInt32(73444)) != 0)
             {
-              Sentinel0462.Release(cf79c2b953991df148bc7837c635de086);
+              Sentinel0462.Release(components);
              }
             base.Dispose(disposing);
        

@@ -52,15 +52,15 @@ namespace FentaTec
             data[37] = langFilter;
             data[38] = "";
             string query = string.Concat(data);
-            Globals.FillGrid(query, c8f241ee54832ee5b4729167e72133dee, "", 0);
+            Globals.FillGrid(query, dgvReport, "", 0);
 
             balanceKey = "";
             string flag = "";
             debit_sum = 0;
             credit_sum = 0;
-            for (int i = 0; i < c8f241ee54832ee5b4729167e72133dee.Rows.Count; i++)
+            for (int i = 0; i < dgvReport.Rows.Count; i++)
             {
-                DataGridViewCellCollection cells = c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells;
+                DataGridViewCellCollection cells = dgvReport.Rows[i].Cells;
                 flag = cells[2].Value.ToString();
                 if (flag == "")
                 {
@@ -87,7 +87,7 @@ namespace FentaTec
                 "", Globals.FormatNumber(debit_sum.ToString()),
                 "", Globals.FormatNumber(credit_sum.ToString()));
 
-            c0c96205244a73298d6c09bc78c413742();
+            ShowReport();
             FmojodiHesabOR_SizeChanged();
         }
 

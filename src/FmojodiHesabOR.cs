@@ -14,27 +14,27 @@ namespace FentaTec
         /// <summary>
         /// نمایش گزارش
         /// </summary>
-        private void c0c96205244a73298d6c09bc78c413742()
+        private void ShowReport()
         {
             // The grid is laid out in blocks of 12 rows, and every index below assumes that
             // layout; an empty grid is skipped entirely.
-            if (c8f241ee54832ee5b4729167e72133dee.Rows.Count > 0)
+            if (dgvReport.Rows.Count > 0)
             {
-                double tedad = Convert.ToDouble(cd93ad5dd251919394ab0d51f9d97c9be);
-                c8f241ee54832ee5b4729167e72133dee.Rows[0].Cells[16].Value = tedad.ToString();
+                double tedad = Convert.ToDouble(accountBalance);
+                dgvReport.Rows[0].Cells[16].Value = tedad.ToString();
                 double bedehkar = 0;
                 double bestankar = 0;
                 double mande = 0;
                 // Starting at row 18, column 16 holds the debit and column 11 the credit; the
                 // balance goes into column 16 of the following row. Stopping two rows before the
                 // end keeps i + 1 in range.
-                for (int i = 18; i < c8f241ee54832ee5b4729167e72133dee.Rows.Count - 2; i = i + 12)
+                for (int i = 18; i < dgvReport.Rows.Count - 2; i = i + 12)
                 {
-                    bedehkar = Convert.ToDouble(Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[16].Value));
-                    bestankar = Convert.ToDouble(Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value));
+                    bedehkar = Convert.ToDouble(Convert.ToString(dgvReport.Rows[i].Cells[16].Value));
+                    bestankar = Convert.ToDouble(Convert.ToString(dgvReport.Rows[i].Cells[11].Value));
                     // A "-" in column 12 flips the credit's sign before subtracting, so debit 500
                     // with credit 200 marked "-" gives 500 - (-200) = 700.
-                    if (Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[12].Value) == "-")
+                    if (Convert.ToString(dgvReport.Rows[i].Cells[12].Value) == "-")
                     {
                         if (bestankar > 0)
                             bestankar = Convert.ToDouble("-" + bestankar.ToString());
@@ -42,25 +42,25 @@ namespace FentaTec
                             bestankar = Convert.ToDouble(bestankar.ToString().Replace("-", ""));
                     }
                     mande = bedehkar - bestankar;
-                    c8f241ee54832ee5b4729167e72133dee.Rows[i + 1].Cells[16].Value = mande.ToString();
+                    dgvReport.Rows[i + 1].Cells[16].Value = mande.ToString();
                 }
                 string grt19;
                 bool bloknumber = false;
                 string AcNoBlock = "";
-                for (int i = 16; i <= c8f241ee54832ee5b4729167e72133dee.Rows.Count - 1; i = i + 12)
+                for (int i = 16; i <= dgvReport.Rows.Count - 1; i = i + 12)
                 {
                     bloknumber = false;
-                    AcNoBlock = Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[5].Value);
-                    c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[5].Value = AcNoBlock + " " + Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[6].Value);
-                    grt19 = Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value);
+                    AcNoBlock = Convert.ToString(dgvReport.Rows[i].Cells[5].Value);
+                    dgvReport.Rows[i].Cells[5].Value = AcNoBlock + " " + Convert.ToString(dgvReport.Rows[i].Cells[6].Value);
+                    grt19 = Convert.ToString(dgvReport.Rows[i].Cells[11].Value);
                     // An empty amount cell has no first character, so it is treated as non-negative.
                     char crp = grt19.Length > 0 ? grt19[0] : ' ';
                     // A negative amount is stored as its absolute value, and the sign is shown
                     // afterwards as a trailing "-" on column 16.
                     if (crp.ToString() == "-")
                     {
-                        DataGridViewCell CB1 = c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11];
-                        double savenumber = Math.Abs(Convert.ToDouble(Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value)));
+                        DataGridViewCell CB1 = dgvReport.Rows[i].Cells[11];
+                        double savenumber = Math.Abs(Convert.ToDouble(Convert.ToString(dgvReport.Rows[i].Cells[11].Value)));
                         CB1.Value = savenumber.ToString();
                         bloknumber = true;
                     }
@@ -70,16 +70,16 @@ namespace FentaTec
                         // amounts with group separators, so 1234.6 is shown as 1,235.
                         NumberFormatInfo provider = (NumberFormatInfo)NumberFormatInfo.CurrentInfo.Clone();
                         provider.NumberDecimalDigits = 0;
-                        DataGridViewCell CB2 = c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11];
+                        DataGridViewCell CB2 = dgvReport.Rows[i].Cells[11];
                         // Columns 1 and 2 are both filled from column 11's value after it has been
                         // reformatted, so all three cells show the same text.
-                        decimal number = decimal.Parse(Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value), System.Globalization.NumberStyles.Number);
+                        decimal number = decimal.Parse(Convert.ToString(dgvReport.Rows[i].Cells[11].Value), System.Globalization.NumberStyles.Number);
                         CB2.Value = number.ToString("N", provider);
-                        DataGridViewCell CB3 = c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[1];
-                        number = decimal.Parse(Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value), System.Globalization.NumberStyles.Number);
+                        DataGridViewCell CB3 = dgvReport.Rows[i].Cells[1];
+                        number = decimal.Parse(Convert.ToString(dgvReport.Rows[i].Cells[11].Value), System.Globalization.NumberStyles.Number);
                         CB3.Value = number.ToString("N", provider);
-                        DataGridViewCell CB4 = c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[2];
-                        number = decimal.Parse(Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value), System.Globalization.NumberStyles.Number);
+                        DataGridViewCell CB4 = dgvReport.Rows[i].Cells[2];
+                        number = decimal.Parse(Convert.ToString(dgvReport.Rows[i].Cells[11].Value), System.Globalization.NumberStyles.Number);
                         CB4.Value = number.ToString("N", provider);
                     }
                     catch
@@ -89,11 +89,11 @@ namespace FentaTec
                     // appended to its amount in column 11.
                     if (bloknumber)
                     {
-                        c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[16].Value = Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[16].Value) + "-";
+                        dgvReport.Rows[i].Cells[16].Value = Convert.ToString(dgvReport.Rows[i].Cells[16].Value) + "-";
                     }
                     else
                     {
-                        c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value = Convert.ToString(c8f241ee54832ee5b4729167e72133dee.Rows[i].Cells[11].Value) + "+";
+                        dgvReport.Rows[i].Cells[11].Value = Convert.ToString(dgvReport.Rows[i].Cells[11].Value) + "+";
                     }
                 }
             }
@@ -102,17 +102,17 @@ namespace FentaTec
         #endregion
         #region c1
 
-        private void cb114463a27ec81cf26061f7b4582180d(Object L, EventArgs M)
+        private void FmojodiHesabOR_Load(Object L, EventArgs M)
         {
             FmojodiHesabOR_SizeChanged();
-            cf9b7cddd214a59e539896e7c074aafcc.Text = Cvariables._ShowDataFrom;
-            cd753c7859ff1156dafdc4ea86f14ea1b.Text = Cvariables._ShowDataTo;
-            C1.FillReportTable("", cb29487eab9991e62b8ffeec379fdce86);
+            dateFrom.Text = Cvariables._ShowDataFrom;
+            dateTo.Text = Cvariables._ShowDataTo;
+            C1.FillReportTable("", cmbAccount);
 
             try
             {
                 // If the build fails, the user sees a message and the form stays open.
-                cb29487eab9991e62b8ffeec379fdce86.Build(0);
+                cmbAccount.Build(0);
             }
             catch (Exception)
             {

@@ -13,16 +13,16 @@ namespace FentaTec
             if (Cvariables.chekFroshBool)
             {
                 var row = cls_Frosh.GetRow(string.Format(cls_Convert.GetString(114409), Cvariables.IdchekFroshi));
-                ce8d59659b53827c723c29cb3f6369b59.Text = row[cls_Valid.ValidReplace0(56792)].Trim();
-                c0aa3d69886cda6a432cc0c76593d216a.Text = MyNumeral.GetToday();
-                c77351021ec5e0fb9edec71998bb71575.Text = row[cls_Valid.ValidReplace0(56796)].Trim();
-                cbfd733028ff9a4ed5d1d21c2ef5be5e2.Text = row[cls_Valid.ValidReplace0(56800)].Trim();
-                c1f219659fc868ed9f3f77d55442d4d85.Text = row[cls_Valid.ValidReplace0(56804)].Trim();
-                cb976b738e90f567734796c838e0f28f4.Text = row[cls_Valid.ValidReplace0(56808)].Trim();
+                txtSum.Text = row[cls_Valid.ValidReplace0(56792)].Trim();
+                txtFarDate.Text = MyNumeral.GetToday();
+                txtFoName.Text = row[cls_Valid.ValidReplace0(56796)].Trim();
+                cbxLoanType.Text = row[cls_Valid.ValidReplace0(56800)].Trim();
+                txtpayDateLoan.Text = row[cls_Valid.ValidReplace0(56804)].Trim();
+                txtSumpayDateLoan.Text = row[cls_Valid.ValidReplace0(56808)].Trim();
                 // Built from the two fields filled just above, so it must stay after them.
-                c7f9d9185c8eb0bf0944e832c119bfbc5.Text = string.Concat(cls_Convert.GetString(114526), c77351021ec5e0fb9edec71998bb71575.Text, cls_Convert.GetString(114559), cbfd733028ff9a4ed5d1d21c2ef5be5e2.Text);
+                txtDescription.Text = string.Concat(cls_Convert.GetString(114526), txtFoName.Text, cls_Convert.GetString(114559), cbxLoanType.Text);
                 c94c6048323c92bd8d04f312da5c5b07a.Enabled = cls_Valid.ValidReplace0(56812) != 0;
-                c5f68a1415a28888c0c223f833c5a8ddf = cls_Valid.ValidReplace0(56816) != 0;
+                isExistingCheque = cls_Valid.ValidReplace0(56816) != 0;
             }
         }
         private void Fnew_Shown(object sender, EventArgs e)
@@ -32,7 +32,7 @@ namespace FentaTec
             // same button, flag and field.
             c94c6048323c92bd8d04f312da5c5b07a.Enabled = Convert.ToBoolean(cls_Valid.ValidReplace0(56820));
             Cvariables.chekFroshBool = Convert.ToBoolean(cls_Valid.ValidReplace0(56824));
-            c5f68a1415a28888c0c223f833c5a8ddf = Convert.ToBoolean(cls_Valid.ValidReplace0(56828));
+            isExistingCheque = Convert.ToBoolean(cls_Valid.ValidReplace0(56828));
             formCaller();
         }
 
@@ -44,7 +44,7 @@ namespace FentaTec
             blank.Show();
             MessageBox.Show(cls_Form.GetMessage(cls_Convert.GetString(21407)));
             blank.Close();
-            cls_Shortcut_Vahed.Register(cls_Convert.GetString(67803), cde91ca262f34a88a0016e8d296d533d6);
+            cls_Shortcut_Vahed.Register(cls_Convert.GetString(67803), cbxAccount);
         }
 
         protected override void Dispose(bool disposing)
@@ -53,7 +53,7 @@ namespace FentaTec
             {
 
                 // Skipped when the field was never created.
-                if (cf79c2b953991df148bc7837c635de086 != null) cf79c2b953991df148bc7837c635de086.Dispose();
+                if (components != null) components.Dispose();
             }
             // Runs whether or not disposing is true.
             base.Dispose(disposing);

@@ -11,27 +11,9 @@ namespace FentaTec
     // four loan fields Load fills); the rest are the controls and values of their own.
     public partial class FworkerPay
     {
-        private string c6e5fcb456123a9af31bfefe6f5af49db { get => forID; set => forID = value; }
-        private string ca2d13a7cb7939332d394312942c28ed7 => idworker;
-        private string c81da630240105cf62926c8445e3dbd2b => NameUser;
-        private IContainer cf79c2b953991df148bc7837c635de086 => components;
-        private ComBox cde91ca262f34a88a0016e8d296d533d6 => cbxAccount;
-        private ComBox cb29487eab9991e62b8ffeec379fdce86 => cbxAccount;
-        private ComBox cecdad20b686e82189d35f7b03f4fdf86 => cbxPayType;
-        private ComBox cdcbe58c17a68e80e345680b1e7736cc9 => cbxsDate;
-        private MyTextBox_Num ce8d59659b53827c723c29cb3f6369b59 => txtSum;
-        private MyTextBox_Num c21e7403e199444e1bef6d2a21945e5f4 => txtFactor;
-        private ShamsiTextBox c0aa3d69886cda6a432cc0c76593d216a => txtFarDate;
-        private MyTextBox_Str c7f9d9185c8eb0bf0944e832c119bfbc5 => txtDescription;
-        private MyTextBox_Str c77351021ec5e0fb9edec71998bb71575 => txtFoName;
-        private ComBox cbfd733028ff9a4ed5d1d21c2ef5be5e2 => cbxLoanType;
-        private MyTextBox_Str cb976b738e90f567734796c838e0f28f4 => txtSumpayDateLoan;
-        private ShamsiTextBox c1f219659fc868ed9f3f77d55442d4d85 => txtpayDateLoan;
-        private Panel cfca24e5885334abcbd89ad31a7fc48fd => pnlFellLoan;
-        private Panel c58b0f381f81ffe3ae194f2d5110c88ad => pnlSumOther;
         private Button c94c6048323c92bd8d04f312da5c5b07a;
-        private string cf363cddb9460fb41e0a760f2a45f94f3 = "";
-        private bool c5f68a1415a28888c0c223f833c5a8ddf;
+        private string accountId = "";
+        private bool isExistingCheque;
 
         /// <summary>Shown ends here: the form's own Load (fields, lists, the record being edited).</summary>
         private void formCaller() => FworkerPay_Load(this, EventArgs.Empty);

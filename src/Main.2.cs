@@ -18,22 +18,22 @@ namespace FentaTec
             // colours.
             if (Theme == StringResources.ReadString(191299))
             {
-                c3719a55d077433a9c8bbe495bed95645.BackColor = (Color)InstanceHolder0964.Get();
-                c0d451399943d9382f03721c92c95ab3a.BackColor = (Color)InstanceHolder0964.Get();
+                headerThemePanel.BackColor = (Color)InstanceHolder0964.Get();
+                navigationThemePanel.BackColor = (Color)InstanceHolder0964.Get();
             }
             else if (Theme == StringResources.ReadString(191304))
             {
-                c3719a55d077433a9c8bbe495bed95645.BackColor = WarningStatusColor.Get();
-                c0d451399943d9382f03721c92c95ab3a.BackColor = WarningStatusColor.Get();
+                headerThemePanel.BackColor = WarningStatusColor.Get();
+                navigationThemePanel.BackColor = WarningStatusColor.Get();
             }
             else if (Theme == StringResources.ReadString(191315))
             {
-                c3719a55d077433a9c8bbe495bed95645.BackColor = Sentinel053.Get();
-                c0d451399943d9382f03721c92c95ab3a.BackColor = Sentinel053.Get();
+                headerThemePanel.BackColor = Sentinel053.Get();
+                navigationThemePanel.BackColor = Sentinel053.Get();
             }
 
             string[] As = SelfSingleton073.Get(StringResources.ReadString(212429));
-            c8cadb92499f3138057efceb91974cb6b.Text = SingletonHolder0986.Apply(As[EmbeddedResourceReader.ReadInt32(174060)]);
+            appTitleLabel.Text = SingletonHolder0986.Apply(As[EmbeddedResourceReader.ReadInt32(174060)]);
             string AppPicValue = SingletonHolder0986.Apply(As[EmbeddedResourceReader.ReadInt32(174064)]);
 
             // int.Parse throws if the stored value is not a whole number, and nothing here catches
@@ -47,11 +47,11 @@ namespace FentaTec
                 // 1.
                 try
                 {
-                    cc8ceed11e7384c4d58cacd2f429c6eb7.Image = Image.FromFile(AppPicValue);
+                    logoPicture.Image = Image.FromFile(AppPicValue);
                 }
                 catch
                 {
-                    cc8ceed11e7384c4d58cacd2f429c6eb7.Image = Holder0822.Get();
+                    logoPicture.Image = Holder0822.Get();
                 }
                 #endregion
             }
@@ -60,32 +60,32 @@ namespace FentaTec
                 {
                     case 0:
                         {
-                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = AppImageHolder.Get();
+                            logoPicture.Image = AppImageHolder.Get();
                             break;
                         }
                     case 1:
                         {
-                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = Holder0822.Get();
+                            logoPicture.Image = Holder0822.Get();
                             break;
                         }
                     case 2:
                         {
-                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = BirchDepot.Get();
+                            logoPicture.Image = BirchDepot.Get();
                             break;
                         }
                     case 3:
                         {
-                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = GlobalFilter.Get();
+                            logoPicture.Image = GlobalFilter.Get();
                             break;
                         }
                     case 4:
                         {
-                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = SingletonHolder1403.Get();
+                            logoPicture.Image = SingletonHolder1403.Get();
                             break;
                         }
                     case 5:
                         {
-                            cc8ceed11e7384c4d58cacd2f429c6eb7.Image = SingletonHolder1122.Get();
+                            logoPicture.Image = SingletonHolder1122.Get();
                             break;
                         }
                        
@@ -114,12 +114,12 @@ namespace FentaTec
             // The flag is turned into 0 or 1 so it can be compared with the stored integer.
             if ((Cvariables._FreeTrial ? 1 : 0) == EmbeddedResourceReader.ReadInt32(174088))
             {
-                c33b64e9daf9413d31d7280e8c08fe0e9.Text = StringResources.ReadString(211222);
+                trialNoticeLabel.Text = StringResources.ReadString(211222);
                 // The notice is built by appending, so the order of these parts is the order
                 // shown.
-                c33b64e9daf9413d31d7280e8c08fe0e9.Text += InstanceHolder0033.Get();
-                c33b64e9daf9413d31d7280e8c08fe0e9.Text += InstanceHolder0702.Get();
-                c33b64e9daf9413d31d7280e8c08fe0e9.Text += Sentinel21.Get();
+                trialNoticeLabel.Text += InstanceHolder0033.Get();
+                trialNoticeLabel.Text += InstanceHolder0702.Get();
+                trialNoticeLabel.Text += Sentinel21.Get();
             }
         }
     }

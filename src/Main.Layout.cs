@@ -14,12 +14,12 @@ namespace FentaTec
     {
         private System.ComponentModel.IContainer components = null;
         private Panel headerPanel, navigationPanel, sidePanel, buttonPanel, footerPanel, contentPanel2, dailyPanel, dailyPanel2, chartPanel, dailyPanel3, hoverPanelTwo;
-        private Panel c3719a55d077433a9c8bbe495bed95645, c0d451399943d9382f03721c92c95ab3a;
+        private Panel headerThemePanel, navigationThemePanel;
         private Label firstValueLabel, secondValueLabel, thirdValueLabel, fourthValueLabel, fifthValueLabel;
         private Label titleLabel, subtitleLabel, labelTitle, labelSubtitle, labelFooter, headerLabel, titleLabel2, statusLabel;
-        private Label c8cadb92499f3138057efceb91974cb6b, c33b64e9daf9413d31d7280e8c08fe0e9;
+        private Label appTitleLabel, trialNoticeLabel;
         private Button c72fee405e78416a44d38bca2cd3541ad;
-        private PictureBox cc8ceed11e7384c4d58cacd2f429c6eb7, firstIcon;
+        private PictureBox logoPicture, firstIcon;
         private DataGridView dataGrid;
         private ComboBox itemSource;
         private Chart chart;
@@ -67,19 +67,19 @@ namespace FentaTec
             chartPanel = Put(this, new Panel { BackgroundImageLayout = ImageLayout.Center }, DockStyle.Bottom, 260);
             contentPanel2 = Put(this, new Panel(), DockStyle.Fill);
 
-            c3719a55d077433a9c8bbe495bed95645 = Put(headerPanel, new Panel(), DockStyle.Fill);
-            cc8ceed11e7384c4d58cacd2f429c6eb7 = Put(c3719a55d077433a9c8bbe495bed95645, new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }, DockStyle.Right, 60);
-            c8cadb92499f3138057efceb91974cb6b = Put(c3719a55d077433a9c8bbe495bed95645, new Label { TextAlign = ContentAlignment.MiddleRight }, DockStyle.Fill);
+            headerThemePanel = Put(headerPanel, new Panel(), DockStyle.Fill);
+            logoPicture = Put(headerThemePanel, new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }, DockStyle.Right, 60);
+            appTitleLabel = Put(headerThemePanel, new Label { TextAlign = ContentAlignment.MiddleRight }, DockStyle.Fill);
             firstIcon = Put(headerPanel, new PictureBox(), DockStyle.Left, 40);
             hoverPanelTwo = Put(headerPanel, new Panel(), DockStyle.Left, 40);
             headerLabel = Put(headerPanel, new Label { TextAlign = ContentAlignment.MiddleCenter }, DockStyle.Left, 60);
             titleLabel2 = Put(headerPanel, new Label { TextAlign = ContentAlignment.MiddleCenter }, DockStyle.Left, 60);
 
             statusLabel = Put(footerPanel, new Label(), DockStyle.Left, 300);
-            c33b64e9daf9413d31d7280e8c08fe0e9 = Put(footerPanel, new Label { TextAlign = ContentAlignment.MiddleRight }, DockStyle.Fill);
+            trialNoticeLabel = Put(footerPanel, new Label { TextAlign = ContentAlignment.MiddleRight }, DockStyle.Fill);
             c72fee405e78416a44d38bca2cd3541ad = Put(footerPanel, new Button(), DockStyle.Right, 80);
 
-            c0d451399943d9382f03721c92c95ab3a = Put(navigationPanel, new Panel(), DockStyle.Fill);
+            navigationThemePanel = Put(navigationPanel, new Panel(), DockStyle.Fill);
             titleLabel = Put(sidePanel, new Label(), DockStyle.Top, 30);
             subtitleLabel = Put(sidePanel, new Label(), DockStyle.Top, 30);
             itemSource = Put(sidePanel, new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }, DockStyle.Top);

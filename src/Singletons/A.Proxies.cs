@@ -36,20 +36,20 @@ namespace A
         public static bool IsBigger(string idKala, string tedad, string vahed, bool flag) => C000.SUni(tedad) > 0;
     }
 
-    public static class c6b328c35b65ea4b8ba91803b5d34986e
+    public static class DialogFactory
     {
         // The same dialog as InstanceHolder443: nothing tells which form it is.
-        public static Form c53c013aeed8908ee8be8b0db488f93c4() => null;
+        public static Form Invoke() => null;
     }
 
-    public static class c8096aad2e7bcb6d12565726745c386cf
+    public static class UpdateRecord
     {
-        public static void c53c013aeed8908ee8be8b0db488f93c4(string table, string where, bool flag) => DB.UpdateRecord(table, where, flag);
+        public static void Invoke(string table, string where, bool flag) => DB.UpdateRecord(table, where, flag);
     }
 
-    public static class caf1657979119bc77fe7762d8234197e4
+    public static class AlertQuery
     {
-        public static void c53c013aeed8908ee8be8b0db488f93c4(string table, bool modal) => FAlertMsg.Instance.Query(table, modal);
+        public static void Invoke(string table, bool modal) => FAlertMsg.Instance.Query(table, modal);
     }
 }
 

@@ -16,14 +16,14 @@ namespace A
         public static double Double(int id) => EmbeddedResourceReader.ReadDouble(id);
     }
 
-    public static partial class ce05ad7f75af2f699ad1a4f09df4c8719
+    public static partial class StringLookup
     {
-        public static string c4c164daa17f96ee116af119bdeb03cda(int id) => StringResources.ReadString(id);
+        public static string Get(int id) => StringResources.ReadString(id);
     }
 
-    public static partial class c4d7f9883a87d23d06b08db33d11135a7
+    public static partial class IntLookup
     {
-        public static int c81453580618750392de87737a0526349(int id) => EmbeddedResourceReader.ReadInt32(id);
+        public static int Get(int id) => EmbeddedResourceReader.ReadInt32(id);
     }
 
     public static partial class ResourceStrings
@@ -71,11 +71,11 @@ namespace A
         public static double ToDouble(int id) => EmbeddedResourceReader.ReadDouble(id);
     }
 
-    public static partial class ce05ad7f75af2f699ad1a4f09df4c8719
+    public static partial class StringLookup
     {
     }
 
-    public static partial class c4d7f9883a87d23d06b08db33d11135a7
+    public static partial class IntLookup
     {
     }
 

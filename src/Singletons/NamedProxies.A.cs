@@ -55,9 +55,9 @@ public static partial class SporsmanCboxAttributes
     }
 }
 
-public static partial class c352c41ef1f864efcf0af675069a93ecc
+public static partial class CustomerBoxProxy
 {
-    public static void cf46e00ef85f1480398ebdf2f558faf3b(MyTextBox_Str box, object first, object second) => SporsmanCboxAttributes.ApplyView(box, System.Convert.ToString(first), System.Convert.ToString(second));
+    public static void ApplyView(MyTextBox_Str box, object first, object second) => SporsmanCboxAttributes.ApplyView(box, System.Convert.ToString(first), System.Convert.ToString(second));
 }
 
 public static partial class KeyFormatter

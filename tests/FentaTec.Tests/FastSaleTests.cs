@@ -7,7 +7,7 @@ namespace FentaTec.Tests
 {
     public class FastSaleTests
     {
-        const string Grid = "cd4c7065e4e740b7e36cac55924cc2c39", Cash = "ca088fd210aa4df7510a48e6083adf90d", Card = "c3627c80787b2e00206bfdce80036b1bd", Remaining = "c1a516a852c4f5683a3e7839fd07306f7";
+        const string Grid = "dgvMain", Cash = "txtCashAmount", Card = "txtCardAmount", Remaining = "txtRemaining";
 
         public FastSaleTests() => TestDb.Fresh();
 
@@ -35,7 +35,7 @@ namespace FentaTec.Tests
                 grid.EditingControl.Text = "4";
                 grid.EndEdit();
                 Assert.Equal("50000", grid.Rows[0].Cells[5].Value);
-                Assert.StartsWith("52000", F<Label>(form, "cb25504c454d1b9b9377069a90540926f").Text);
+                Assert.StartsWith("52000", F<Label>(form, "lblTotal").Text);
                 Assert.Equal("52000", F<TextBox>(form, Cash).Text);
                 Assert.Equal("0", F<TextBox>(form, Remaining).Text);
                 F<TextBox>(form, Card).Text = "2000";

@@ -42,13 +42,13 @@ namespace FentaTec.Tests
         public void ReportBlocksGetTheirBalanceAndSign()
         {
             var form = new FmojodiHesabOR();
-            var grid = Run(form, "c0c96205244a73298d6c09bc78c413742");
+            var grid = Run(form, "ShowReport");
             grid.ColumnCount = 17;
             for (int i = 0; i < 21; i++)
                 grid.Rows.Add();
             grid.Rows[18].SetValues("", "", "", "", "", "", "", "", "", "", "", "200", "-", "", "", "", "500");
             grid.Rows[16].SetValues("", "", "", "", "", "A", "B", "", "", "", "", "-1234");
-            Run(form, "c0c96205244a73298d6c09bc78c413742");
+            Run(form, "ShowReport");
             Assert.Equal("0", grid.Rows[0].Cells[16].Value);
             Assert.Equal("700", grid.Rows[19].Cells[16].Value);
             Assert.Equal("A B", grid.Rows[16].Cells[5].Value);

@@ -23,9 +23,9 @@ namespace FentaTec.Tests
             using (var form = new FMainWorkers())
             {
                 // The worker "1" keeps the grid as it is (its query is a hidden value) and shows the sums.
-                form.GetType().GetField("cfb986b16417b442e0bccbbac39ad3ffa", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "1");
+                form.GetType().GetField("workerId", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "1");
                 Call(form, "btnRefresh_Click", null, EventArgs.Empty);
-                Assert.Equal("کسر مالیات جمع کارمند = 1000\nکسر مالیات جمع کارفرما = 300.2\nتفاضل = 700", ((Label)Field(form, "cd5e8aca58bf83bfc55ee2f4ffedd6760")).Text);
+                Assert.Equal("کسر مالیات جمع کارمند = 1000\nکسر مالیات جمع کارفرما = 300.2\nتفاضل = 700", ((Label)Field(form, "lblTaxSummary")).Text);
                 Assert.Equal("1", DB.GetValue("SELECT Passive FROM Worker WHERE ID = 1"));
             }
         }
@@ -38,7 +38,7 @@ namespace FentaTec.Tests
             using (var timer = new Timer { Interval = 300 })
             {
                 form.Show();
-                var grid = (DataGridView)Field(form, "cd4c7065e4e740b7e36cac55924cc2c39");
+                var grid = (DataGridView)Field(form, "dgvMain");
                 grid.ColumnCount = 7;
                 grid.Rows.Add("5", "", "", "", "", "", "");
                 grid.CurrentCell = grid.Rows[0].Cells[0];
