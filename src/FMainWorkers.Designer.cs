@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     // The screen's designer part, missing from both halves: the controls and values FMainWorkers.cs
-    // (the worker's records) and FMainWorkers.2.cs (the bank payment list) use, in a plain layout,
+    // (the worker's records) and FMainWorkers.BankPayments.cs (the bank payment list) use, in a plain layout,
     // with their handlers wired.
     partial class FMainWorkers
     {

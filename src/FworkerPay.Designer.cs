@@ -5,10 +5,10 @@ using System.Windows.Forms;
 namespace FentaTec
 {
     // The form's designer part, which no file held: it creates FworkerPay.cs's controls in a plain
-    // layout and wires the handlers of all three parts. FworkerPay.2 and .3 name the same controls
-    // and values by hashed names: each is matched here by the table, column or handler it shares with
-    // FworkerPay.cs (e.g. resource 67803 fills cbxAccount in both; the four cheque fields are the
-    // four loan fields Load fills); the rest are the controls and values of their own.
+    // layout and wires the handlers of all three parts. FworkerPay.Saving and .Loading name the
+    // controls and values of FworkerPay.cs that share a table, column or handler with theirs (e.g.
+    // resource 67803 fills cbxAccount in both; the four cheque fields are the four loan fields Load
+    // fills); the rest are the controls and values of their own.
     public partial class FworkerPay
     {
         private Button c94c6048323c92bd8d04f312da5c5b07a;

@@ -8,7 +8,7 @@ namespace FentaTec
 {
     // The payroll screens' data helpers, under the names FworkerPay and FMainWorkers call them;
     // each hands on to DB. FworkerPay's delete, cheque update and cheque delete are written out in
-    // FMainWorkers.2 under the second set of names, which shows what each name does.
+    // FMainWorkers.BankPayments under the second set of names, which shows what each name does.
     public static class GlobalMethods
     {
         public static void forceGC(string text) => GC.Collect();

@@ -1,4 +1,4 @@
-// Stand-in for the DraretoUI WinForms library (FMainWorkers.2 names its form type FDraretoUi):
+// Stand-in for the DraretoUI WinForms library (FMainWorkers.BankPayments names its form type FDraretoUi):
 // a plain form, since the library can't be had here.
 namespace DraretoUI
 {

@@ -45,7 +45,7 @@ namespace FentaTec
     }
 
     // v3's two account lookups hold their SQL as the hidden values do: the first commit has none of
-    // it (FmojodiHesabOR.3's SQL is blanked likewise), so each gives "".
+    // it (FmojodiHesabOR.Report's SQL is blanked likewise), so each gives "".
     public static partial class v3
     {
         public static string ROrmojodihesab2(string code) => "";

@@ -244,7 +244,7 @@ public static partial class InstanceHolder443
     public static Form Create() => null;
 }
 
-// The customer statement it prints can't be told from its call sites (Venus, FmoeinFrosh.4).
+// The customer statement it prints can't be told from its call sites (Venus, FmoeinFrosh.ReportsAndSearch).
 public static partial class InstanceHolder014
 {
     public static void Run(string customer, string from, string to, string kind) { }
@@ -393,7 +393,7 @@ public static partial class InstanceHolder1185
     public static System.IO.DirectoryInfo GetDirectory(string path) => new System.IO.DirectoryInfo(path);
 }
 
-// Main.2 reads it as a colour, Fbudget as an image: the callers cast.
+// Main.Settings reads it as a colour, Fbudget as an image: the callers cast.
 public static partial class InstanceHolder0964
 {
     public static object Get() => Color.Empty;
