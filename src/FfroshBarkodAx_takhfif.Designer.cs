@@ -7,7 +7,7 @@ namespace FentaTec
     /// <summary>
     /// The designer part the first commit lacks: the controls the other parts use (of the declared
     /// ones, those the code reads), laid out plainly, and their handlers wired. The item grid is one
-    /// grid under three names, the barcode box one box under two. Also the small helpers the parts
+    /// grid under two names. Also the small helpers the parts
     /// call: the readers _S and _I, and the parse, money format, round and record calls.
     /// </summary>
     public partial class FfroshBarkodAx_takhfif : FInheritance

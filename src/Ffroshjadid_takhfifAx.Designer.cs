@@ -3,15 +3,13 @@ using System.Windows.Forms;
 
 namespace FentaTec
 {
-    // The hashed names of .2 and .3 are this form's own members under the names of another pass.
+    // The members that .SavingAndLookups and .Discount use and Ffroshjadid_takhfifAx.cs doesn't declare.
     public partial class Ffroshjadid_takhfifAx
     {
         // Which of .cs's spare fields these are can't be told.
         private string itemId = "", cf46d92f32b8a840bdf2014c92f19bd95 = "", ceda59216764ddc319391703ae2c668be = "";
         private bool c03a2424d770801a1bc718dd2cf94c856, c9c259230eed4c7e4357c25f7bf1a247a, c4dbca524062fbcf99584d25c9cfce06c;
         private double unitCost;
-
-
 
         // Builds the line's record in DB.MyDictionary; its body is not in the project.
         private void BuildLineRecord()
