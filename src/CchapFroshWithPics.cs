@@ -147,9 +147,9 @@ namespace FentaTec
             Cvariables._ReportTable = ReportFile;
             Cvariables._ReportQuery = sqlKalahaMortabet;
             FBlakUi blakUi = Singletons.DialogHostFactory.Create();
-            Singletons.StaticHolder122.Save(blakUi);
+            blakUi.Show();
             Singletons.SingletonHolder0866.Show(Singletons.DialogButtonsProvider.Get());
-            Singletons.SelfSingleton060.Restore(blakUi);
+            blakUi.Close();
         }
     }
 }

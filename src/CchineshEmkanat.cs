@@ -199,7 +199,7 @@ using Singletons;
                 // Restore after the modal dialog closes. The save, the dialog and the restore must
                 // stay in this order.
                 var buUi = DialogHostFactory.Create();
-                StaticHolder122.Save(buUi);
+                buUi.Show();
 
                 // An empty label can only come from the trailing blank tile.
                 if (label == "")
@@ -293,7 +293,7 @@ using Singletons;
 
                 // This runs for every click, including text that matched no branch. An exception
                 // thrown earlier in the try block jumps past it.
-                SelfSingleton060.Restore(buUi);
+                buUi.Close();
             }
             catch (Exception ex)
             {

@@ -28,7 +28,7 @@ namespace FentaTec
                 string oStatDir = @"";
                 SingletonHolder59.Execute(oStatDir);
                 HarborCache.Load(AppDatabase.MyDictionary);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                AppDatabase.MyDictionary.Add(@"", @"");
                 SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2164) != 0);
             } catch { }
             try
@@ -62,24 +62,24 @@ namespace FentaTec
                     List<string> listTables = SingletonHolder0875.CreateList();
                     List<string> listColumns = SingletonHolder0875.CreateList();
 
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, SelfInstanceHolder021.Concat(@"", CedarCrate.GetValue(), @""));
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
-                    InstanceHolder0235.Add(listColumns, @"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(string.Concat(@"", CedarCrate.GetValue(), @""));
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
+                    listColumns.Add(@"");
 
                     // The column statements run only after the whole list is built. An exception
                     // while adding any entry skips all of them.
@@ -105,7 +105,7 @@ namespace FentaTec
                     // Each step reloads the dictionary before adding its entry, so a write stores
                     // only what that step added after the reload.
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2184) != 0);
                 }
                 catch { }
@@ -118,7 +118,7 @@ namespace FentaTec
                     // This reload and set happen only when the queried value matches. Any other
                     // value leaves the setting untouched.
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder0634.Set(@"", EmbeddedResourceReader.ReadInt32(2188) != 0);
                 }
 
@@ -127,7 +127,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2192) != 0);
                 }
                 catch { }
@@ -137,7 +137,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2196) != 0);
 
                     // These colours are applied in memory only after the database statement and
@@ -166,7 +166,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2200) != 0);
                 }
                 catch { }
@@ -185,7 +185,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2204) != 0);
                 }
                 catch { }
@@ -195,7 +195,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder0634.Set(@"", EmbeddedResourceReader.ReadInt32(2208) != 0);
                 }
                 catch { }
@@ -205,7 +205,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2212) != 0);
                 }
                 catch { }
@@ -219,7 +219,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2216) != 0);
                 }
                 catch { }
@@ -251,9 +251,9 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2220) != 0);
                 }
                 catch { }
@@ -263,7 +263,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2224) != 0);
                 }
                 catch { }
@@ -283,7 +283,7 @@ namespace FentaTec
                             // The column index comes from the resource table. A row with fewer
                             // items throws, and that exception ends the whole loop because the try
                             // is outside it.
-                            string sName = SingletonHolder0986.ToText(InstanceHolder1012.GetItems(r)[EmbeddedResourceReader.ReadInt32(2228)]);
+                            string sName = Convert.ToString(InstanceHolder1012.GetItems(r)[EmbeddedResourceReader.ReadInt32(2228)]);
                             string sSize1 = Marker088.Query(SelfInstanceHolder063.Concat(@"", sName));
                             string sSize2 = Marker088.Query(SelfInstanceHolder063.Concat(@"", sName));
                             string sSize3 = Marker088.Query(SelfInstanceHolder063.Concat(@"", sName));
@@ -293,10 +293,10 @@ namespace FentaTec
                             double dUsed = DoubleParser.Parse(sSize2) + DoubleParser.Parse(sSize3);
                             double dSizeMB = DoubleParser.Parse(sSize1) - dUsed;
                             // The formatted text, not the raw double, is what gets written.
-                            string dSize = SingletonHolder0282.Format(ref dSizeMB);
+                            string dSize = dSizeMB.ToString();
 
                             HarborCache.Load(AppDatabase.MyDictionary);
-                            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", dSize);
+                            AppDatabase.MyDictionary.Add(@"", dSize);
                             // The key includes sName, so each row gets its own record rather than
                             // overwriting a single one.
                             SingletonHolder1034.Write(@"", SelfInstanceHolder063.Concat(@"", sName), EmbeddedResourceReader.ReadInt32(2232) != 0);
@@ -314,7 +314,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2236) != 0);
                 }
                 catch { }
@@ -324,7 +324,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2240) != 0);
                 }
                 catch { }
@@ -358,8 +358,8 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2244) != 0);
                 }
                 catch { }
@@ -369,7 +369,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2248) != 0);
                 }
                 catch { }
@@ -379,7 +379,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2252) != 0);
                 }
                 catch { }
@@ -389,7 +389,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2256) != 0);
                 }
                 catch { }
@@ -399,7 +399,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2260) != 0);
                 }
                 catch { }
@@ -413,7 +413,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2264) != 0);
                     // This statement runs after each write in this block, so it follows every one
                     // of the five settings.
@@ -422,28 +422,28 @@ namespace FentaTec
                     sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2268) != 0);
                     SingletonHolder59.Execute(@"");
 
                     sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2272) != 0);
                     SingletonHolder59.Execute(@"");
 
                     sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2276) != 0);
                     SingletonHolder59.Execute(@"");
 
                     sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2280) != 0);
                     SingletonHolder59.Execute(@"");
                 }
@@ -460,7 +460,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2284) != 0);
                 }
                 catch { }
@@ -470,7 +470,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2288) != 0);
                 }
                 catch { }
@@ -480,7 +480,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2292) != 0);
                 }
                 catch { }
@@ -494,7 +494,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2296) != 0);
                 }
                 catch { }
@@ -506,7 +506,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2300) != 0);
                 }
                 catch { }
@@ -525,7 +525,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2304) != 0);
                 }
                 catch { }
@@ -540,7 +540,7 @@ namespace FentaTec
                     string sSetting = Marker088.Query(@"");
                     sSetting = SelfInstanceHolder063.Concat(sSetting, @"");
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", sSetting);
+                    AppDatabase.MyDictionary.Add(@"", sSetting);
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2308) != 0);
                 }
                 catch { }
@@ -561,7 +561,7 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2312) != 0);
                 }
                 catch { }
@@ -571,13 +571,13 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     // The indexes come from the resource table. If parts is shorter than needed,
                     // the exception is caught and the Set below is skipped along with the second
                     // entry.
                     string[] parts = InstanceHolder1026.GetParts();
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", SingletonHolder0986.ToText(parts[EmbeddedResourceReader.ReadInt32(2316)]));
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", SingletonHolder0986.ToText(parts[EmbeddedResourceReader.ReadInt32(2320)]));
+                    AppDatabase.MyDictionary.Add(@"", Convert.ToString(parts[EmbeddedResourceReader.ReadInt32(2316)]));
+                    AppDatabase.MyDictionary.Add(@"", Convert.ToString(parts[EmbeddedResourceReader.ReadInt32(2320)]));
                     // This step ends with Set instead of Write, the same call used by the
                     // conditional step above.
                     SingletonHolder0634.Set(@"", EmbeddedResourceReader.ReadInt32(2324) != 0);
@@ -589,8 +589,8 @@ namespace FentaTec
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
+                    AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2328) != 0);
                 }
                 catch { }
@@ -603,7 +603,7 @@ namespace FentaTec
                     HarborCache.Load(AppDatabase.MyDictionary);
                     // Format takes Version by reference, so what is stored is whatever Version
                     // holds after that call.
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, @"", SingletonHolder0282.Format(ref Version));
+                    AppDatabase.MyDictionary.Add(@"", Version.ToString());
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2344) != 0);
                 }
             }

@@ -17,9 +17,9 @@ namespace FentaTec
             Cvariables._ReportDescription = Strings._575_CHAP_4 + " " + AZ + " " + Strings._181_TA_LOWERCASE +
                 " " + TA;
             var ChapPardakhtTaraf = new FBlakUi();
-            StaticHolder122.Save(ChapPardakhtTaraf);
+            ChapPardakhtTaraf.Show();
             DialogButtonsProvider.Create().ShowDialog();
-            SelfSingleton060.Restore(ChapPardakhtTaraf);
+            ChapPardakhtTaraf.Close();
         }
 
         public static void ChapSoratVaziatTaraf(string Fk_taraf, string AZ, string TA)
@@ -40,9 +40,9 @@ namespace FentaTec
             Cvariables._ReportTable = Strings._3_VAZIAT_CHEQUE_LIST;
             Cvariables._ReportQuery = L3;
             var ChapShemare = new FBlakUi();
-            StaticHolder122.Save(ChapShemare);
+            ChapShemare.Show();
             DialogButtonsProvider.Create().ShowDialog();
-            SelfSingleton060.Restore(ChapShemare);
+            ChapShemare.Close();
         }
 
         private static string EscapeSql(string value)

@@ -14,7 +14,7 @@ namespace FentaTec
             // string must parse as a number or this throws before anything is written.
             double mande = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(teer[Singletons.ResourceNumbers.ReadInt32(73176)])) + Singletons.DoubleParser.Parse(gozaresh);
 
-            string tedady = Singletons.SingletonHolder0282.Format(ref mande);
+            string tedady = mande.ToString();
 
             string mande_sar = Singletons.ValueConverter.Convert(teer[Singletons.ResourceNumbers.ReadInt32(73180)]);
 
@@ -25,7 +25,7 @@ namespace FentaTec
             // from the formatter carries into this result.
             mande = Singletons.DoubleParser.Parse(tedady) - (Singletons.DoubleParser.Parse(mande_sar) + Singletons.DoubleParser.Parse(tasviye));
 
-            string mande_s = Singletons.SingletonHolder0282.Format(ref mande);
+            string mande_s = mande.ToString();
 
             // The shared table is emptied first so only this supplier's four figures remain for
             // later display or reports.

@@ -183,12 +183,12 @@ namespace FentaTec
             // difference is taken, so the difference includes openingValue too. Example: first
             // total 1000, second 1200, opening 300 gives card5 1500 and card4 500. Computing the
             // difference before this line would give 200.
-            secondTotal = SingletonHolder0282.Invoke(ref total);
+            secondTotal = total.ToString();
             difference = DoubleParser.Invoke(secondTotal) - DoubleParser.Invoke(firstTotal);
 
-            Marker079.Apply(tile1ValueLabel, SingletonHolder0128.Invoke(firstTotal));
-            Marker079.Apply(tile5ValueLabel, SingletonHolder0128.Invoke(secondTotal));
-            Marker079.Apply(tile4ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref difference)));
+            tile1ValueLabel.Text = SingletonHolder0128.Invoke(firstTotal);
+            tile5ValueLabel.Text = SingletonHolder0128.Invoke(secondTotal);
+            tile4ValueLabel.Text = SingletonHolder0128.Invoke(difference.ToString());
 
             convert = SelfSingleton073.Invoke(StringResources.ReadString(158476));
             // card3 is the only card not passed through SingletonHolder0128. convert must hold
@@ -197,17 +197,17 @@ namespace FentaTec
             Marker079.Apply(tile2ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0986.Apply(convert[EmbeddedResourceReader.ReadInt32(162588)])));
 
             string ninthValue = Marker088.Invoke(StringResources.ReadString(158675));
-            Marker079.Apply(tile9ValueLabel, SingletonHolder0128.Invoke(ninthValue));
+            tile9ValueLabel.Text = SingletonHolder0128.Invoke(ninthValue);
 
             string seventhValue = Marker088.Invoke(StringResources.ReadString(191324));
             ratio = Sentinel072.Invoke(DoubleParser.Invoke(seventhValue), EmbeddedResourceReader.ReadInt32(162592));
-            Marker079.Apply(tile7ValueLabel, SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref ratio)));
+            tile7ValueLabel.Text = SingletonHolder0128.Invoke(ratio.ToString());
 
             string sixthValue = Marker088.Invoke(StringResources.ReadString(158821));
-            Marker079.Apply(tile6ValueLabel, SingletonHolder0128.Invoke(sixthValue));
+            tile6ValueLabel.Text = SingletonHolder0128.Invoke(sixthValue);
 
             string eighthValue = Marker088.Invoke(StringResources.ReadString(158935));
-            Marker079.Apply(tile8ValueLabel, SingletonHolder0128.Invoke(eighthValue));
+            tile8ValueLabel.Text = SingletonHolder0128.Invoke(eighthValue);
         }
     }
 }

@@ -81,25 +81,25 @@ namespace FentaTec
             string[] ConStance = Singletons.SelfSingleton073.Read(Singletons.ResourceStrings.ReadString(98699));
             if ((ConStance[Singletons.ResourceNumbers.ReadInt32(68432)] != null))
             {
-                Singletons.Marker079.SetText(tbPrice, Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(68436)]));
-                Singletons.Marker079.SetText(tbQty, Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(68440)]));
-                Singletons.Marker079.SetText(bt_OK, Singletons.ResourceStrings.ReadString(36104));
+                tbPrice.Text = Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(68436)]);
+                tbQty.Text = Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(68440)]);
+                bt_OK.Text = Singletons.ResourceStrings.ReadString(36104);
                 Singletons.SingletonHolder1378.SetReadOnly(tbQty, Singletons.ResourceNumbers.ReadInt32(68444) != 0);
                 Singletons.SingletonHolder1378.SetReadOnly(tbPrice, Singletons.ResourceNumbers.ReadInt32(68448) != 0);
                 Singletons.ControlEnabler.SetEnabled(tbQty, Singletons.ResourceNumbers.ReadInt32(68452) != 0);
                 Singletons.ControlEnabler.SetEnabled(tbPrice, Singletons.ResourceNumbers.ReadInt32(68456) != 0);
-                Singletons.StaticHolder042.SetBackColor(tbQty, Singletons.InstanceHolder0702.Get());
-                Singletons.StaticHolder042.SetBackColor(tbPrice, Singletons.InstanceHolder0702.Get());
+                tbQty.BackColor = Singletons.InstanceHolder0702.Get();
+                tbPrice.BackColor = Singletons.InstanceHolder0702.Get();
             }
             else
             {
-                Singletons.Marker079.SetText(bt_OK, Singletons.ResourceStrings.ReadString(36068));
+                bt_OK.Text = Singletons.ResourceStrings.ReadString(36068);
                 Singletons.SingletonHolder1378.SetReadOnly(tbQty, Singletons.ResourceNumbers.ReadInt32(68460) != 0);
                 Singletons.SingletonHolder1378.SetReadOnly(tbPrice, Singletons.ResourceNumbers.ReadInt32(68464) != 0);
                 Singletons.ControlEnabler.SetEnabled(tbQty, Singletons.ResourceNumbers.ReadInt32(68468) != 0);
                 Singletons.ControlEnabler.SetEnabled(tbPrice, Singletons.ResourceNumbers.ReadInt32(68472) != 0);
-                Singletons.StaticHolder042.SetBackColor(tbQty, Singletons.InstanceHolder0702.Get());
-                Singletons.StaticHolder042.SetBackColor(tbPrice, Singletons.InstanceHolder0702.Get());
+                tbQty.BackColor = Singletons.InstanceHolder0702.Get();
+                tbPrice.BackColor = Singletons.InstanceHolder0702.Get();
             }
         }
         
@@ -122,7 +122,7 @@ namespace FentaTec
                 bool online = Singletons.Marker012.Check();
                 if (online)
                 {
-                    string url = Singletons.RecordIdQuery.Concat(Singletons.SingletonHolder12910.GetText(tbPrice), Cvariables._JsonWebApi, Singletons.ResourceStrings.ReadString(100139), Singletons.SingletonHolder12910.GetText(tbQty));
+                    string url = Singletons.RecordIdQuery.Concat(tbPrice.Text, Cvariables._JsonWebApi, Singletons.ResourceStrings.ReadString(100139), tbQty.Text);
                     string responseString = Singletons.InstanceHolder0243.Fetch(url);
                     // text starts as one value and is replaced only when the response matches. The
                     // comparison below therefore amounts to testing that match, and the success
@@ -134,12 +134,12 @@ namespace FentaTec
                     }
                     if (Singletons.Holder097.AreEqual(text, Singletons.ResourceStrings.ReadString(5939)))
                     {
-                        Singletons.Marker079.SetText(metroLabel2, Singletons.ResourceStrings.ReadString(100185));
+                        metroLabel2.Text = Singletons.ResourceStrings.ReadString(100185);
                         Singletons.InstanceHolder28.SetImage(metroLabel5, Singletons.Holder104.Get());
                     }
                     else
                     {
-                        Singletons.Marker079.SetText(metroLabel2, Singletons.ResourceStrings.ReadString(100296));
+                        metroLabel2.Text = Singletons.ResourceStrings.ReadString(100296);
                         Singletons.InstanceHolder28.SetImage(metroLabel5, Singletons.SingletonHolder1147.Get());
                     }
                 }
@@ -164,21 +164,21 @@ namespace FentaTec
             string SStatusJSON = Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(67132)]);
             if (Singletons.InstanceHolder0935.AreDifferent(SStatusPOSerial, Singletons.ResourceStrings.ReadString(11007)))
             {
-                Singletons.Marker079.SetText(lbProductChek, Singletons.KeyFormatter.Combine(SStatusPOSerial, Singletons.ResourceStrings.ReadString(100726)));
+                lbProductChek.Text = Singletons.KeyFormatter.Combine(SStatusPOSerial, Singletons.ResourceStrings.ReadString(100726));
             }
             else
             {
-                Singletons.Marker079.SetText(lbProductChek, Singletons.ResourceStrings.ReadString(100735));
-                Singletons.Holder1402.SetForeColor(lbProductChek, Singletons.InstanceHolder0445.Get());
+                lbProductChek.Text = Singletons.ResourceStrings.ReadString(100735);
+                lbProductChek.ForeColor = Singletons.InstanceHolder0445.Get();
             }
             if (Singletons.InstanceHolder0935.AreDifferent(SStatusJSON, Singletons.ResourceStrings.ReadString(11007)))
             {
-                Singletons.Marker079.SetText(lbStSellChk, Singletons.KeyFormatter.Combine(SStatusJSON, Singletons.ResourceStrings.ReadString(100726)));
+                lbStSellChk.Text = Singletons.KeyFormatter.Combine(SStatusJSON, Singletons.ResourceStrings.ReadString(100726));
             }
             else
             {
-                Singletons.Marker079.SetText(lbStSellChk, Singletons.ResourceStrings.ReadString(100735));
-                Singletons.Holder1402.SetForeColor(lbStSellChk, Singletons.InstanceHolder0445.Get());
+                lbStSellChk.Text = Singletons.ResourceStrings.ReadString(100735);
+                lbStSellChk.ForeColor = Singletons.InstanceHolder0445.Get();
             }
         }
         
@@ -190,19 +190,19 @@ namespace FentaTec
         /// </summary>
         private void bt_OK_Click(object sender, System.EventArgs e)
         {
-            if (Singletons.Holder097.AreEqual(Singletons.SingletonHolder12910.GetText(this.bt_OK), Singletons.ResourceStrings.ReadString(36104)))
+            if (Singletons.Holder097.AreEqual(this.bt_OK.Text, Singletons.ResourceStrings.ReadString(36104)))
             {
-                Singletons.Marker079.SetText(bt_OK, Singletons.ResourceStrings.ReadString(36068));
+                bt_OK.Text = Singletons.ResourceStrings.ReadString(36068);
                 Singletons.SingletonHolder1378.SetReadOnly(tbQty, Singletons.ResourceNumbers.ReadInt32(67136) != 0);
                 Singletons.SingletonHolder1378.SetReadOnly(tbPrice, Singletons.ResourceNumbers.ReadInt32(67140) != 0);
                 Singletons.ControlEnabler.SetEnabled(tbQty, Singletons.ResourceNumbers.ReadInt32(67144) != 0);
                 Singletons.ControlEnabler.SetEnabled(tbPrice, Singletons.ResourceNumbers.ReadInt32(67148) != 0);
-                Singletons.StaticHolder042.SetBackColor(tbQty, Singletons.InstanceHolder0702.Get());
-                Singletons.StaticHolder042.SetBackColor(tbPrice, Singletons.InstanceHolder0702.Get());
+                tbQty.BackColor = Singletons.InstanceHolder0702.Get();
+                tbPrice.BackColor = Singletons.InstanceHolder0702.Get();
             }
             else
             {
-                Singletons.Marker079.SetText(bt_OK, Singletons.ResourceStrings.ReadString(36104));
+                bt_OK.Text = Singletons.ResourceStrings.ReadString(36104);
                 Singletons.SingletonHolder1378.SetReadOnly(tbQty, Singletons.ResourceNumbers.ReadInt32(67152) != 0);
                 Singletons.SingletonHolder1378.SetReadOnly(tbPrice, Singletons.ResourceNumbers.ReadInt32(67156) != 0);
                 Singletons.ControlEnabler.SetEnabled(tbQty, Singletons.ResourceNumbers.ReadInt32(67160) != 0);
@@ -210,8 +210,8 @@ namespace FentaTec
                 // The dictionary is cleared first so the write below stores only the two current
                 // field values.
                 Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(12499), Singletons.SingletonHolder12910.GetText(tbPrice));
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(100794), Singletons.SingletonHolder12910.GetText(tbQty));
+                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(12499), tbPrice.Text);
+                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(100794), tbQty.Text);
                 Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(1870), Singletons.ResourceStrings.ReadString(5513), Singletons.ResourceNumbers.ReadInt32(67168) != 0);
             }
             // The service check runs again after either branch, so saved values are tested at
@@ -224,25 +224,25 @@ namespace FentaTec
             // The host from DialogHostFactory is saved before the modal dialog opens and restored
             // after it closes. Every tile handler uses this same save, show, restore order.
             FBlakUi bTheme = Singletons.DialogHostFactory.Create();
-            Singletons.StaticHolder122.Save(bTheme);
+            bTheme.Show();
             System.Windows.Forms.DialogResult result = Singletons.SingletonHolder0866.Show(Singletons.InstanceHolder5.Get());
-            Singletons.SelfSingleton060.Restore(bTheme);
+            bTheme.Close();
         }
         
         private void TileUpdatePrice_Click(object sender, System.EventArgs e)
         {
             FBlakUi bTheme = Singletons.DialogHostFactory.Create();
-            Singletons.StaticHolder122.Save(bTheme);
+            bTheme.Show();
             System.Windows.Forms.DialogResult result = Singletons.SingletonHolder0866.Show(Singletons.SingletonHolder1189.Get());
-            Singletons.SelfSingleton060.Restore(bTheme);
+            bTheme.Close();
         }
         
         private void TileProduct_Click(object sender, System.EventArgs e)
         {
             FBlakUi bTheme = Singletons.DialogHostFactory.Create();
-            Singletons.StaticHolder122.Save(bTheme);
+            bTheme.Show();
             System.Windows.Forms.DialogResult result = Singletons.SingletonHolder0866.Show(Singletons.SelfSingleton135.Get());
-            Singletons.SelfSingleton060.Restore(bTheme);
+            bTheme.Close();
         }
         
         private void Lbinf1_Click(object sender, System.EventArgs e)
@@ -305,7 +305,7 @@ namespace FentaTec
             {
                 try
                 {
-                    string responseString = Singletons.RecordIdQuery.Concat(Singletons.SingletonHolder12910.GetText(tbPrice), Cvariables._JsonWebApi, Singletons.ResourceStrings.ReadString(100974), Singletons.SingletonHolder12910.GetText(tbQty));
+                    string responseString = Singletons.RecordIdQuery.Concat(tbPrice.Text, Cvariables._JsonWebApi, Singletons.ResourceStrings.ReadString(100974), tbQty.Text);
                     Singletons.SingletonHolder0752.Run(this, responseString);
                 }
                 catch
@@ -424,7 +424,7 @@ namespace FentaTec
             {
                 try
                 {
-                    string responseString = Singletons.RecordIdQuery.Concat(Singletons.SingletonHolder12910.GetText(tbPrice), Cvariables._JsonWebApi, Singletons.ResourceStrings.ReadString(101394), Singletons.SingletonHolder12910.GetText(tbQty));
+                    string responseString = Singletons.RecordIdQuery.Concat(tbPrice.Text, Cvariables._JsonWebApi, Singletons.ResourceStrings.ReadString(101394), tbQty.Text);
                     Singletons.InstanceHolder4.Run(this, responseString);
                 }
                 catch
@@ -510,25 +510,25 @@ namespace FentaTec
         private void TileReload_Click(object sender, System.EventArgs e)
         {
             FBlakUi bTheme = Singletons.DialogHostFactory.Create();
-            Singletons.StaticHolder122.Save(bTheme);
+            bTheme.Show();
             System.Windows.Forms.DialogResult result = Singletons.SingletonHolder0866.Show(Singletons.Sentinel023.Get());
-            Singletons.SelfSingleton060.Restore(bTheme);
+            bTheme.Close();
         }
         
         private void TileSetting_Click(object sender, System.EventArgs e)
         {
             FBlakUi bTheme = Singletons.DialogHostFactory.Create();
-            Singletons.StaticHolder122.Save(bTheme);
+            bTheme.Show();
             System.Windows.Forms.DialogResult result = Singletons.SingletonHolder0866.Show(Singletons.InstanceHolder1426.Get());
-            Singletons.SelfSingleton060.Restore(bTheme);
+            bTheme.Close();
         }
         
         private void TileExit_Click(object sender, System.EventArgs e)
         {
             FBlakUi bTheme = Singletons.DialogHostFactory.Create();
-            Singletons.StaticHolder122.Save(bTheme);
+            bTheme.Show();
             System.Windows.Forms.DialogResult result = Singletons.SingletonHolder0866.Show(Singletons.Holder0282.Get());
-            Singletons.SelfSingleton060.Restore(bTheme);
+            bTheme.Close();
         }
         
         /// <summary>
@@ -582,364 +582,364 @@ namespace FentaTec
             // 
             // panel10
             // 
-            Singletons.StaticHolder042.SetBackColor(this.panel10, Singletons.SingletonHolder0768.Get());
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel10), this.tbQty);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel10), this.metroToggle2);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel10), this.tbPrice);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel10), this.metroToggle1);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel10), this.bt_OK);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel10), this.metroLabel7);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel10), this.metroLabel6);
+            this.panel10.BackColor = Singletons.SingletonHolder0768.Get();
+            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.tbQty);
+            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.metroToggle2);
+            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.tbPrice);
+            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.metroToggle1);
+            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.bt_OK);
+            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.metroLabel7);
+            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.metroLabel6);
             Singletons.StaticHolder099.SetDock(this.panel10, (System.Windows.Forms.DockStyle)Singletons.ResourceNumbers.ReadInt32(67344));
-            Singletons.Marker140.SetLocation(this.panel10, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67348), Singletons.ResourceNumbers.ReadInt32(67352)));
-            Singletons.Sentinel70.SetName(this.panel10, Singletons.ResourceStrings.ReadString(35860));
-            Singletons.InstanceHolder0864.SetSize(this.panel10, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67356), Singletons.ResourceNumbers.ReadInt32(67360)));
-            Singletons.Holder144.SetTabIndex(this.panel10, Singletons.ResourceNumbers.ReadInt32(67364));
+            this.panel10.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67348), Singletons.ResourceNumbers.ReadInt32(67352));
+            this.panel10.Name = Singletons.ResourceStrings.ReadString(35860);
+            this.panel10.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67356), Singletons.ResourceNumbers.ReadInt32(67360));
+            this.panel10.TabIndex = Singletons.ResourceNumbers.ReadInt32(67364);
             // 
             // tbQty
             // 
             Singletons.SingletonHolder27.SetBorderStyle(this.tbQty, (System.Windows.Forms.BorderStyle)Singletons.ResourceNumbers.ReadInt32(67368));
-            Singletons.InstanceHolder0195.SetFont(this.tbQty, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67372)));
-            Singletons.Holder1402.SetForeColor(this.tbQty, Singletons.InstanceHolder0445.Get());
-            Singletons.Marker140.SetLocation(this.tbQty, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67376), Singletons.ResourceNumbers.ReadInt32(67380)));
-            Singletons.Sentinel70.SetName(this.tbQty, Singletons.ResourceStrings.ReadString(101684));
+            this.tbQty.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67372));
+            this.tbQty.ForeColor = Singletons.InstanceHolder0445.Get();
+            this.tbQty.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67376), Singletons.ResourceNumbers.ReadInt32(67380));
+            this.tbQty.Name = Singletons.ResourceStrings.ReadString(101684);
             Singletons.MainFilter.SetRightToLeft(this.tbQty, (System.Windows.Forms.RightToLeft)Singletons.ResourceNumbers.ReadInt32(67384));
-            Singletons.InstanceHolder0864.SetSize(this.tbQty, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67388), Singletons.ResourceNumbers.ReadInt32(67392)));
-            Singletons.Holder144.SetTabIndex(this.tbQty, Singletons.ResourceNumbers.ReadInt32(67396));
+            this.tbQty.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67388), Singletons.ResourceNumbers.ReadInt32(67392));
+            this.tbQty.TabIndex = Singletons.ResourceNumbers.ReadInt32(67396);
             // 
             // metroToggle2
             // 
-            Singletons.InstanceHolder0195.SetFont(this.metroToggle2, Singletons.SingletonHolder0042.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67400), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67404)));
-            Singletons.Marker140.SetLocation(this.metroToggle2, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67408), Singletons.ResourceNumbers.ReadInt32(67412)));
-            Singletons.Sentinel70.SetName(this.metroToggle2, Singletons.ResourceStrings.ReadString(40159));
+            this.metroToggle2.Font = Singletons.SingletonHolder0042.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67400), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67404));
+            this.metroToggle2.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67408), Singletons.ResourceNumbers.ReadInt32(67412));
+            this.metroToggle2.Name = Singletons.ResourceStrings.ReadString(40159);
             Singletons.Holder0272.SetAutoSize(this.metroToggle2, Singletons.ResourceNumbers.ReadInt32(67416) != 0);
-            Singletons.InstanceHolder0864.SetSize(this.metroToggle2, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67420), Singletons.ResourceNumbers.ReadInt32(67424)));
-            Singletons.Holder144.SetTabIndex(this.metroToggle2, Singletons.ResourceNumbers.ReadInt32(67428));
-            Singletons.Marker079.SetText(this.metroToggle2, Singletons.ResourceStrings.ReadString(101703));
-            Singletons.SingletonHolder060.SetTextAlign(this.metroToggle2, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67432));
+            this.metroToggle2.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67420), Singletons.ResourceNumbers.ReadInt32(67424));
+            this.metroToggle2.TabIndex = Singletons.ResourceNumbers.ReadInt32(67428);
+            this.metroToggle2.Text = Singletons.ResourceStrings.ReadString(101703);
+            this.metroToggle2.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67432);
             // 
             // tbPrice
             // 
             Singletons.SingletonHolder27.SetBorderStyle(this.tbPrice, (System.Windows.Forms.BorderStyle)Singletons.ResourceNumbers.ReadInt32(67436));
-            Singletons.InstanceHolder0195.SetFont(this.tbPrice, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67440), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67444), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67448), (byte)Singletons.ResourceNumbers.ReadInt32(67452)));
-            Singletons.Holder1402.SetForeColor(this.tbPrice, Singletons.InstanceHolder0445.Get());
-            Singletons.Marker140.SetLocation(this.tbPrice, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67456), Singletons.ResourceNumbers.ReadInt32(67460)));
-            Singletons.Sentinel70.SetName(this.tbPrice, Singletons.ResourceStrings.ReadString(101714));
+            this.tbPrice.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67440), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67444), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67448), (byte)Singletons.ResourceNumbers.ReadInt32(67452));
+            this.tbPrice.ForeColor = Singletons.InstanceHolder0445.Get();
+            this.tbPrice.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67456), Singletons.ResourceNumbers.ReadInt32(67460));
+            this.tbPrice.Name = Singletons.ResourceStrings.ReadString(101714);
             Singletons.MainFilter.SetRightToLeft(this.tbPrice, (System.Windows.Forms.RightToLeft)Singletons.ResourceNumbers.ReadInt32(67464));
-            Singletons.InstanceHolder0864.SetSize(this.tbPrice, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67468), Singletons.ResourceNumbers.ReadInt32(67472)));
-            Singletons.Holder144.SetTabIndex(this.tbPrice, Singletons.ResourceNumbers.ReadInt32(67476));
+            this.tbPrice.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67468), Singletons.ResourceNumbers.ReadInt32(67472));
+            this.tbPrice.TabIndex = Singletons.ResourceNumbers.ReadInt32(67476);
             // 
             // metroToggle1
             // 
-            Singletons.InstanceHolder0195.SetFont(this.metroToggle1, Singletons.SingletonHolder0042.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67480), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67484)));
-            Singletons.Marker140.SetLocation(this.metroToggle1, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67488), Singletons.ResourceNumbers.ReadInt32(67492)));
-            Singletons.Sentinel70.SetName(this.metroToggle1, Singletons.ResourceStrings.ReadString(42147));
+            this.metroToggle1.Font = Singletons.SingletonHolder0042.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67480), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67484));
+            this.metroToggle1.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67488), Singletons.ResourceNumbers.ReadInt32(67492));
+            this.metroToggle1.Name = Singletons.ResourceStrings.ReadString(42147);
             Singletons.Holder0272.SetAutoSize(this.metroToggle1, Singletons.ResourceNumbers.ReadInt32(67496) != 0);
-            Singletons.InstanceHolder0864.SetSize(this.metroToggle1, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67500), Singletons.ResourceNumbers.ReadInt32(67504)));
-            Singletons.Holder144.SetTabIndex(this.metroToggle1, Singletons.ResourceNumbers.ReadInt32(67508));
-            Singletons.Marker079.SetText(this.metroToggle1, Singletons.ResourceStrings.ReadString(101729));
-            Singletons.SingletonHolder060.SetTextAlign(this.metroToggle1, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67512));
+            this.metroToggle1.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67500), Singletons.ResourceNumbers.ReadInt32(67504));
+            this.metroToggle1.TabIndex = Singletons.ResourceNumbers.ReadInt32(67508);
+            this.metroToggle1.Text = Singletons.ResourceStrings.ReadString(101729);
+            this.metroToggle1.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67512);
             // 
             // bt_OK
             // 
-            Singletons.StaticHolder042.SetBackColor(this.bt_OK, Singletons.SingletonHolder059.Get());
+            this.bt_OK.BackColor = Singletons.SingletonHolder059.Get();
             Singletons.IrisLocker.SetFlatStyle(this.bt_OK, Singletons.Sentinel21.Get());
-            Singletons.InstanceHolder0195.SetFont(this.bt_OK, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34976), Singletons.ResourceNumbers.ReadSingle(67516)));
-            Singletons.Holder1402.SetForeColor(this.bt_OK, Singletons.InstanceHolder0445.Get());
+            this.bt_OK.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34976), Singletons.ResourceNumbers.ReadSingle(67516));
+            this.bt_OK.ForeColor = Singletons.InstanceHolder0445.Get();
             Singletons.Sentinel45.SetImageAlign(this.bt_OK, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67520));
-            Singletons.Marker140.SetLocation(this.bt_OK, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67524), Singletons.ResourceNumbers.ReadInt32(67528)));
+            this.bt_OK.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67524), Singletons.ResourceNumbers.ReadInt32(67528));
             Singletons.TempRegistry.SetMargin(this.bt_OK, new System.Windows.Forms.Padding(Singletons.ResourceNumbers.ReadInt32(67532), Singletons.ResourceNumbers.ReadInt32(67536), Singletons.ResourceNumbers.ReadInt32(67540), Singletons.ResourceNumbers.ReadInt32(67544)));
-            Singletons.Sentinel70.SetName(this.bt_OK, Singletons.ResourceStrings.ReadString(33131));
+            this.bt_OK.Name = Singletons.ResourceStrings.ReadString(33131);
             this.bt_OK.Radius = (short)Singletons.ResourceNumbers.ReadInt32(67548);
-            Singletons.InstanceHolder0864.SetSize(this.bt_OK, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67552), Singletons.ResourceNumbers.ReadInt32(67556)));
-            Singletons.Holder144.SetTabIndex(this.bt_OK, Singletons.ResourceNumbers.ReadInt32(67560));
-            Singletons.Marker079.SetText(this.bt_OK, Singletons.ResourceStrings.ReadString(36104));
-            Singletons.SingletonHolder060.SetTextAlign(this.bt_OK, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67564));
+            this.bt_OK.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67552), Singletons.ResourceNumbers.ReadInt32(67556));
+            this.bt_OK.TabIndex = Singletons.ResourceNumbers.ReadInt32(67560);
+            this.bt_OK.Text = Singletons.ResourceStrings.ReadString(36104);
+            this.bt_OK.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67564);
             Singletons.SingletonHolder0389.AddClick(this.bt_OK, new System.EventHandler(this.bt_OK_Click));
             // 
             // metroLabel7
             // 
-            Singletons.InstanceHolder0195.SetFont(this.metroLabel7, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67568), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67572), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67576), (byte)Singletons.ResourceNumbers.ReadInt32(67580)));
-            Singletons.Holder1402.SetForeColor(this.metroLabel7, Singletons.SingletonHolder0488.Get());
-            Singletons.Marker140.SetLocation(this.metroLabel7, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67584), Singletons.ResourceNumbers.ReadInt32(67588)));
-            Singletons.Sentinel70.SetName(this.metroLabel7, Singletons.ResourceStrings.ReadString(33987));
-            Singletons.InstanceHolder0864.SetSize(this.metroLabel7, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67592), Singletons.ResourceNumbers.ReadInt32(67596)));
-            Singletons.Holder144.SetTabIndex(this.metroLabel7, Singletons.ResourceNumbers.ReadInt32(67600));
-            Singletons.Marker079.SetText(this.metroLabel7, Singletons.ResourceStrings.ReadString(101746));
+            this.metroLabel7.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67568), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67572), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67576), (byte)Singletons.ResourceNumbers.ReadInt32(67580));
+            this.metroLabel7.ForeColor = Singletons.SingletonHolder0488.Get();
+            this.metroLabel7.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67584), Singletons.ResourceNumbers.ReadInt32(67588));
+            this.metroLabel7.Name = Singletons.ResourceStrings.ReadString(33987);
+            this.metroLabel7.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67592), Singletons.ResourceNumbers.ReadInt32(67596));
+            this.metroLabel7.TabIndex = Singletons.ResourceNumbers.ReadInt32(67600);
+            this.metroLabel7.Text = Singletons.ResourceStrings.ReadString(101746);
             // 
             // metroLabel6
             // 
-            Singletons.InstanceHolder0195.SetFont(this.metroLabel6, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67604), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67608), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67612), (byte)Singletons.ResourceNumbers.ReadInt32(67616)));
-            Singletons.Holder1402.SetForeColor(this.metroLabel6, Singletons.SingletonHolder0488.Get());
-            Singletons.Marker140.SetLocation(this.metroLabel6, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67620), Singletons.ResourceNumbers.ReadInt32(67624)));
-            Singletons.Sentinel70.SetName(this.metroLabel6, Singletons.ResourceStrings.ReadString(47197));
-            Singletons.InstanceHolder0864.SetSize(this.metroLabel6, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67628), Singletons.ResourceNumbers.ReadInt32(67632)));
-            Singletons.Holder144.SetTabIndex(this.metroLabel6, Singletons.ResourceNumbers.ReadInt32(67636));
-            Singletons.Marker079.SetText(this.metroLabel6, Singletons.ResourceStrings.ReadString(101755));
-            Singletons.SingletonHolder060.SetTextAlign(this.metroLabel6, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67640));
+            this.metroLabel6.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67604), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67608), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67612), (byte)Singletons.ResourceNumbers.ReadInt32(67616));
+            this.metroLabel6.ForeColor = Singletons.SingletonHolder0488.Get();
+            this.metroLabel6.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67620), Singletons.ResourceNumbers.ReadInt32(67624));
+            this.metroLabel6.Name = Singletons.ResourceStrings.ReadString(47197);
+            this.metroLabel6.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67628), Singletons.ResourceNumbers.ReadInt32(67632));
+            this.metroLabel6.TabIndex = Singletons.ResourceNumbers.ReadInt32(67636);
+            this.metroLabel6.Text = Singletons.ResourceStrings.ReadString(101755);
+            this.metroLabel6.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67640);
             // 
             // Lbinf1
             // 
-            Singletons.StaticHolder042.SetBackColor(this.Lbinf1, Singletons.SingletonHolder0768.Get());
+            this.Lbinf1.BackColor = Singletons.SingletonHolder0768.Get();
             Singletons.IrisLocker.SetFlatStyle(this.Lbinf1, Singletons.Sentinel21.Get());
             Singletons.StaticHolder099.SetDock(this.Lbinf1, (System.Windows.Forms.DockStyle)Singletons.ResourceNumbers.ReadInt32(67644));
-            Singletons.InstanceHolder0195.SetFont(this.Lbinf1, Singletons.SingletonHolder0042.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67648), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67652)));
-            Singletons.Holder1402.SetForeColor(this.Lbinf1, Singletons.InstanceHolder0445.Get());
+            this.Lbinf1.Font = Singletons.SingletonHolder0042.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67648), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67652));
+            this.Lbinf1.ForeColor = Singletons.InstanceHolder0445.Get();
             Singletons.InstanceHolder28.SetImage(this.Lbinf1, (System.Drawing.Image)Singletons.Marker041.GetObject(resources, Singletons.ResourceStrings.ReadString(101800)));
             Singletons.Sentinel45.SetImageAlign(this.Lbinf1, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67656));
-            Singletons.Marker140.SetLocation(this.Lbinf1, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67660), Singletons.ResourceNumbers.ReadInt32(67664)));
-            Singletons.Sentinel70.SetName(this.Lbinf1, Singletons.ResourceStrings.ReadString(101849));
-            Singletons.InstanceHolder0864.SetSize(this.Lbinf1, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67668), Singletons.ResourceNumbers.ReadInt32(67672)));
-            Singletons.Holder144.SetTabIndex(this.Lbinf1, Singletons.ResourceNumbers.ReadInt32(67676));
-            Singletons.Marker079.SetText(this.Lbinf1, Singletons.ResourceStrings.ReadString(101886));
-            Singletons.SingletonHolder060.SetTextAlign(this.Lbinf1, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67680));
+            this.Lbinf1.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67660), Singletons.ResourceNumbers.ReadInt32(67664));
+            this.Lbinf1.Name = Singletons.ResourceStrings.ReadString(101849);
+            this.Lbinf1.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67668), Singletons.ResourceNumbers.ReadInt32(67672));
+            this.Lbinf1.TabIndex = Singletons.ResourceNumbers.ReadInt32(67676);
+            this.Lbinf1.Text = Singletons.ResourceStrings.ReadString(101886);
+            this.Lbinf1.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67680);
             Singletons.SingletonHolder0389.AddClick(this.Lbinf1, new System.EventHandler(this.Lbinf1_Click));
             // 
             // TileUpdateQty
             // 
             Singletons.SelfInstanceHolder125.SetBackgroundImage(this.TileUpdateQty, null);
-            Singletons.StaticHolder042.SetBackColor(this.TileUpdateQty, Singletons.SingletonHolder0768.Get());
+            this.TileUpdateQty.BackColor = Singletons.SingletonHolder0768.Get();
             Singletons.IrisLocker.SetFlatStyle(this.TileUpdateQty, Singletons.Sentinel21.Get());
-            Singletons.InstanceHolder0195.SetFont(this.TileUpdateQty, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67684)));
-            Singletons.Holder1402.SetForeColor(this.TileUpdateQty, Singletons.InstanceHolder0445.Get());
+            this.TileUpdateQty.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67684));
+            this.TileUpdateQty.ForeColor = Singletons.InstanceHolder0445.Get();
             Singletons.InstanceHolder28.SetImage(this.TileUpdateQty, (System.Drawing.Image)Singletons.Marker041.GetObject(resources, Singletons.ResourceStrings.ReadString(101983)));
             Singletons.Sentinel45.SetImageAlign(this.TileUpdateQty, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67688));
-            Singletons.Marker140.SetLocation(this.TileUpdateQty, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67692), Singletons.ResourceNumbers.ReadInt32(67696)));
-            Singletons.Sentinel70.SetName(this.TileUpdateQty, Singletons.ResourceStrings.ReadString(102026));
+            this.TileUpdateQty.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67692), Singletons.ResourceNumbers.ReadInt32(67696));
+            this.TileUpdateQty.Name = Singletons.ResourceStrings.ReadString(102026);
             this.TileUpdateQty.Radius = (short)Singletons.ResourceNumbers.ReadInt32(67700);
-            Singletons.InstanceHolder0864.SetSize(this.TileUpdateQty, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67704), Singletons.ResourceNumbers.ReadInt32(67708)));
-            Singletons.Holder144.SetTabIndex(this.TileUpdateQty, Singletons.ResourceNumbers.ReadInt32(67712));
-            Singletons.Marker079.SetText(this.TileUpdateQty, Singletons.ResourceStrings.ReadString(102057));
-            Singletons.SingletonHolder060.SetTextAlign(this.TileUpdateQty, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67716));
+            this.TileUpdateQty.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67704), Singletons.ResourceNumbers.ReadInt32(67708));
+            this.TileUpdateQty.TabIndex = Singletons.ResourceNumbers.ReadInt32(67712);
+            this.TileUpdateQty.Text = Singletons.ResourceStrings.ReadString(102057);
+            this.TileUpdateQty.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67716);
             Singletons.SingletonHolder0389.AddClick(this.TileUpdateQty, new System.EventHandler(this.TileUpdateQty_Click));
             // 
             // TileUpdatePrice
             // 
             Singletons.SelfInstanceHolder125.SetBackgroundImage(this.TileUpdatePrice, null);
-            Singletons.StaticHolder042.SetBackColor(this.TileUpdatePrice, Singletons.SingletonHolder0768.Get());
+            this.TileUpdatePrice.BackColor = Singletons.SingletonHolder0768.Get();
             Singletons.IrisLocker.SetFlatStyle(this.TileUpdatePrice, Singletons.Sentinel21.Get());
-            Singletons.InstanceHolder0195.SetFont(this.TileUpdatePrice, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67720)));
-            Singletons.Holder1402.SetForeColor(this.TileUpdatePrice, Singletons.InstanceHolder0445.Get());
+            this.TileUpdatePrice.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67720));
+            this.TileUpdatePrice.ForeColor = Singletons.InstanceHolder0445.Get();
             Singletons.InstanceHolder28.SetImage(this.TileUpdatePrice, (System.Drawing.Image)Singletons.Marker041.GetObject(resources, Singletons.ResourceStrings.ReadString(102124)));
             Singletons.Sentinel45.SetImageAlign(this.TileUpdatePrice, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67724));
-            Singletons.Marker140.SetLocation(this.TileUpdatePrice, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67728), Singletons.ResourceNumbers.ReadInt32(67732)));
-            Singletons.Sentinel70.SetName(this.TileUpdatePrice, Singletons.ResourceStrings.ReadString(102169));
+            this.TileUpdatePrice.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67728), Singletons.ResourceNumbers.ReadInt32(67732));
+            this.TileUpdatePrice.Name = Singletons.ResourceStrings.ReadString(102169);
             this.TileUpdatePrice.Radius = (short)Singletons.ResourceNumbers.ReadInt32(67736);
-            Singletons.InstanceHolder0864.SetSize(this.TileUpdatePrice, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67740), Singletons.ResourceNumbers.ReadInt32(67744)));
-            Singletons.Holder144.SetTabIndex(this.TileUpdatePrice, Singletons.ResourceNumbers.ReadInt32(67748));
-            Singletons.Marker079.SetText(this.TileUpdatePrice, Singletons.ResourceStrings.ReadString(102202));
-            Singletons.SingletonHolder060.SetTextAlign(this.TileUpdatePrice, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67752));
+            this.TileUpdatePrice.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67740), Singletons.ResourceNumbers.ReadInt32(67744));
+            this.TileUpdatePrice.TabIndex = Singletons.ResourceNumbers.ReadInt32(67748);
+            this.TileUpdatePrice.Text = Singletons.ResourceStrings.ReadString(102202);
+            this.TileUpdatePrice.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67752);
             Singletons.SingletonHolder0389.AddClick(this.TileUpdatePrice, new System.EventHandler(this.TileUpdatePrice_Click));
             // 
             // TileProduct
             // 
             Singletons.SelfInstanceHolder125.SetBackgroundImage(this.TileProduct, null);
-            Singletons.StaticHolder042.SetBackColor(this.TileProduct, Singletons.SingletonHolder0768.Get());
+            this.TileProduct.BackColor = Singletons.SingletonHolder0768.Get();
             Singletons.IrisLocker.SetFlatStyle(this.TileProduct, Singletons.Sentinel21.Get());
-            Singletons.InstanceHolder0195.SetFont(this.TileProduct, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67756)));
-            Singletons.Holder1402.SetForeColor(this.TileProduct, Singletons.InstanceHolder0445.Get());
+            this.TileProduct.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67756));
+            this.TileProduct.ForeColor = Singletons.InstanceHolder0445.Get();
             Singletons.InstanceHolder28.SetImage(this.TileProduct, (System.Drawing.Image)Singletons.Marker041.GetObject(resources, Singletons.ResourceStrings.ReadString(102263)));
             Singletons.Sentinel45.SetImageAlign(this.TileProduct, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67760));
-            Singletons.Marker140.SetLocation(this.TileProduct, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67764), Singletons.ResourceNumbers.ReadInt32(67768)));
-            Singletons.Sentinel70.SetName(this.TileProduct, Singletons.ResourceStrings.ReadString(102300));
+            this.TileProduct.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67764), Singletons.ResourceNumbers.ReadInt32(67768));
+            this.TileProduct.Name = Singletons.ResourceStrings.ReadString(102300);
             this.TileProduct.Radius = (short)Singletons.ResourceNumbers.ReadInt32(67772);
-            Singletons.InstanceHolder0864.SetSize(this.TileProduct, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67776), Singletons.ResourceNumbers.ReadInt32(67780)));
-            Singletons.Holder144.SetTabIndex(this.TileProduct, Singletons.ResourceNumbers.ReadInt32(67784));
-            Singletons.Marker079.SetText(this.TileProduct, Singletons.ResourceStrings.ReadString(102325));
-            Singletons.SingletonHolder060.SetTextAlign(this.TileProduct, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67788));
+            this.TileProduct.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67776), Singletons.ResourceNumbers.ReadInt32(67780));
+            this.TileProduct.TabIndex = Singletons.ResourceNumbers.ReadInt32(67784);
+            this.TileProduct.Text = Singletons.ResourceStrings.ReadString(102325);
+            this.TileProduct.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67788);
             Singletons.SingletonHolder0389.AddClick(this.TileProduct, new System.EventHandler(this.TileProduct_Click));
             // 
             // TileCustomer
             // 
             Singletons.SelfInstanceHolder125.SetBackgroundImage(this.TileCustomer, null);
-            Singletons.StaticHolder042.SetBackColor(this.TileCustomer, Singletons.SingletonHolder0768.Get());
+            this.TileCustomer.BackColor = Singletons.SingletonHolder0768.Get();
             Singletons.IrisLocker.SetFlatStyle(this.TileCustomer, Singletons.Sentinel21.Get());
-            Singletons.InstanceHolder0195.SetFont(this.TileCustomer, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67792)));
-            Singletons.Holder1402.SetForeColor(this.TileCustomer, Singletons.InstanceHolder0445.Get());
+            this.TileCustomer.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67792));
+            this.TileCustomer.ForeColor = Singletons.InstanceHolder0445.Get();
             Singletons.InstanceHolder28.SetImage(this.TileCustomer, (System.Drawing.Image)Singletons.Marker041.GetObject(resources, Singletons.ResourceStrings.ReadString(102386)));
             Singletons.Sentinel45.SetImageAlign(this.TileCustomer, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67796));
-            Singletons.Marker140.SetLocation(this.TileCustomer, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67800), Singletons.ResourceNumbers.ReadInt32(67804)));
-            Singletons.Sentinel70.SetName(this.TileCustomer, Singletons.ResourceStrings.ReadString(102425));
+            this.TileCustomer.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67800), Singletons.ResourceNumbers.ReadInt32(67804));
+            this.TileCustomer.Name = Singletons.ResourceStrings.ReadString(102425);
             this.TileCustomer.Radius = (short)Singletons.ResourceNumbers.ReadInt32(67808);
-            Singletons.InstanceHolder0864.SetSize(this.TileCustomer, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67812), Singletons.ResourceNumbers.ReadInt32(67816)));
-            Singletons.Holder144.SetTabIndex(this.TileCustomer, Singletons.ResourceNumbers.ReadInt32(67820));
-            Singletons.Marker079.SetText(this.TileCustomer, Singletons.ResourceStrings.ReadString(102452));
-            Singletons.SingletonHolder060.SetTextAlign(this.TileCustomer, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67824));
+            this.TileCustomer.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67812), Singletons.ResourceNumbers.ReadInt32(67816));
+            this.TileCustomer.TabIndex = Singletons.ResourceNumbers.ReadInt32(67820);
+            this.TileCustomer.Text = Singletons.ResourceStrings.ReadString(102452);
+            this.TileCustomer.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67824);
             Singletons.SingletonHolder0389.AddClick(this.TileCustomer, new System.EventHandler(this.TileCustomer_Click));
             // 
             // Tileseller
             // 
             Singletons.SelfInstanceHolder125.SetBackgroundImage(this.Tileseller, null);
-            Singletons.StaticHolder042.SetBackColor(this.Tileseller, Singletons.SingletonHolder0768.Get());
+            this.Tileseller.BackColor = Singletons.SingletonHolder0768.Get();
             Singletons.IrisLocker.SetFlatStyle(this.Tileseller, Singletons.Sentinel21.Get());
-            Singletons.InstanceHolder0195.SetFont(this.Tileseller, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67828)));
-            Singletons.Holder1402.SetForeColor(this.Tileseller, Singletons.InstanceHolder0445.Get());
+            this.Tileseller.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(34393), Singletons.ResourceNumbers.ReadSingle(67828));
+            this.Tileseller.ForeColor = Singletons.InstanceHolder0445.Get();
             Singletons.InstanceHolder28.SetImage(this.Tileseller, (System.Drawing.Image)Singletons.Marker041.GetObject(resources, Singletons.ResourceStrings.ReadString(102519)));
             Singletons.Sentinel45.SetImageAlign(this.Tileseller, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67832));
-            Singletons.Marker140.SetLocation(this.Tileseller, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67836), Singletons.ResourceNumbers.ReadInt32(67840)));
-            Singletons.Sentinel70.SetName(this.Tileseller, Singletons.ResourceStrings.ReadString(102562));
+            this.Tileseller.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67836), Singletons.ResourceNumbers.ReadInt32(67840));
+            this.Tileseller.Name = Singletons.ResourceStrings.ReadString(102562);
             this.Tileseller.Radius = (short)Singletons.ResourceNumbers.ReadInt32(67844);
-            Singletons.InstanceHolder0864.SetSize(this.Tileseller, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67848), Singletons.ResourceNumbers.ReadInt32(67852)));
-            Singletons.Holder144.SetTabIndex(this.Tileseller, Singletons.ResourceNumbers.ReadInt32(67856));
-            Singletons.Marker079.SetText(this.Tileseller, Singletons.ResourceStrings.ReadString(102593));
-            Singletons.SingletonHolder060.SetTextAlign(this.Tileseller, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67860));
+            this.Tileseller.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67848), Singletons.ResourceNumbers.ReadInt32(67852));
+            this.Tileseller.TabIndex = Singletons.ResourceNumbers.ReadInt32(67856);
+            this.Tileseller.Text = Singletons.ResourceStrings.ReadString(102593);
+            this.Tileseller.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(67860);
             Singletons.SingletonHolder0389.AddClick(this.Tileseller, new System.EventHandler(this.Tileseller_Click));
             // 
             // lbStatustoFile
             // 
-            Singletons.InstanceHolder0195.SetFont(this.lbStatustoFile, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67864), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67868), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67872), (byte)Singletons.ResourceNumbers.ReadInt32(67876)));
-            Singletons.Holder1402.SetForeColor(this.lbStatustoFile, Singletons.SingletonHolder0488.Get());
-            Singletons.Marker140.SetLocation(this.lbStatustoFile, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67880), Singletons.ResourceNumbers.ReadInt32(67884)));
-            Singletons.Sentinel70.SetName(this.lbStatustoFile, Singletons.ResourceStrings.ReadString(32803));
-            Singletons.InstanceHolder0864.SetSize(this.lbStatustoFile, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67888), Singletons.ResourceNumbers.ReadInt32(67892)));
-            Singletons.Holder144.SetTabIndex(this.lbStatustoFile, Singletons.ResourceNumbers.ReadInt32(67896));
-            Singletons.Marker079.SetText(this.lbStatustoFile, Singletons.ResourceStrings.ReadString(102656));
+            this.lbStatustoFile.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67864), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67868), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67872), (byte)Singletons.ResourceNumbers.ReadInt32(67876));
+            this.lbStatustoFile.ForeColor = Singletons.SingletonHolder0488.Get();
+            this.lbStatustoFile.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67880), Singletons.ResourceNumbers.ReadInt32(67884));
+            this.lbStatustoFile.Name = Singletons.ResourceStrings.ReadString(32803);
+            this.lbStatustoFile.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67888), Singletons.ResourceNumbers.ReadInt32(67892));
+            this.lbStatustoFile.TabIndex = Singletons.ResourceNumbers.ReadInt32(67896);
+            this.lbStatustoFile.Text = Singletons.ResourceStrings.ReadString(102656);
             // 
             // lbStatusJsonWebApi
             // 
-            Singletons.InstanceHolder0195.SetFont(this.lbStatusJsonWebApi, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67900), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67904), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67908), (byte)Singletons.ResourceNumbers.ReadInt32(67912)));
-            Singletons.Holder1402.SetForeColor(this.lbStatusJsonWebApi, Singletons.SingletonHolder0488.Get());
-            Singletons.Marker140.SetLocation(this.lbStatusJsonWebApi, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67916), Singletons.ResourceNumbers.ReadInt32(67920)));
-            Singletons.Sentinel70.SetName(this.lbStatusJsonWebApi, Singletons.ResourceStrings.ReadString(33259));
-            Singletons.InstanceHolder0864.SetSize(this.lbStatusJsonWebApi, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67924), Singletons.ResourceNumbers.ReadInt32(67928)));
-            Singletons.Holder144.SetTabIndex(this.lbStatusJsonWebApi, Singletons.ResourceNumbers.ReadInt32(67932));
-            Singletons.Marker079.SetText(this.lbStatusJsonWebApi, Singletons.ResourceStrings.ReadString(102800));
+            this.lbStatusJsonWebApi.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67900), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67904), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67908), (byte)Singletons.ResourceNumbers.ReadInt32(67912));
+            this.lbStatusJsonWebApi.ForeColor = Singletons.SingletonHolder0488.Get();
+            this.lbStatusJsonWebApi.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67916), Singletons.ResourceNumbers.ReadInt32(67920));
+            this.lbStatusJsonWebApi.Name = Singletons.ResourceStrings.ReadString(33259);
+            this.lbStatusJsonWebApi.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67924), Singletons.ResourceNumbers.ReadInt32(67928));
+            this.lbStatusJsonWebApi.TabIndex = Singletons.ResourceNumbers.ReadInt32(67932);
+            this.lbStatusJsonWebApi.Text = Singletons.ResourceStrings.ReadString(102800);
             // 
             // lbPriceChk
             // 
-            Singletons.InstanceHolder0195.SetFont(this.lbPriceChk, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67936), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67940), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67944), (byte)Singletons.ResourceNumbers.ReadInt32(67948)));
-            Singletons.Holder1402.SetForeColor(this.lbPriceChk, Singletons.SingletonHolder0488.Get());
-            Singletons.Marker140.SetLocation(this.lbPriceChk, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67952), Singletons.ResourceNumbers.ReadInt32(67956)));
-            Singletons.Sentinel70.SetName(this.lbPriceChk, Singletons.ResourceStrings.ReadString(33192));
-            Singletons.InstanceHolder0864.SetSize(this.lbPriceChk, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67960), Singletons.ResourceNumbers.ReadInt32(67964)));
-            Singletons.Holder144.SetTabIndex(this.lbPriceChk, Singletons.ResourceNumbers.ReadInt32(67968));
-            Singletons.Marker079.SetText(this.lbPriceChk, Singletons.ResourceStrings.ReadString(102938));
+            this.lbPriceChk.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67936), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67940), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67944), (byte)Singletons.ResourceNumbers.ReadInt32(67948));
+            this.lbPriceChk.ForeColor = Singletons.SingletonHolder0488.Get();
+            this.lbPriceChk.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67952), Singletons.ResourceNumbers.ReadInt32(67956));
+            this.lbPriceChk.Name = Singletons.ResourceStrings.ReadString(33192);
+            this.lbPriceChk.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67960), Singletons.ResourceNumbers.ReadInt32(67964));
+            this.lbPriceChk.TabIndex = Singletons.ResourceNumbers.ReadInt32(67968);
+            this.lbPriceChk.Text = Singletons.ResourceStrings.ReadString(102938);
             // 
             // lbStQtyChk
             // 
-            Singletons.InstanceHolder0195.SetFont(this.lbStQtyChk, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67972), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67976), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67980), (byte)Singletons.ResourceNumbers.ReadInt32(67984)));
-            Singletons.Holder1402.SetForeColor(this.lbStQtyChk, Singletons.SingletonHolder0488.Get());
-            Singletons.Marker140.SetLocation(this.lbStQtyChk, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67988), Singletons.ResourceNumbers.ReadInt32(67992)));
-            Singletons.Sentinel70.SetName(this.lbStQtyChk, Singletons.ResourceStrings.ReadString(32790));
-            Singletons.InstanceHolder0864.SetSize(this.lbStQtyChk, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67996), Singletons.ResourceNumbers.ReadInt32(68000)));
-            Singletons.Holder144.SetTabIndex(this.lbStQtyChk, Singletons.ResourceNumbers.ReadInt32(68004));
-            Singletons.Marker079.SetText(this.lbStQtyChk, Singletons.ResourceStrings.ReadString(103076));
+            this.lbStQtyChk.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(67972), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(67976), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(67980), (byte)Singletons.ResourceNumbers.ReadInt32(67984));
+            this.lbStQtyChk.ForeColor = Singletons.SingletonHolder0488.Get();
+            this.lbStQtyChk.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67988), Singletons.ResourceNumbers.ReadInt32(67992));
+            this.lbStQtyChk.Name = Singletons.ResourceStrings.ReadString(32790);
+            this.lbStQtyChk.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(67996), Singletons.ResourceNumbers.ReadInt32(68000));
+            this.lbStQtyChk.TabIndex = Singletons.ResourceNumbers.ReadInt32(68004);
+            this.lbStQtyChk.Text = Singletons.ResourceStrings.ReadString(103076);
             // 
             // lbCustomerChk
             // 
-            Singletons.InstanceHolder0195.SetFont(this.lbCustomerChk, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(68008), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(68012), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(68016), (byte)Singletons.ResourceNumbers.ReadInt32(68020)));
-            Singletons.Holder1402.SetForeColor(this.lbCustomerChk, Singletons.SingletonHolder0488.Get());
-            Singletons.Marker140.SetLocation(this.lbCustomerChk, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68024), Singletons.ResourceNumbers.ReadInt32(68028)));
-            Singletons.Sentinel70.SetName(this.lbCustomerChk, Singletons.ResourceStrings.ReadString(42117));
-            Singletons.InstanceHolder0864.SetSize(this.lbCustomerChk, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68032), Singletons.ResourceNumbers.ReadInt32(68036)));
-            Singletons.Holder144.SetTabIndex(this.lbCustomerChk, Singletons.ResourceNumbers.ReadInt32(68040));
-            Singletons.Marker079.SetText(this.lbCustomerChk, Singletons.ResourceStrings.ReadString(103266));
+            this.lbCustomerChk.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(68008), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(68012), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(68016), (byte)Singletons.ResourceNumbers.ReadInt32(68020));
+            this.lbCustomerChk.ForeColor = Singletons.SingletonHolder0488.Get();
+            this.lbCustomerChk.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68024), Singletons.ResourceNumbers.ReadInt32(68028));
+            this.lbCustomerChk.Name = Singletons.ResourceStrings.ReadString(42117);
+            this.lbCustomerChk.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68032), Singletons.ResourceNumbers.ReadInt32(68036));
+            this.lbCustomerChk.TabIndex = Singletons.ResourceNumbers.ReadInt32(68040);
+            this.lbCustomerChk.Text = Singletons.ResourceStrings.ReadString(103266);
             // 
             // lbProductChek
             // 
-            Singletons.InstanceHolder0195.SetFont(this.lbProductChek, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(68044), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(68048), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(68052), (byte)Singletons.ResourceNumbers.ReadInt32(68056)));
-            Singletons.Holder1402.SetForeColor(this.lbProductChek, Singletons.InstanceHolder0033.Get());
-            Singletons.Marker140.SetLocation(this.lbProductChek, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68060), Singletons.ResourceNumbers.ReadInt32(68064)));
-            Singletons.Sentinel70.SetName(this.lbProductChek, Singletons.ResourceStrings.ReadString(103504));
-            Singletons.InstanceHolder0864.SetSize(this.lbProductChek, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68068), Singletons.ResourceNumbers.ReadInt32(68072)));
-            Singletons.Holder144.SetTabIndex(this.lbProductChek, Singletons.ResourceNumbers.ReadInt32(68076));
-            Singletons.Marker079.SetText(this.lbProductChek, Singletons.ResourceStrings.ReadString(103521));
-            Singletons.SingletonHolder060.SetTextAlign(this.lbProductChek, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68080));
+            this.lbProductChek.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(68044), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(68048), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(68052), (byte)Singletons.ResourceNumbers.ReadInt32(68056));
+            this.lbProductChek.ForeColor = Singletons.InstanceHolder0033.Get();
+            this.lbProductChek.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68060), Singletons.ResourceNumbers.ReadInt32(68064));
+            this.lbProductChek.Name = Singletons.ResourceStrings.ReadString(103504);
+            this.lbProductChek.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68068), Singletons.ResourceNumbers.ReadInt32(68072));
+            this.lbProductChek.TabIndex = Singletons.ResourceNumbers.ReadInt32(68076);
+            this.lbProductChek.Text = Singletons.ResourceStrings.ReadString(103521);
+            this.lbProductChek.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68080);
             // 
             // lbStSellChk
             // 
-            Singletons.InstanceHolder0195.SetFont(this.lbStSellChk, Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(68084), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(68088), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(68092), (byte)Singletons.ResourceNumbers.ReadInt32(68096)));
-            Singletons.Holder1402.SetForeColor(this.lbStSellChk, Singletons.InstanceHolder0033.Get());
-            Singletons.Marker140.SetLocation(this.lbStSellChk, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68100), Singletons.ResourceNumbers.ReadInt32(68104)));
-            Singletons.Sentinel70.SetName(this.lbStSellChk, Singletons.ResourceStrings.ReadString(103534));
-            Singletons.InstanceHolder0864.SetSize(this.lbStSellChk, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68108), Singletons.ResourceNumbers.ReadInt32(68112)));
-            Singletons.Holder144.SetTabIndex(this.lbStSellChk, Singletons.ResourceNumbers.ReadInt32(68116));
-            Singletons.Marker079.SetText(this.lbStSellChk, Singletons.ResourceStrings.ReadString(103521));
-            Singletons.SingletonHolder060.SetTextAlign(this.lbStSellChk, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68120));
+            this.lbStSellChk.Font = Singletons.SelfInstanceHolder034.Create(Singletons.ResourceStrings.ReadString(31640), Singletons.ResourceNumbers.ReadSingle(68084), (System.Drawing.FontStyle)Singletons.ResourceNumbers.ReadInt32(68088), (System.Drawing.GraphicsUnit)Singletons.ResourceNumbers.ReadInt32(68092), (byte)Singletons.ResourceNumbers.ReadInt32(68096));
+            this.lbStSellChk.ForeColor = Singletons.InstanceHolder0033.Get();
+            this.lbStSellChk.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68100), Singletons.ResourceNumbers.ReadInt32(68104));
+            this.lbStSellChk.Name = Singletons.ResourceStrings.ReadString(103534);
+            this.lbStSellChk.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68108), Singletons.ResourceNumbers.ReadInt32(68112));
+            this.lbStSellChk.TabIndex = Singletons.ResourceNumbers.ReadInt32(68116);
+            this.lbStSellChk.Text = Singletons.ResourceStrings.ReadString(103521);
+            this.lbStSellChk.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68120);
             // 
             // panel5
             // 
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel5), this.panel7);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel5), this.TileExit);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel5), this.TileReload);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel5), this.TileSetting);
+            Singletons.ControlCollectionAccessor.Of(this.panel5).Add(this.panel7);
+            Singletons.ControlCollectionAccessor.Of(this.panel5).Add(this.TileExit);
+            Singletons.ControlCollectionAccessor.Of(this.panel5).Add(this.TileReload);
+            Singletons.ControlCollectionAccessor.Of(this.panel5).Add(this.TileSetting);
             Singletons.StaticHolder099.SetDock(this.panel5, (System.Windows.Forms.DockStyle)Singletons.ResourceNumbers.ReadInt32(68124));
-            Singletons.Marker140.SetLocation(this.panel5, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68128), Singletons.ResourceNumbers.ReadInt32(68132)));
-            Singletons.Sentinel70.SetName(this.panel5, Singletons.ResourceStrings.ReadString(41258));
-            Singletons.InstanceHolder0864.SetSize(this.panel5, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68136), Singletons.ResourceNumbers.ReadInt32(68140)));
-            Singletons.Holder144.SetTabIndex(this.panel5, Singletons.ResourceNumbers.ReadInt32(68144));
+            this.panel5.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68128), Singletons.ResourceNumbers.ReadInt32(68132));
+            this.panel5.Name = Singletons.ResourceStrings.ReadString(41258);
+            this.panel5.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68136), Singletons.ResourceNumbers.ReadInt32(68140));
+            this.panel5.TabIndex = Singletons.ResourceNumbers.ReadInt32(68144);
             // 
             // panel7
             // 
-            Singletons.StaticHolder042.SetBackColor(this.panel7, Singletons.SingletonHolder0768.Get());
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel7), this.metroLabel5);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.Of(this.panel7), this.metroLabel2);
+            this.panel7.BackColor = Singletons.SingletonHolder0768.Get();
+            Singletons.ControlCollectionAccessor.Of(this.panel7).Add(this.metroLabel5);
+            Singletons.ControlCollectionAccessor.Of(this.panel7).Add(this.metroLabel2);
             Singletons.StaticHolder099.SetDock(this.panel7, (System.Windows.Forms.DockStyle)Singletons.ResourceNumbers.ReadInt32(68148));
-            Singletons.Marker140.SetLocation(this.panel7, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68152), Singletons.ResourceNumbers.ReadInt32(68156)));
-            Singletons.Sentinel70.SetName(this.panel7, Singletons.ResourceStrings.ReadString(36040));
-            Singletons.InstanceHolder0864.SetSize(this.panel7, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68160), Singletons.ResourceNumbers.ReadInt32(68164)));
-            Singletons.Holder144.SetTabIndex(this.panel7, Singletons.ResourceNumbers.ReadInt32(68168));
+            this.panel7.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68152), Singletons.ResourceNumbers.ReadInt32(68156));
+            this.panel7.Name = Singletons.ResourceStrings.ReadString(36040);
+            this.panel7.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68160), Singletons.ResourceNumbers.ReadInt32(68164));
+            this.panel7.TabIndex = Singletons.ResourceNumbers.ReadInt32(68168);
             Singletons.Sentinel85.AddPaint(this.panel7, new System.Windows.Forms.PaintEventHandler(this.panel7_Paint));
             // 
             // metroLabel5
             // 
-            Singletons.InstanceHolder0195.SetFont(this.metroLabel5, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68172)));
+            this.metroLabel5.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68172));
             Singletons.InstanceHolder28.SetImage(this.metroLabel5, Singletons.SingletonHolder1147.Get());
             Singletons.Sentinel45.SetImageAlign(this.metroLabel5, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68176));
-            Singletons.Marker140.SetLocation(this.metroLabel5, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68180), Singletons.ResourceNumbers.ReadInt32(68184)));
-            Singletons.Sentinel70.SetName(this.metroLabel5, Singletons.ResourceStrings.ReadString(103551));
-            Singletons.InstanceHolder0864.SetSize(this.metroLabel5, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68188), Singletons.ResourceNumbers.ReadInt32(68192)));
-            Singletons.Holder144.SetTabIndex(this.metroLabel5, Singletons.ResourceNumbers.ReadInt32(68196));
-            Singletons.SingletonHolder060.SetTextAlign(this.metroLabel5, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68200));
+            this.metroLabel5.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68180), Singletons.ResourceNumbers.ReadInt32(68184));
+            this.metroLabel5.Name = Singletons.ResourceStrings.ReadString(103551);
+            this.metroLabel5.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68188), Singletons.ResourceNumbers.ReadInt32(68192));
+            this.metroLabel5.TabIndex = Singletons.ResourceNumbers.ReadInt32(68196);
+            this.metroLabel5.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68200);
             // 
             // metroLabel2
             // 
-            Singletons.InstanceHolder0195.SetFont(this.metroLabel2, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68204)));
+            this.metroLabel2.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68204));
             Singletons.Sentinel45.SetImageAlign(this.metroLabel2, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68208));
-            Singletons.Marker140.SetLocation(this.metroLabel2, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68212), Singletons.ResourceNumbers.ReadInt32(68216)));
-            Singletons.Sentinel70.SetName(this.metroLabel2, Singletons.ResourceStrings.ReadString(103580));
-            Singletons.InstanceHolder0864.SetSize(this.metroLabel2, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68220), Singletons.ResourceNumbers.ReadInt32(68224)));
-            Singletons.Holder144.SetTabIndex(this.metroLabel2, Singletons.ResourceNumbers.ReadInt32(68228));
-            Singletons.Marker079.SetText(this.metroLabel2, Singletons.ResourceStrings.ReadString(103599));
-            Singletons.SingletonHolder060.SetTextAlign(this.metroLabel2, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68232));
+            this.metroLabel2.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68212), Singletons.ResourceNumbers.ReadInt32(68216));
+            this.metroLabel2.Name = Singletons.ResourceStrings.ReadString(103580);
+            this.metroLabel2.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68220), Singletons.ResourceNumbers.ReadInt32(68224));
+            this.metroLabel2.TabIndex = Singletons.ResourceNumbers.ReadInt32(68228);
+            this.metroLabel2.Text = Singletons.ResourceStrings.ReadString(103599);
+            this.metroLabel2.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68232);
             // 
             // TileExit
             // 
             Singletons.SingletonHolder23.SetAnchor(this.TileExit, (System.Windows.Forms.AnchorStyles)Singletons.ResourceNumbers.ReadInt32(68236));
-            Singletons.StaticHolder042.SetBackColor(this.TileExit, Singletons.SingletonHolder0768.Get());
-            Singletons.InstanceHolder0195.SetFont(this.TileExit, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68240)));
-            Singletons.Marker140.SetLocation(this.TileExit, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68244), Singletons.ResourceNumbers.ReadInt32(68248)));
-            Singletons.Sentinel70.SetName(this.TileExit, Singletons.ResourceStrings.ReadString(103638));
-            Singletons.InstanceHolder0864.SetSize(this.TileExit, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68252), Singletons.ResourceNumbers.ReadInt32(68256)));
-            Singletons.Holder144.SetTabIndex(this.TileExit, Singletons.ResourceNumbers.ReadInt32(68260));
-            Singletons.Marker079.SetText(this.TileExit, Singletons.ResourceStrings.ReadString(87258));
-            Singletons.SingletonHolder060.SetTextAlign(this.TileExit, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68264));
+            this.TileExit.BackColor = Singletons.SingletonHolder0768.Get();
+            this.TileExit.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68240));
+            this.TileExit.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68244), Singletons.ResourceNumbers.ReadInt32(68248));
+            this.TileExit.Name = Singletons.ResourceStrings.ReadString(103638);
+            this.TileExit.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68252), Singletons.ResourceNumbers.ReadInt32(68256));
+            this.TileExit.TabIndex = Singletons.ResourceNumbers.ReadInt32(68260);
+            this.TileExit.Text = Singletons.ResourceStrings.ReadString(87258);
+            this.TileExit.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68264);
             Singletons.SingletonHolder0389.AddClick(this.TileExit, new System.EventHandler(this.TileExit_Click));
             // 
             // TileReload
             // 
             Singletons.SingletonHolder23.SetAnchor(this.TileReload, (System.Windows.Forms.AnchorStyles)Singletons.ResourceNumbers.ReadInt32(68268));
-            Singletons.StaticHolder042.SetBackColor(this.TileReload, Singletons.SingletonHolder0768.Get());
-            Singletons.InstanceHolder0195.SetFont(this.TileReload, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68272)));
-            Singletons.Marker140.SetLocation(this.TileReload, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68276), Singletons.ResourceNumbers.ReadInt32(68280)));
-            Singletons.Sentinel70.SetName(this.TileReload, Singletons.ResourceStrings.ReadString(103673));
-            Singletons.InstanceHolder0864.SetSize(this.TileReload, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68284), Singletons.ResourceNumbers.ReadInt32(68288)));
-            Singletons.Holder144.SetTabIndex(this.TileReload, Singletons.ResourceNumbers.ReadInt32(68292));
-            Singletons.Marker079.SetText(this.TileReload, Singletons.ResourceStrings.ReadString(92601));
-            Singletons.SingletonHolder060.SetTextAlign(this.TileReload, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68296));
+            this.TileReload.BackColor = Singletons.SingletonHolder0768.Get();
+            this.TileReload.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68272));
+            this.TileReload.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68276), Singletons.ResourceNumbers.ReadInt32(68280));
+            this.TileReload.Name = Singletons.ResourceStrings.ReadString(103673);
+            this.TileReload.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68284), Singletons.ResourceNumbers.ReadInt32(68288));
+            this.TileReload.TabIndex = Singletons.ResourceNumbers.ReadInt32(68292);
+            this.TileReload.Text = Singletons.ResourceStrings.ReadString(92601);
+            this.TileReload.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68296);
             Singletons.SingletonHolder0389.AddClick(this.TileReload, new System.EventHandler(this.TileReload_Click));
             // 
             // TileSetting
             // 
             Singletons.SingletonHolder23.SetAnchor(this.TileSetting, (System.Windows.Forms.AnchorStyles)Singletons.ResourceNumbers.ReadInt32(68300));
-            Singletons.StaticHolder042.SetBackColor(this.TileSetting, Singletons.SingletonHolder0768.Get());
-            Singletons.InstanceHolder0195.SetFont(this.TileSetting, Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68304)));
-            Singletons.Marker140.SetLocation(this.TileSetting, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68308), Singletons.ResourceNumbers.ReadInt32(68312)));
-            Singletons.Sentinel70.SetName(this.TileSetting, Singletons.ResourceStrings.ReadString(103712));
-            Singletons.InstanceHolder0864.SetSize(this.TileSetting, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68316), Singletons.ResourceNumbers.ReadInt32(68320)));
-            Singletons.Holder144.SetTabIndex(this.TileSetting, Singletons.ResourceNumbers.ReadInt32(68324));
-            Singletons.Marker079.SetText(this.TileSetting, Singletons.ResourceStrings.ReadString(91469));
-            Singletons.SingletonHolder060.SetTextAlign(this.TileSetting, (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68328));
+            this.TileSetting.BackColor = Singletons.SingletonHolder0768.Get();
+            this.TileSetting.Font = Singletons.Sentinel8.Create(Singletons.ResourceStrings.ReadString(2936), Singletons.ResourceNumbers.ReadSingle(68304));
+            this.TileSetting.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68308), Singletons.ResourceNumbers.ReadInt32(68312));
+            this.TileSetting.Name = Singletons.ResourceStrings.ReadString(103712);
+            this.TileSetting.Size = new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68316), Singletons.ResourceNumbers.ReadInt32(68320));
+            this.TileSetting.TabIndex = Singletons.ResourceNumbers.ReadInt32(68324);
+            this.TileSetting.Text = Singletons.ResourceStrings.ReadString(91469);
+            this.TileSetting.TextAlign = (System.Drawing.ContentAlignment)Singletons.ResourceNumbers.ReadInt32(68328);
             Singletons.SingletonHolder0389.AddClick(this.TileSetting, new System.EventHandler(this.TileSetting_Click));
             // 
             // FSyncToWP
@@ -949,39 +949,39 @@ namespace FentaTec
             Singletons.InstanceHolder1023.SetAutoScaleDimensions(this, new System.Drawing.SizeF(Singletons.ResourceNumbers.ReadSingle(68336), Singletons.ResourceNumbers.ReadSingle(68340)));
             Singletons.InstanceHolder0335.SetAutoScaleMode(this, (System.Windows.Forms.AutoScaleMode)Singletons.ResourceNumbers.ReadInt32(68344));
             Singletons.InstanceHolder0402.SetClientSize(this, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68348), Singletons.ResourceNumbers.ReadInt32(68352)));
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.lbStSellChk);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.lbProductChek);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.lbCustomerChk);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.lbStQtyChk);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.lbPriceChk);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.lbStatusJsonWebApi);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.lbStatustoFile);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.Tileseller);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.TileCustomer);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.TileProduct);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.TileUpdatePrice);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.TileUpdateQty);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.Lbinf1);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.panel10);
-            Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.OfForm(this), this.panel5);
-            Singletons.Sentinel70.SetFormName(this, Singletons.ResourceStrings.ReadString(103743));
-            Singletons.Marker079.SetText(this, Singletons.ResourceStrings.ReadString(103762));
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbStSellChk);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbProductChek);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbCustomerChk);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbStQtyChk);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbPriceChk);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbStatusJsonWebApi);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbStatustoFile);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.Tileseller);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.TileCustomer);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.TileProduct);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.TileUpdatePrice);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.TileUpdateQty);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.Lbinf1);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.panel10);
+            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.panel5);
+            this.Name = Singletons.ResourceStrings.ReadString(103743);
+            this.Text = Singletons.ResourceStrings.ReadString(103762);
             Singletons.StaticHolder014.AddLoad(this, new System.EventHandler(this.FSetting_Load));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.panel5, Singletons.ResourceNumbers.ReadInt32(68356));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.panel10, Singletons.ResourceNumbers.ReadInt32(68360));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.Lbinf1, Singletons.ResourceNumbers.ReadInt32(68364));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.TileUpdateQty, Singletons.ResourceNumbers.ReadInt32(68368));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.TileUpdatePrice, Singletons.ResourceNumbers.ReadInt32(68372));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.TileProduct, Singletons.ResourceNumbers.ReadInt32(68376));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.TileCustomer, Singletons.ResourceNumbers.ReadInt32(68380));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.Tileseller, Singletons.ResourceNumbers.ReadInt32(68384));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.lbStatustoFile, Singletons.ResourceNumbers.ReadInt32(68388));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.lbStatusJsonWebApi, Singletons.ResourceNumbers.ReadInt32(68392));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.lbPriceChk, Singletons.ResourceNumbers.ReadInt32(68396));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.lbStQtyChk, Singletons.ResourceNumbers.ReadInt32(68400));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.lbCustomerChk, Singletons.ResourceNumbers.ReadInt32(68404));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.lbProductChek, Singletons.ResourceNumbers.ReadInt32(68408));
-            Singletons.SingletonHolder1314.SetChildIndex(Singletons.ControlCollectionAccessor.OfForm(this), this.lbStSellChk, Singletons.ResourceNumbers.ReadInt32(68412));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.panel5, Singletons.ResourceNumbers.ReadInt32(68356));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.panel10, Singletons.ResourceNumbers.ReadInt32(68360));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.Lbinf1, Singletons.ResourceNumbers.ReadInt32(68364));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.TileUpdateQty, Singletons.ResourceNumbers.ReadInt32(68368));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.TileUpdatePrice, Singletons.ResourceNumbers.ReadInt32(68372));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.TileProduct, Singletons.ResourceNumbers.ReadInt32(68376));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.TileCustomer, Singletons.ResourceNumbers.ReadInt32(68380));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.Tileseller, Singletons.ResourceNumbers.ReadInt32(68384));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbStatustoFile, Singletons.ResourceNumbers.ReadInt32(68388));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbStatusJsonWebApi, Singletons.ResourceNumbers.ReadInt32(68392));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbPriceChk, Singletons.ResourceNumbers.ReadInt32(68396));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbStQtyChk, Singletons.ResourceNumbers.ReadInt32(68400));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbCustomerChk, Singletons.ResourceNumbers.ReadInt32(68404));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbProductChek, Singletons.ResourceNumbers.ReadInt32(68408));
+            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbStSellChk, Singletons.ResourceNumbers.ReadInt32(68412));
             Singletons.InstanceHolder27.ResumeLayout(this.panel10, Singletons.ResourceNumbers.ReadInt32(68416) != 0);
             Singletons.LayoutPerformer.Perform(this.panel10);
             Singletons.InstanceHolder27.ResumeLayout(this.panel5, Singletons.ResourceNumbers.ReadInt32(68420) != 0);

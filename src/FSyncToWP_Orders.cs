@@ -376,12 +376,12 @@ namespace FentaTec
                 // The current UI is saved before the dialog opens and restored after it closes. A
                 // throw between these steps skips the restore.
                 FBlakUi _Ui = DialogHostFactory.Create();
-                StaticHolder122.Save(_Ui);
+                _Ui.Show();
                 // Reads the order ID from the row. A cell that does not hold a number makes
                 // Convert.ToInt32 throw.
                 int _OrderId = Convert.ToInt32(Convert.ToString(Dgv_MainBox.CurrentRow.Cells[ResourceNumbers.ReadInt32(63116)].Value));
                 SingletonHolder0866.Show(SingletonHolder0718.Invoke(_OrderId));
-                SelfSingleton060.Restore(_Ui);
+                _Ui.Close();
             }
         }
 

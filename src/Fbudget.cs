@@ -90,9 +90,9 @@ namespace FentaTec
 		private void ObtnShowBudgeProcessForm(object sender, EventArgs e)
 		{
 			FBlakUi ShowProcessForm = new FBlakUi();
-			StaticHolder122.Save(ShowProcessForm);
+			ShowProcessForm.Show();
 			SingletonHolder0866.Show(BirchBankTwo.Get());
-			SelfSingleton060.Restore(ShowProcessForm);
+			ShowProcessForm.Close();
 		}
 
 		private void ObiReload(object sender, EventArgs e)

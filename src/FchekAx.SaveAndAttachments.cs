@@ -44,7 +44,7 @@ namespace FentaTec
             SaveReportFiles();
             ImportPanelFile();
             Cvariables.ReloadForm = StringResources.ReadString(5939);
-            SelfSingleton060.Invoke(this);
+            this.Close();
         }
         /// <summary>
         /// Stores the folder reference only when the header panel is shown. The two branches differ
@@ -63,11 +63,11 @@ namespace FentaTec
                     // unmatched id leaves the store untouched.
                     if (InstanceHolder0935.Invoke(recordId, StringResources.ReadString(11007)))
                     {
-                        string folder = Marker088.Invoke(SelfInstanceHolder021.Invoke(StringResources.ReadString(36401), folderTextBox.Text, StringResources.ReadString(9640)));
+                        string folder = Marker088.Invoke(string.Concat(StringResources.ReadString(36401), folderTextBox.Text, StringResources.ReadString(9640)));
                         // The dictionary is loaded before the entry is added, so the new entry
                         // lands on current data.
                         HarborCache.Load(AppDatabase.MyDictionary);
-                        InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(46442), folder);
+                        AppDatabase.MyDictionary.Add(StringResources.ReadString(46442), folder);
                         SingletonHolder1034.Write(StringResources.ReadString(53791),
                             SelfInstanceHolder063.Invoke(StringResources.ReadString(15854), recordId),
                             EmbeddedResourceReader.ReadInt32(25724) != 0);
@@ -78,9 +78,9 @@ namespace FentaTec
                     string recordId = Marker088.Invoke(SelfInstanceHolder063.Invoke(StringResources.ReadString(53810), emptyText));
                     if (InstanceHolder0935.Invoke(recordId, StringResources.ReadString(11007)))
                     {
-                        string folder = Marker088.Invoke(SelfInstanceHolder021.Invoke(StringResources.ReadString(36401), folderTextBox.Text, StringResources.ReadString(9640)));
+                        string folder = Marker088.Invoke(string.Concat(StringResources.ReadString(36401), folderTextBox.Text, StringResources.ReadString(9640)));
                         HarborCache.Load(AppDatabase.MyDictionary);
-                        InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(46442), folder);
+                        AppDatabase.MyDictionary.Add(StringResources.ReadString(46442), folder);
                         SingletonHolder1034.Write(StringResources.ReadString(53887),
                             SelfInstanceHolder063.Invoke(StringResources.ReadString(15854), recordId),
                             EmbeddedResourceReader.ReadInt32(25728) != 0);
@@ -95,12 +95,12 @@ namespace FentaTec
         private void OnConfirmReturn(object sender, EventArgs e)
         {
             HarborCache.Load(AppDatabase.MyDictionary);
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(30448), emptyText);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), emptyText);
             EmberShelf.Invoke(StringResources.ReadString(469), EmbeddedResourceReader.ReadInt32(25732) != 0);
             if (Cvariables.ReturnMsg)
             {
                 Cvariables.ReloadForm = StringResources.ReadString(5939);
-                SelfSingleton060.Invoke(this);
+                this.Close();
             }
         }
         /// <summary>
@@ -145,7 +145,7 @@ namespace FentaTec
                         Currentuc._EditOrAdd = StringResources.ReadString(30092);
                         // The name comes from FileNames through fileIndex, which moves in its own
                         // step, not from the loop counter i.
-                        Currentuc._fileNamePath = SingletonHolder0986.Invoke(openFileDialog1.FileNames[fileIndex]);
+                        Currentuc._fileNamePath = Convert.ToString(openFileDialog1.FileNames[fileIndex]);
                         SingletonHolder0625.Invoke(Currentuc, EmbeddedResourceReader.ReadInt32(25784) != 0);
                         filesPanel.Controls.Add(Currentuc);
                         fileIndex += EmbeddedResourceReader.ReadInt32(25788);
@@ -205,7 +205,7 @@ namespace FentaTec
             {
                 string path = Cvariables._DocumentsFilePath;
                 DirectoryInfo dir = new DirectoryInfo(path);
-                FileInfo[] findfiles = dir.GetFiles(SelfInstanceHolder021.Invoke(StringResources.ReadString(53973), emptyText, StringResources.ReadString(53978)));
+                FileInfo[] findfiles = dir.GetFiles(string.Concat(StringResources.ReadString(53973), emptyText, StringResources.ReadString(53978)));
                 int top = EmbeddedResourceReader.ReadInt32(25836);
                 int left = EmbeddedResourceReader.ReadInt32(25840);
                 for (int i = EmbeddedResourceReader.ReadInt32(25844); i < findfiles.Length; i += EmbeddedResourceReader.ReadInt32(25856))

@@ -26,37 +26,37 @@ namespace FentaTec
         {
             Singletons.SelfSingleton004.Apply(Singletons.ResourceStrings.ReadString(46044), folderTextBox);
             Singletons.SelfSingleton129.Apply(nameTextBox, Singletons.ResourceStrings.ReadString(469), Singletons.ResourceStrings.ReadString(11099));
-            Singletons.Marker079.SetText(subtitleValue, Singletons.SingletonHolder0779.Get());
-            Singletons.Marker079.SetText(secondReportOption, Singletons.CedarCrate.Get());
+            subtitleValue.Text = Singletons.SingletonHolder0779.Get();
+            secondReportOption.Text = Singletons.CedarCrate.Get();
             // An empty ID means a new layout, so defaults are applied; any other value is the key
             // of an existing layout whose stored row fills the fields.
             if (Singletons.Holder097.AreEqual(emptyText, ""))
             { //New
-                Singletons.InstanceHolder0443.SetVisible(headerToggle, Singletons.ResourceNumbers.ReadInt32(25556) != 0);
-                Singletons.InstanceHolder0443.SetVisible(sidebarToggle, Singletons.ResourceNumbers.ReadInt32(25560) != 0); Singletons.InstanceHolder0443.SetVisible(footerToggle, Singletons.ResourceNumbers.ReadInt32(25564) != 0);
-                Singletons.Marker079.SetText(groupBox, Singletons.CedarCrate.Get());
+                headerToggle.Visible = Singletons.ResourceNumbers.ReadInt32(25556) != 0;
+                sidebarToggle.Visible = Singletons.ResourceNumbers.ReadInt32(25560) != 0; footerToggle.Visible = Singletons.ResourceNumbers.ReadInt32(25564) != 0;
+                groupBox.Text = Singletons.CedarCrate.Get();
                 Singletons.SingletonHolder0109.SetValue(colorPicker, Singletons.ResourceNumbers.ReadInt32(25568));
             }
             else
             { //Edit
-                Singletons.InstanceHolder0443.SetVisible(headerToggle, Singletons.ResourceNumbers.ReadInt32(25572) != 0);
-                Singletons.InstanceHolder0443.SetVisible(sidebarToggle, Singletons.ResourceNumbers.ReadInt32(25576) != 0); Singletons.InstanceHolder0443.SetVisible(footerToggle, Singletons.ResourceNumbers.ReadInt32(25580) != 0);
+                headerToggle.Visible = Singletons.ResourceNumbers.ReadInt32(25572) != 0;
+                sidebarToggle.Visible = Singletons.ResourceNumbers.ReadInt32(25576) != 0; footerToggle.Visible = Singletons.ResourceNumbers.ReadInt32(25580) != 0;
                 // The row is fetched by a key built from the ID passed to the constructor, and
                 // every field below reads one column of that row by a numeric index held in the
                 // resource table.
                 var row = Singletons.SelfSingleton073.Fetch(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(53127), emptyText));
-                Singletons.Marker079.SetText(nameTextBox, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25584)]));
+                nameTextBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25584)]);
                 Singletons.Sentinel0702.SetText(widthPicker, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25588)]));
                 // layoutName is kept only in this field and is not shown in any control, so it
                 // survives the edit without being written back by SaveSettings.
                 layoutName = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25592)]);
                 Singletons.Sentinel0702.SetText(firstNameTextBox, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25596)]));
-                Singletons.Marker079.SetText(lastNameTextBox, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25600)]));
-                Singletons.Marker079.SetText(descriptionBox, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25604)]));
-                Singletons.Marker079.SetText(groupBox, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25608)]));
-                Singletons.Marker079.SetText(colorPicker, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25612)]));
-                Singletons.Marker079.SetText(pathBox, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25616)]));
-                Singletons.Marker079.SetText(commentBox, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25620)]));
+                lastNameTextBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25600)]);
+                descriptionBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25604)]);
+                groupBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25608)]);
+                colorPicker.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25612)]);
+                pathBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25616)]);
+                commentBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25620)]);
                 var reportFlag = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25624)]);
                 // The advanced options are shown and checked only when the stored flag equals the
                 // same marker string that SaveSettings writes for a checked box, so both places
@@ -64,14 +64,14 @@ namespace FentaTec
                 if (Singletons.Holder097.AreEqual(reportFlag, Singletons.ResourceStrings.ReadString(5939)))
                 {
                     Singletons.Sentinel68.SetChecked(advancedCheck, Singletons.ResourceNumbers.ReadInt32(25628) != 0);
-                    Singletons.InstanceHolder0443.SetVisible(firstReportOption, Singletons.ResourceNumbers.ReadInt32(25632) != 0); Singletons.InstanceHolder0443.SetVisible(secondReportOption, Singletons.ResourceNumbers.ReadInt32(25636) != 0);
-                    Singletons.InstanceHolder0443.SetVisible(subtitleValue, Singletons.ResourceNumbers.ReadInt32(25640) != 0);
+                    firstReportOption.Visible = Singletons.ResourceNumbers.ReadInt32(25632) != 0; secondReportOption.Visible = Singletons.ResourceNumbers.ReadInt32(25636) != 0;
+                    subtitleValue.Visible = Singletons.ResourceNumbers.ReadInt32(25640) != 0;
                 }
 
                 // These report options are filled from the row even when the flag does not match,
                 // overwriting the defaults set at the start of loading.
-                Singletons.Marker079.SetText(secondReportOption, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25644)])); Singletons.Marker079.SetText(subtitleValue, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25648)]));
-                Singletons.Marker079.SetText(remarksValue, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25652)]));
+                secondReportOption.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25644)]); subtitleValue.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25648)]);
+                remarksValue.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25652)]);
                 // The files are loaded before the existence checks below, so a missing report
                 // leaves the file list filled but the header panel shows the error.
                 LoadDocumentFiles();
@@ -83,13 +83,13 @@ namespace FentaTec
                     reportKey = Singletons.KeyEncoder.Encode(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(53261), emptyText));
                     if (Singletons.Holder097.AreEqual(reportKey, Singletons.ResourceStrings.ReadString(11007)))
                     {
-                        Singletons.InstanceHolder0443.SetVisible(headerPanel, Singletons.ResourceNumbers.ReadInt32(25656) != 0);
+                        headerPanel.Visible = Singletons.ResourceNumbers.ReadInt32(25656) != 0;
                         errorMessage = "";
                     }
                     else
                     {
                         errorMessage = Singletons.ResourceStrings.ReadString(25438);
-                        Singletons.InstanceHolder0443.SetVisible(headerPanel, Singletons.ResourceNumbers.ReadInt32(25660) != 0); Singletons.Marker079.SetText(messageLabel, Singletons.ResourceStrings.ReadString(51416));
+                        headerPanel.Visible = Singletons.ResourceNumbers.ReadInt32(25660) != 0; messageLabel.Text = Singletons.ResourceStrings.ReadString(51416);
                         // The folder box shows a path built from the value the failed lookup
                         // returned, so the user sees what was looked for.
                         Singletons.Sentinel0702.SetText(folderTextBox, Singletons.KeyEncoder.Encode(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(53340), reportKey))); }
@@ -97,7 +97,7 @@ namespace FentaTec
                 else
                 {
                     errorMessage = Singletons.ResourceStrings.ReadString(1361);
-                    Singletons.InstanceHolder0443.SetVisible(headerPanel, Singletons.ResourceNumbers.ReadInt32(25664) != 0); Singletons.Marker079.SetText(messageLabel, Singletons.ResourceStrings.ReadString(50726));
+                    headerPanel.Visible = Singletons.ResourceNumbers.ReadInt32(25664) != 0; messageLabel.Text = Singletons.ResourceStrings.ReadString(50726);
                     Singletons.Sentinel0702.SetText(folderTextBox, Singletons.KeyEncoder.Encode(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(53560), reportKey)));
                 }
             }
@@ -108,24 +108,24 @@ namespace FentaTec
             // The shared dictionary is cleared first so that entries from an earlier save cannot
             // leak into this one; AddEntry is called once per key.
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(11099), Singletons.SingletonHolder12910.GetText(nameTextBox));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(45326), Singletons.SingletonHolder12910.GetText(widthPicker));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46511), Singletons.SingletonHolder12910.GetText(descriptionBox));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), Singletons.SingletonHolder12910.GetText(groupBox));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46427), Singletons.SingletonHolder12910.GetText(lastNameTextBox));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46502), Singletons.SingletonHolder12910.GetText(firstNameTextBox));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(28594), Singletons.SingletonHolder12910.GetText(colorPicker));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25311), Singletons.SingletonHolder12910.GetText(pathBox));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(53774), Singletons.SingletonHolder12910.GetText(commentBox));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(11099), nameTextBox.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(45326), widthPicker.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46511), descriptionBox.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), groupBox.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46427), lastNameTextBox.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46502), firstNameTextBox.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(28594), colorPicker.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25311), pathBox.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(53774), commentBox.Text);
             // The flag is stored as one of two marker strings rather than a boolean; OnLoadForm
             // compares against the "checked" one when reading it back.
             var advanced = Singletons.ResourceStrings.ReadString(11007);
             if (Singletons.CheckedReader.IsChecked(advancedCheck))
                 advanced = Singletons.ResourceStrings.ReadString(5939);
             Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(30408), advanced);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(30298), Singletons.SingletonHolder12910.GetText(secondReportOption));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(30315), Singletons.SingletonHolder12910.GetText(subtitleValue));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46543), Singletons.SingletonHolder12910.GetText(remarksValue));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(30298), secondReportOption.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(30315), subtitleValue.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46543), remarksValue.Text);
         }
         private void SaveAndReload(object e, EventArgs m)
         {
@@ -148,20 +148,20 @@ namespace FentaTec
                 // changing one without the others leaves a slot null or throws
                 // IndexOutOfRangeException.
                 string[] parts = new string[Singletons.ResourceNumbers.ReadInt32(25672)];
-                parts[Singletons.ResourceNumbers.ReadInt32(25676)] = Singletons.SingletonHolder12910.GetText(nameTextBox);
+                parts[Singletons.ResourceNumbers.ReadInt32(25676)] = nameTextBox.Text;
                 // The same separator string goes between the name and each colour value, giving
                 // name, separator, colour, separator, amount in that order.
                 parts[Singletons.ResourceNumbers.ReadInt32(25680)] = Singletons.ResourceStrings.ReadString(32880);
-                parts[Singletons.ResourceNumbers.ReadInt32(25684)] = Singletons.SingletonHolder12910.GetText(firstNameTextBox);
+                parts[Singletons.ResourceNumbers.ReadInt32(25684)] = firstNameTextBox.Text;
                 parts[Singletons.ResourceNumbers.ReadInt32(25688)] = Singletons.ResourceStrings.ReadString(32880);
-                parts[Singletons.ResourceNumbers.ReadInt32(25692)] = Singletons.SingletonHolder12910.GetText(lastNameTextBox);
-                Singletons.ConfigWriter.Write(target, Singletons.QueryBuilder.Build(parts), Singletons.SingletonHolder12910.GetText(secondReportOption), Singletons.SingletonHolder12910.GetText(subtitleValue), extra);
+                parts[Singletons.ResourceNumbers.ReadInt32(25692)] = lastNameTextBox.Text;
+                Singletons.ConfigWriter.Write(target, Singletons.QueryBuilder.Build(parts), secondReportOption.Text, subtitleValue.Text, extra);
             }
             SaveReportFiles();
             // Setting ReloadForm before closing tells the main window to reload; it must happen
             // before CloseForm so the flag is set when the window reacts to the close.
             Cvariables.ReloadForm = Singletons.ResourceStrings.ReadString(5939);
-            Singletons.SelfSingleton060.CloseForm(this);
+            this.Close();
         }
     }
 }

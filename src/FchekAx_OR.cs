@@ -162,7 +162,7 @@ namespace FentaTec
             // empty idFofok, so there is no key to name the files by.
             this.SaveFiles();
             Cvariables.ReloadForm = ResourceStrings.ReadString(5939);
-            SelfSingleton060.Run(this);
+            this.Close();
         }
 
         private void btn_edit_Click(object sender, EventArgs e)
@@ -190,7 +190,7 @@ namespace FentaTec
             }
             this.SaveFiles();
             Cvariables.ReloadForm = ResourceStrings.ReadString(5939);
-            SelfSingleton060.Run(this);
+            this.Close();
         }
 
         private void btn_delete_Click(object sender, EventArgs e)
@@ -206,7 +206,7 @@ namespace FentaTec
             {
                 Holder1052.Run(ResourceStrings.ReadString(469), this.idFofok);
                 Cvariables.ReloadForm = ResourceStrings.ReadString(5939);
-                SelfSingleton060.Run(this);
+                this.Close();
             }
         }
 

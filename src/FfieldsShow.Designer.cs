@@ -169,7 +169,7 @@ namespace FentaTec
 				text = text + ax + StringResources.ReadString(31026);
 			}
 			HarborCache.Load(AppDatabase.MyDictionary);
-			InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(11220), text);
+			AppDatabase.MyDictionary.Add(StringResources.ReadString(11220), text);
 			SingletonHolder1034.Write(StringResources.ReadString(5496), StringResources.ReadString(5513), true);
 			SelfInstanceHolder061.ShowMessage(StringResources.ReadString(106850), StringResources.ReadString(106967), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		}

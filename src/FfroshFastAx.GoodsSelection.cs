@@ -25,8 +25,8 @@ namespace FentaTec
             // The date box gets the whole unsplit value, not a piece.
             Sentinel0702.SetValue(DateBox, fast);
             PendingText = A.ValueConverter.Convert(parts[A.ResourceNumbers.ReadInt32(32140)]);
-            InstanceHolder0443.SetVisible(GoodsPanel, A.ResourceNumbers.ReadInt32(32144) != 0);
-            Marker079.SetText(CodeTextBox, "");
+            GoodsPanel.Visible = A.ResourceNumbers.ReadInt32(32144) != 0;
+            CodeTextBox.Text = "";
             SingletonHolder1334.Validate(UnitPriceField);
         }
     }

@@ -16,35 +16,35 @@ namespace FentaTec
         {
             // Cleared first because PhoneLabel's text is set below only when the record kind
             // matches; otherwise it stays empty.
-            Marker079.Invoke(PhoneLabel, "");
-            string[] row = SelfSingleton073.Invoke(SelfInstanceHolder021.Invoke(StringResources.ReadString(59966), SingletonHolder12910.Invoke(DateBox), StringResources.ReadString(27247)));
-            PendingText = SingletonHolder0986.Invoke(row[EmbeddedResourceReader.ReadInt32(30244)]);
-            Marker079.Invoke(AddressLabel, SingletonHolder0986.Invoke(row[EmbeddedResourceReader.ReadInt32(30248)]));
-            Marker079.Invoke(AddressBox, SingletonHolder0986.Invoke(row[EmbeddedResourceReader.ReadInt32(30252)]));
-            InstanceHolder0443.SetVisible(StatusLabel, EmbeddedResourceReader.ReadInt32(30256) != 0);
-            Marker079.Invoke(QuantityField, SingletonHolder0986.Invoke(row[EmbeddedResourceReader.ReadInt32(30260)]));
+            PhoneLabel.Text = "";
+            string[] row = SelfSingleton073.Invoke(string.Concat(StringResources.ReadString(59966), DateBox.Text, StringResources.ReadString(27247)));
+            PendingText = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30244)]);
+            AddressLabel.Text = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30248)]);
+            AddressBox.Text = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30252)]);
+            StatusLabel.Visible = EmbeddedResourceReader.ReadInt32(30256) != 0;
+            QuantityField.Text = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30260)]);
             // This is the default interval. It stays in place when the withdraw type matches none
             // of the branches below.
-            RefreshInterval = DoubleParser.Invoke(SingletonHolder0986.Invoke(row[EmbeddedResourceReader.ReadInt32(30264)]));
+            RefreshInterval = DoubleParser.Invoke(Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30264)]));
             // Read after line 27 filled QuantityField, so DisplayFormat keeps the quantity as
             // loaded. The save and cancel paths later pass it next to the quantity current at that
             // moment.
-            DisplayFormat = SingletonHolder12910.Invoke(QuantityField);
+            DisplayFormat = QuantityField.Text;
 
             // Rounded once and then formatted, so that amountText, the threshold test and TaxRate
             // at line 41 all use the same rounded figure.
-            double roundedAmount = Sentinel072.Invoke(DoubleParser.Invoke(SingletonHolder0986.Invoke(row[EmbeddedResourceReader.ReadInt32(30268)])), EmbeddedResourceReader.ReadInt32(30272));
-            string amountText = SingletonHolder0282.Invoke(ref roundedAmount);
+            double roundedAmount = Sentinel072.Invoke(DoubleParser.Invoke(Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30268)])), EmbeddedResourceReader.ReadInt32(30272));
+            string amountText = roundedAmount.ToString();
             // The condition becomes 1 when the amount is above the threshold and 0 otherwise, and
             // that number is compared with a stored integer to pick the PhoneLabel setting.
             if ((!(DoubleParser.Invoke(amountText) <= EmbeddedResourceReader.ReadDouble(30276)) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(30284))
-                Holder1402.Invoke(PhoneLabel, InstanceHolder0033.Invoke());
+                PhoneLabel.ForeColor = InstanceHolder0033.Invoke();
             else
-                Holder1402.Invoke(PhoneLabel, InstanceHolder0445.Invoke());
+                PhoneLabel.ForeColor = InstanceHolder0445.Invoke();
 
-            string recordKind = SingletonHolder0986.Invoke(row[EmbeddedResourceReader.ReadInt32(30288)]);
+            string recordKind = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30288)]);
             if (Holder097.Invoke(recordKind, StringResources.ReadString(11881)))
-                Marker079.Invoke(PhoneLabel, SelfInstanceHolder021.Invoke(StringResources.ReadString(60136), amountText, SingletonHolder0986.Invoke(row[EmbeddedResourceReader.ReadInt32(30292)])));
+                PhoneLabel.Text = string.Concat(StringResources.ReadString(60136), amountText, Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30292)]));
             TaxRate = DoubleParser.Invoke(amountText);
 
             string withdrawType = Cvariables._typeBardashAzAnbar;
@@ -54,7 +54,7 @@ namespace FentaTec
             }
             else if (Holder097.Invoke(withdrawType, StringResources.ReadString(24089)))
             {
-                string factorNo = Marker088.Invoke(SelfInstanceHolder021.Invoke(StringResources.ReadString(24239), PendingText, StringResources.ReadString(24322)));
+                string factorNo = Marker088.Invoke(string.Concat(StringResources.ReadString(24239), PendingText, StringResources.ReadString(24322)));
                 // The looked-up value is used directly when the check passes; otherwise the
                 // interval comes from the totals row.
                 if (InstanceHolder0935.Invoke(factorNo, StringResources.ReadString(11007)))
@@ -79,7 +79,7 @@ namespace FentaTec
                 RefreshInterval = DoubleParser.Invoke(Marker088.Invoke(SelfInstanceHolder063.Invoke(StringResources.ReadString(4679), PendingText)));
             }
 
-            Marker079.Invoke(HideDaramadCheck, SelfInstanceHolder063.Invoke(StringResources.ReadString(60153), SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref RefreshInterval))));
+            HideDaramadCheck.Text = SelfInstanceHolder063.Invoke(StringResources.ReadString(60153), SingletonHolder0128.Invoke(RefreshInterval.ToString()));
             SingletonHolder1334.Invoke(UnitPriceField);
         }
 
@@ -92,46 +92,46 @@ namespace FentaTec
             // Cleared first so that when the lookup below fails, SelectedCode stays empty; both
             // button handlers test SelectedCode right after calling this method.
             SelectedCode = "";
-            PendingText = Marker088.Invoke(SelfInstanceHolder021.Invoke(StringResources.ReadString(60176), SingletonHolder12910.Invoke(DateBox), StringResources.ReadString(9640)));
+            PendingText = Marker088.Invoke(string.Concat(StringResources.ReadString(60176), DateBox.Text, StringResources.ReadString(9640)));
             if (InstanceHolder0935.Invoke(PendingText, StringResources.ReadString(11007)))
             {
-                string unitPrice = SingletonHolder12910.Invoke(UnitPriceField);
-                string quantity = SingletonHolder12910.Invoke(QuantityField);
-                string address = SingletonHolder12910.Invoke(AddressLabel);
+                string unitPrice = UnitPriceField.Text;
+                string quantity = QuantityField.Text;
+                string address = AddressLabel.Text;
                 // Adds onto a local copy, not the field itself, so only the rate passed to
                 // InstanceHolder0802 carries the sum, and the stored TaxRate stays as loaded.
                 var rateWithDiscount = TaxRate + DiscountRate;
-                SelectedCode = InstanceHolder0802.Invoke(PendingText, rateWithDiscount, SingletonHolder12910.Invoke(UnitPriceField), SingletonHolder12910.Invoke(TotalField));
+                SelectedCode = InstanceHolder0802.Invoke(PendingText, rateWithDiscount, UnitPriceField.Text, TotalField.Text);
 
                 // The shared dictionary is loaded before any entries are added, so this save's
                 // values go into the freshly loaded record.
                 HarborCache.Load(AppDatabase.MyDictionary);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(59402), SingletonHolder12910.Invoke(CustomerNameBox));
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(1453), PendingText);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25170), unitPrice);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(57781), address);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25181), quantity);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25186), SingletonHolder12910.Invoke(TotalField));
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(220), SelectedCode);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25217), SingletonHolder12910.Invoke(RecordIdBox));
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(59402), CustomerNameBox.Text);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(1453), PendingText);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(25170), unitPrice);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(57781), address);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(25181), quantity);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(25186), TotalField.Text);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(220), SelectedCode);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(25217), RecordIdBox.Text);
                 // ScratchText is set only in OnDescriptionChanged. If the item name never changed
                 // on this form, it keeps whatever value it held before.
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(46442), ScratchText);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(60239), SingletonHolder12910.Invoke(PriceBox));
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25311), SingletonHolder12910.Invoke(NoteBox));
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25159), SingletonHolder12910.Invoke(AddressBox));
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(60262), CMohasebeDaramadKala.TozihatGhimatKharid);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(46442), ScratchText);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(60239), PriceBox.Text);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(25311), NoteBox.Text);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(25159), AddressBox.Text);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(60262), CMohasebeDaramadKala.TozihatGhimatKharid);
             }
         }
 
         private void OnWarningCheckChanged(object e, EventArgs m)
         {
-            InstanceHolder0443.SetVisible(StatusLabel, EmbeddedResourceReader.ReadInt32(30312) != 0);
+            StatusLabel.Visible = EmbeddedResourceReader.ReadInt32(30312) != 0;
         }
 
         private void OnDescriptionChanged(object e, EventArgs m)
         {
-            ScratchText = Marker088.Invoke(SelfInstanceHolder021.Invoke(StringResources.ReadString(36401), SingletonHolder12910.Invoke(ItemNameBox), StringResources.ReadString(27247)));
+            ScratchText = Marker088.Invoke(string.Concat(StringResources.ReadString(36401), ItemNameBox.Text, StringResources.ReadString(27247)));
         }
 
         private void OnAmountRecalculate(object e, EventArgs m)
@@ -142,15 +142,15 @@ namespace FentaTec
             {
                 // Remaining equals the total minus unit price times RefreshInterval. For example,
                 // a total of 1000 with price 40 and interval 20 gives 1000 - 800 = 200.
-                double remaining = DoubleParser.Invoke(SingletonHolder12910.Invoke(TotalField)) - DoubleParser.Invoke(SingletonHolder12910.Invoke(UnitPriceField)) * RefreshInterval;
-                string remainingText = SingletonHolder0282.Invoke(ref remaining);
-                Marker079.Invoke(HideDaramadCheck, Sentinel117.Invoke(StringResources.ReadString(60153), SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref RefreshInterval)), StringResources.ReadString(60291), SingletonHolder0128.Invoke(remainingText)));
+                double remaining = DoubleParser.Invoke(TotalField.Text) - DoubleParser.Invoke(UnitPriceField.Text) * RefreshInterval;
+                string remainingText = remaining.ToString();
+                HideDaramadCheck.Text = Sentinel117.Invoke(StringResources.ReadString(60153), SingletonHolder0128.Invoke(RefreshInterval.ToString()), StringResources.ReadString(60291), SingletonHolder0128.Invoke(remainingText));
             }
             catch
             {
                 // Same text as the end of form load, so the check box shows only the interval when
                 // no remainder can be worked out.
-                Marker079.Invoke(HideDaramadCheck, SelfInstanceHolder063.Invoke(StringResources.ReadString(60153), SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref RefreshInterval))));
+                HideDaramadCheck.Text = SelfInstanceHolder063.Invoke(StringResources.ReadString(60153), SingletonHolder0128.Invoke(RefreshInterval.ToString()));
             }
         }
 
@@ -175,16 +175,16 @@ namespace FentaTec
                     // PendingText must still hold the looked-up value for this call and the next
                     // one. Only after that are the boxes cleared.
                     RecordRemover.Invoke(PendingText);
-                    Sentinel063.Invoke(PendingText, DisplayFormat, SingletonHolder12910.Invoke(QuantityField));
+                    Sentinel063.Invoke(PendingText, DisplayFormat, QuantityField.Text);
                     ClearTextBoxes();
                     Cvariables.ReloadForm = StringResources.ReadString(5939);
                     // Clearing the date and then calling SingletonHolder1334 on it readies the
                     // form for the next entry without closing it.
-                    Marker079.Invoke(DateBox, "");
+                    DateBox.Text = "";
                     SingletonHolder1334.Invoke(DateBox);
-                    Marker079.Invoke(HideDaramadCheck, "");
-                    InstanceHolder0443.SetVisible(StatusLabel, EmbeddedResourceReader.ReadInt32(30320) != 0);
-                    Cvariables.FastNameMoshtari = SingletonHolder12910.Invoke(CustomerNameBox);
+                    HideDaramadCheck.Text = "";
+                    StatusLabel.Visible = EmbeddedResourceReader.ReadInt32(30320) != 0;
+                    Cvariables.FastNameMoshtari = CustomerNameBox.Text;
                 }
                 else
                 {
@@ -202,18 +202,18 @@ namespace FentaTec
             {
                 SingletonHolder1034.Write(StringResources.ReadString(1647), SelfInstanceHolder063.Invoke(StringResources.ReadString(15854), RecordKey), EmbeddedResourceReader.ReadInt32(30332) != 0);
                 RecordRemover.Invoke(PendingText);
-                Sentinel063.Invoke(PendingText, DisplayFormat, SingletonHolder12910.Invoke(QuantityField));
+                Sentinel063.Invoke(PendingText, DisplayFormat, QuantityField.Text);
                 // ReloadForm is set before SelfSingleton060 receives this form, so the value is
                 // already in place when that call runs.
                 Cvariables.ReloadForm = StringResources.ReadString(5939);
-                SelfSingleton060.Invoke(this);
+                this.Close();
             }
         }
 
         private void OnReturnReloaded(object e, EventArgs m)
         {
             HarborCache.Load(AppDatabase.MyDictionary);
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(30448), RecordKey);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), RecordKey);
             // Called after RecordKey has been added to the freshly loaded dictionary. The removal
             // below runs only when ReturnMsg is set.
             EmberShelf.Invoke(StringResources.ReadString(1647), EmbeddedResourceReader.ReadInt32(30336) != 0);
@@ -221,7 +221,7 @@ namespace FentaTec
             {
                 Cvariables.ReloadForm = StringResources.ReadString(5939);
                 RecordRemover.Invoke(PendingText);
-                SelfSingleton060.Invoke(this);
+                this.Close();
             }
         }
 

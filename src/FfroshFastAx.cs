@@ -65,7 +65,7 @@ namespace FentaTec
         public FfroshFastAx(string Date)
         {
             InitializeComponent();
-            Marker079.SetText(RecordIdBox, Date);
+            RecordIdBox.Text = Date;
         }
         public FfroshFastAx(string Date, string idRecord)
         {
@@ -75,18 +75,18 @@ namespace FentaTec
             SelectedCode = ""; components = null; InitializeComponent();
             RecordKey = idRecord;
 
-            Marker079.SetText(RecordIdBox, Date);
+            RecordIdBox.Text = Date;
         }
         #region Load
         private void OnFormLoad(object sender, EventArgs e)
         {
             DiscountRate = EmbeddedResourceReader.ReadDouble(30076);
             if (Holder097.StringEquals(Cvariables._HideDaramad, StringResources.ReadString(15233)))
-                InstanceHolder0443.SetVisible(HideDaramadCheck, EmbeddedResourceReader.ReadInt32(30084) != 0);
+                HideDaramadCheck.Visible = EmbeddedResourceReader.ReadInt32(30084) != 0;
             SingletonHolder1212.SetInterval(RefreshTimer, EmbeddedResourceReader.ReadInt32(30088));
             InstanceHolder1033.AddTick(RefreshTimer, new EventHandler(OnDebounceTimerTick));
             Cvariables.width_pnlKala = ControlWidth.Get(GoodsPanel);
-            Marker079.SetText(CustomerNameBox, Cvariables.FastNameMoshtari);
+            CustomerNameBox.Text = Cvariables.FastNameMoshtari;
             CustomerNameBox._AutoComplate = EmbeddedResourceReader.ReadInt32(30092) != 0;
             SelfSingleton129.FillAutoComplete(CustomerNameBox, StringResources.ReadString(1647), StringResources.ReadString(59402));
             SelfSingleton004.Fill(StringResources.ReadString(59419), ProductCodeBox);
@@ -96,65 +96,65 @@ namespace FentaTec
             if (v == EmbeddedResourceReader.ReadInt32(30100))
             {
                 SingletonHolder0109.SetSelectedIndex(ProductCodeBox, EmbeddedResourceReader.ReadInt32(30104));
-                InstanceHolder0443.SetVisible(ProductCodeBox, EmbeddedResourceReader.ReadInt32(30108) != 0);
-                InstanceHolder0443.SetVisible(ItemCheckBox, EmbeddedResourceReader.ReadInt32(30112) != 0);
+                ProductCodeBox.Visible = EmbeddedResourceReader.ReadInt32(30108) != 0;
+                ItemCheckBox.Visible = EmbeddedResourceReader.ReadInt32(30112) != 0;
             }
             else
             {
                 SingletonHolder0109.SetSelectedIndex(ProductCodeBox, EmbeddedResourceReader.ReadInt32(30116));
-                InstanceHolder0443.SetVisible(ProductCodeBox, EmbeddedResourceReader.ReadInt32(30120) != 0);
-                InstanceHolder0443.SetVisible(ItemCheckBox, EmbeddedResourceReader.ReadInt32(30124) != 0);
+                ProductCodeBox.Visible = EmbeddedResourceReader.ReadInt32(30120) != 0;
+                ItemCheckBox.Visible = EmbeddedResourceReader.ReadInt32(30124) != 0;
             }
             int y = CollectionCount.Get(EmptySession.GetItems(ItemNameBox));
             if (y == EmbeddedResourceReader.ReadInt32(30128))
             {
-                InstanceHolder0443.SetVisible(ItemNameBox, EmbeddedResourceReader.ReadInt32(30132) != 0);
-                InstanceHolder0443.SetVisible(ItemActiveCheck, EmbeddedResourceReader.ReadInt32(30136) != 0);
+                ItemNameBox.Visible = EmbeddedResourceReader.ReadInt32(30132) != 0;
+                ItemActiveCheck.Visible = EmbeddedResourceReader.ReadInt32(30136) != 0;
 
             }
             else
             {
-                InstanceHolder0443.SetVisible(ItemNameBox, EmbeddedResourceReader.ReadInt32(30140) != 0);
-                InstanceHolder0443.SetVisible(ItemActiveCheck, EmbeddedResourceReader.ReadInt32(30144) != 0);
+                ItemNameBox.Visible = EmbeddedResourceReader.ReadInt32(30140) != 0;
+                ItemActiveCheck.Visible = EmbeddedResourceReader.ReadInt32(30144) != 0;
 
             }
             if (Holder097.StringEquals(RecordKey, ""))
             {
-                InstanceHolder0443.SetVisible(AutoFillToggle, EmbeddedResourceReader.ReadInt32(30148) != 0);
-                InstanceHolder0443.SetVisible(PrintToggle, EmbeddedResourceReader.ReadInt32(30152) != 0);
-                InstanceHolder0443.SetVisible(SaveToggle, EmbeddedResourceReader.ReadInt32(30156) != 0);
+                AutoFillToggle.Visible = EmbeddedResourceReader.ReadInt32(30148) != 0;
+                PrintToggle.Visible = EmbeddedResourceReader.ReadInt32(30152) != 0;
+                SaveToggle.Visible = EmbeddedResourceReader.ReadInt32(30156) != 0;
             }
             else
             {
-                InstanceHolder0443.SetVisible(AutoFillToggle, EmbeddedResourceReader.ReadInt32(30160) != 0);
-                InstanceHolder0443.SetVisible(PrintToggle, EmbeddedResourceReader.ReadInt32(30164) != 0);
-                InstanceHolder0443.SetVisible(SaveToggle, EmbeddedResourceReader.ReadInt32(30168) != 0);
+                AutoFillToggle.Visible = EmbeddedResourceReader.ReadInt32(30160) != 0;
+                PrintToggle.Visible = EmbeddedResourceReader.ReadInt32(30164) != 0;
+                SaveToggle.Visible = EmbeddedResourceReader.ReadInt32(30168) != 0;
 
                 string[] actions = SelfSingleton073.ReadRow(SelfInstanceHolder063.Concat(StringResources.ReadString(59470), RecordKey));
-                string SabtDaramad = SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30172)]);
+                string SabtDaramad = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30172)]);
                 string[] AllDaramad = SelfSingleton073.ReadRow(SelfInstanceHolder063.Concat(StringResources.ReadString(59678), SabtDaramad));
-                string AC_GL_ID_Daramad = SingletonHolder0986.Convert(AllDaramad[EmbeddedResourceReader.ReadInt32(30176)]);
-                string GL_DL_ID_Daramad = SingletonHolder0986.Convert(AllDaramad[EmbeddedResourceReader.ReadInt32(30180)]);
+                string AC_GL_ID_Daramad = Convert.ToString(AllDaramad[EmbeddedResourceReader.ReadInt32(30176)]);
+                string GL_DL_ID_Daramad = Convert.ToString(AllDaramad[EmbeddedResourceReader.ReadInt32(30180)]);
 
                 string query = Marker088.Scalar(SelfInstanceHolder063.Concat(StringResources.ReadString(59755), AC_GL_ID_Daramad));
-                Marker079.SetText(ProductCodeBox, query);
-                Marker079.SetText(DateBox, GL_DL_ID_Daramad);
+                ProductCodeBox.Text = query;
+                DateBox.Text = GL_DL_ID_Daramad;
                 ControlEnabled.Set(ProductCodeBox, EmbeddedResourceReader.ReadInt32(30184) != 0);
                 ControlEnabled.Set(DateBox, EmbeddedResourceReader.ReadInt32(30188) != 0);
-                Marker079.SetText(CustomerNameBox, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30192)]));
-                Marker079.SetText(UnitPriceField, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30196)]));
-                Marker079.SetText(AddressBox, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30200)]));
-                Marker079.SetText(AddressLabel, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30204)]));
-                Marker079.SetText(QuantityField, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30208)]));
-                Marker079.SetText(TotalField, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30212)]));
-                Marker079.SetText(RecordIdBox, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30216)]));
-                string X = SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30220)]);
+                CustomerNameBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30192)]);
+                UnitPriceField.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30196)]);
+                AddressBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30200)]);
+                AddressLabel.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30204)]);
+                QuantityField.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30208)]);
+                TotalField.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30212)]);
+                RecordIdBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30216)]);
+                string X = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30220)]);
                 string DaramadDate = Marker088.Scalar(SelfInstanceHolder063.Concat(StringResources.ReadString(46238), X));
                 Sentinel0702.SetSelectedValue(ItemNameBox, DaramadDate);
-                Marker079.SetText(PriceBox, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30224)]));
-                Marker079.SetText(NoteBox, SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30228)]));
-                DiscountRate = DoubleParser.Parse(SingletonHolder0986.Convert(actions[EmbeddedResourceReader.ReadInt32(30232)]));
-                DisplayFormat = SingletonHolder12910.GetText(QuantityField);
+                PriceBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30224)]);
+                NoteBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30228)]);
+                DiscountRate = DoubleParser.Parse(Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30232)]));
+                DisplayFormat = QuantityField.Text;
             }
         }
         #endregion
@@ -165,19 +165,19 @@ namespace FentaTec
         }
         void ClearTextBoxes()
         {
-            string x = SingletonHolder12910.GetText(CustomerNameBox);
+            string x = CustomerNameBox.Text;
             foreach (Control c in this.Controls)
                 if (c is System.Windows.Forms.TextBox)
-                    Marker079.SetText(c, "");
-            Marker079.SetText(CustomerNameBox, x);
+                    c.Text = "";
+            CustomerNameBox.Text = x;
             SingletonHolder1334.Focus(DateBox);
         }
         void LoadItemDetails(object sender, EventArgs e)
         {
-            ResolvedName = Marker088.Scalar(SelfInstanceHolder021.Concat(StringResources.ReadString(59824), SingletonHolder12910.GetText(ProductCodeBox).Replace("'", "''"), StringResources.ReadString(27247)));
+            ResolvedName = Marker088.Scalar(string.Concat(StringResources.ReadString(59824), ProductCodeBox.Text.Replace("'", "''"), StringResources.ReadString(27247)));
             SelfSingleton004.Fill(SelfInstanceHolder063.Concat(StringResources.ReadString(59895), ResolvedName), DateBox);
-            Marker079.SetText(DateBox, "");
-            Marker079.SetText(AddressLabel, "");
+            DateBox.Text = "";
+            AddressLabel.Text = "";
             try
             {
                 SingletonHolder0109.SetSelectedIndex(DateBox, EmbeddedResourceReader.ReadInt32(30236));
@@ -186,7 +186,7 @@ namespace FentaTec
             {
 
             }
-            InstanceHolder0443.SetVisible(StatusLabel, EmbeddedResourceReader.ReadInt32(30240) != 0);
+            StatusLabel.Visible = EmbeddedResourceReader.ReadInt32(30240) != 0;
 
 
         }

@@ -20,14 +20,14 @@ namespace FentaTec
 		{
 			string value = message;
 			// Clears the context before it is reloaded for the new value.
-			Singletons.Marker079.Assign(context, "");
-			dataKey = Singletons.Marker088.Format(Singletons.SelfInstanceHolder021.Concat(Singletons.StringResources.ReadString(138998), value, Singletons.StringResources.ReadString(9640)));
-			Singletons.Marker079.Assign(context, value);
+			context.Text = "";
+			dataKey = Singletons.Marker088.Format(string.Concat(Singletons.StringResources.ReadString(138998), value, Singletons.StringResources.ReadString(9640)));
+			context.Text = value;
 			Singletons.Sentinel0702.Load(context, value);
 			LoadConfigFields(sender, eventArgs);
 			// The item panel is shown only when the stored setting is nonzero.
-			Singletons.InstanceHolder0443.SetVisible(itemPanel, Singletons.EmbeddedResourceReader.ReadInt32(118372) != 0);
-			Singletons.Marker079.Assign(inputBox, "");
+			itemPanel.Visible = Singletons.EmbeddedResourceReader.ReadInt32(118372) != 0;
+			inputBox.Text = "";
 			bool focused = Singletons.SingletonHolder1334.Focus(inputBox);
 		}
 	}

@@ -16,17 +16,11 @@ namespace FentaTec
                  i < SharedInstanceHolder33.GetRowCount(resultGrid);
                  i += EmbeddedResourceReader.ReadInt32(116392))
             {
-                var cells = SelfInstanceHolder042.GetCells(
-                    CellCollectionAccessor.GetRow(InstanceHolder089.GetRows(resultGrid), i));
+                var cells = CellCollectionAccessor.GetRow(InstanceHolder089.GetRows(resultGrid), i).Cells;
                 // Built fresh for each row, so no row's text carries into the next.
-                summary = SelfInstanceHolder021.Join(
-                    SingletonHolder0986.ToText(InstanceHolder342.GetValue(
-                        SingletonHolder0207.GetCell(cells, EmbeddedResourceReader.ReadInt32(116380)))),
-                    StringResources.ReadString(25148),
-                    SingletonHolder0986.ToText(InstanceHolder342.GetValue(
-                        SingletonHolder0207.GetCell(cells, EmbeddedResourceReader.ReadInt32(116384)))));
+                summary = string.Concat(Convert.ToString(cells[EmbeddedResourceReader.ReadInt32(116380)].Value), StringResources.ReadString(25148), Convert.ToString(cells[EmbeddedResourceReader.ReadInt32(116384)].Value));
                 InstanceHolder0793.SetValue(
-                    SingletonHolder0207.GetCell(cells, EmbeddedResourceReader.ReadInt32(116388)), summary);
+                    cells[EmbeddedResourceReader.ReadInt32(116388)], summary);
             }
         }
 
@@ -37,9 +31,7 @@ namespace FentaTec
             {
                 if (LayeredEncoder.GetColumnIndex(m) == EmbeddedResourceReader.ReadInt32(116416))
                 {
-                    var recNo = SingletonHolder0986.ToText(InstanceHolder342.GetValue(SingletonHolder0207.GetCell(
-                        SelfInstanceHolder042.GetCells(SingletonHolder1433.GetCurrentRow(resultGrid)),
-                        EmbeddedResourceReader.ReadInt32(116420))));
+                    var recNo = Convert.ToString(SingletonHolder1433.GetCurrentRow(resultGrid).Cells[EmbeddedResourceReader.ReadInt32(116420)].Value);
                     // The key is looked up before the prompt, so it belongs to the row that was
                     // current when the cell was clicked.
                     var deleteKey = Marker088.Encode(
@@ -58,9 +50,7 @@ namespace FentaTec
 
                 if (LayeredEncoder.GetColumnIndex(m) == EmbeddedResourceReader.ReadInt32(116424))
                 {
-                    var recNo2 = SingletonHolder0986.ToText(InstanceHolder342.GetValue(SingletonHolder0207.GetCell(
-                        SelfInstanceHolder042.GetCells(SingletonHolder1433.GetCurrentRow(resultGrid)),
-                        EmbeddedResourceReader.ReadInt32(116428))));
+                    var recNo2 = Convert.ToString(SingletonHolder1433.GetCurrentRow(resultGrid).Cells[EmbeddedResourceReader.ReadInt32(116428)].Value);
                     var details = Marker088.Encode(
                         SelfInstanceHolder063.Format(StringResources.ReadString(136897), recNo2));
                     if (InstanceHolder0935.AreDifferent(details, StringResources.ReadString(11007)))
@@ -88,15 +78,13 @@ namespace FentaTec
             {
                 // Taken before the dialog opens, while the clicked row is still current.
                 GridLocation = SingletonHolder0446.Capture(resultGrid);
-                var rowNo = SingletonHolder0986.ToText(InstanceHolder342.GetValue(SingletonHolder0207.GetCell(
-                    SelfInstanceHolder042.GetCells(SingletonHolder1433.GetCurrentRow(resultGrid)),
-                    EmbeddedResourceReader.ReadInt32(116440))));
+                var rowNo = Convert.ToString(SingletonHolder1433.GetCurrentRow(resultGrid).Cells[EmbeddedResourceReader.ReadInt32(116440)].Value);
                 // The host state is saved before the modal dialog and restored after it closes.
                 var wait = DialogHostFactory.Create();
-                StaticHolder122.Save(wait);
+                wait.Show();
                 SingletonHolder0866.Show(InstanceHolder79.Build(
-                    SingletonHolder12910.GetText(codeField), rowNo, SingletonHolder12910.GetText(context)));
-                SelfSingleton060.Restore(wait);
+                    codeField.Text, rowNo, context.Text));
+                wait.Close();
             }
             catch
             {
@@ -112,18 +100,16 @@ namespace FentaTec
         {
             // The cache is loaded first, so the entries added below are written on top of it.
             HarborCache.Load(AppDatabase.MyDictionary);
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(97053), dataKey);
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25217),
-                SingletonHolder12910.GetText(recordIdField));
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(97053), dataKey);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(25217), recordIdField.Text);
             // An empty title is replaced on the label itself, so the stored entry and the visible
             // label match.
-            if (Holder097.AreEqual(SingletonHolder12910.GetText(titleLabel), ""))
+            if (Holder097.AreEqual(titleLabel.Text, ""))
             {
-                Marker079.SetText(titleLabel, StringResources.ReadString(11007));
+                titleLabel.Text = StringResources.ReadString(11007);
             }
 
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(261),
-                SingletonHolder12910.GetText(titleLabel));
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(261), titleLabel.Text);
         }
 
         /// <summary>
@@ -132,7 +118,7 @@ namespace FentaTec
         /// </summary>
         private void ApplyEntry()
         {
-            if (InstanceHolder0935.AreDifferent(SingletonHolder12910.GetText(context), ""))
+            if (InstanceHolder0935.AreDifferent(context.Text, ""))
             {
                 FBlakUi hallNo;
                 // Reassigning DefaultText at the end of this branch decides which branch the next
@@ -140,16 +126,11 @@ namespace FentaTec
                 if (Holder097.AreEqual(DefaultText, StringResources.ReadString(11007)))
                 {
                     SaveSettingsToDictionary();
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25326),
-                        StringResources.ReadString(11007));
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25186),
-                        StringResources.ReadString(11007));
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(30448),
-                        SingletonHolder12910.GetText(codeField));
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(97124),
-                        StringResources.ReadString(11007));
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(12677),
-                        StringResources.ReadString(12696));
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(25326), StringResources.ReadString(11007));
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(25186), StringResources.ReadString(11007));
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), codeField.Text);
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(97124), StringResources.ReadString(11007));
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(12677), StringResources.ReadString(12696));
                     string text = Marker088.Encode(StringResources.ReadString(136982));
                     // A lookup that returns the compared marker is stored as an empty string.
                     if (Holder097.AreEqual(text, StringResources.ReadString(11007)))
@@ -157,7 +138,7 @@ namespace FentaTec
                         text = "";
                     }
 
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25311), text);
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(25311), text);
                     SingletonHolder0634.SetFlag(StringResources.ReadString(1372),
                         EmbeddedResourceReader.ReadInt32(116444) != 0);
                     DefaultText = StringResources.ReadString(5939);
@@ -167,20 +148,20 @@ namespace FentaTec
                     SaveSettingsToDictionary();
                     SingletonHolder1034.Write(StringResources.ReadString(1372),
                         SelfInstanceHolder063.Format(StringResources.ReadString(15854),
-                            SingletonHolder12910.GetText(codeField)),
+                            codeField.Text),
                         EmbeddedResourceReader.ReadInt32(116448) != 0);
                 }
 
                 // Opens in both branches, after the dictionary entries have been written.
                 hallNo = DialogHostFactory.Create();
-                StaticHolder122.Save(hallNo);
+                hallNo.Show();
                 SingletonHolder0866.Show(SelfInstanceHolder024.Build(
-                    SingletonHolder12910.GetText(codeField), SingletonHolder12910.GetText(context)));
-                SelfSingleton060.Restore(hallNo);
+                    codeField.Text, context.Text));
+                hallNo.Close();
                 SingletonHolder1334.Focus(resultGrid);
                 VisibilitySetter.Set(context, EmbeddedResourceReader.ReadInt32(116452) != 0);
                 FjordHolder.SetStyle(context, (ComboBoxStyle) EmbeddedResourceReader.ReadInt32(116456));
-                InstanceHolder0443.SetVisible(QuantityField, EmbeddedResourceReader.ReadInt32(116460) != 0);
+                QuantityField.Visible = EmbeddedResourceReader.ReadInt32(116460) != 0;
             }
             else
             {
@@ -193,33 +174,30 @@ namespace FentaTec
 
         private void OnFormLoad(object e, EventArgs m)
         {
-            SelfSingleton060.Prepare(this);
+            this.Close();
             FBlakUi backUi = DialogHostFactory.Create();
-            StaticHolder122.Save(backUi);
+            backUi.Show();
             SingletonHolder0866.Show(SingletonHolder0114.Create());
-            SelfSingleton060.Restore(backUi);
+            backUi.Close();
         }
 
         private void LoadConfigFields(object e, EventArgs m)
         {
             // The indexes come from resources. If the split gives fewer parts than they need, this
             // throws, and nothing here catches it.
-            var array = SelfSingleton073.Split(SelfInstanceHolder021.Join(StringResources.ReadString(137189),
-                SingletonHolder12910.GetText(context), StringResources.ReadString(27247)));
-            dataKey = SingletonHolder0986.ToText(array[EmbeddedResourceReader.ReadInt32(116464)]);
-            PendingText = SingletonHolder0986.ToText(array[EmbeddedResourceReader.ReadInt32(116468)]);
-            var text = SingletonHolder0986.ToText(array[EmbeddedResourceReader.ReadInt32(116472)]);
-            Marker079.SetText(FooterLabel,
-                SelfInstanceHolder063.Format(StringResources.ReadString(137296),
-                    InstanceHolder054.Resolve(text, EmbeddedResourceReader.ReadInt32(116476) != 0)));
+            var array = SelfSingleton073.Split(string.Concat(StringResources.ReadString(137189), context.Text, StringResources.ReadString(27247)));
+            dataKey = Convert.ToString(array[EmbeddedResourceReader.ReadInt32(116464)]);
+            PendingText = Convert.ToString(array[EmbeddedResourceReader.ReadInt32(116468)]);
+            var text = Convert.ToString(array[EmbeddedResourceReader.ReadInt32(116472)]);
+            FooterLabel.Text = SelfInstanceHolder063.Format(StringResources.ReadString(137296),
+                    InstanceHolder054.Resolve(text, EmbeddedResourceReader.ReadInt32(116476) != 0));
         }
 
         private void CheckCodeAvailability(object e, EventArgs m)
         {
             // dataKey is overwritten here, and ApplyEntry stores this value through
             // SaveSettingsToDictionary.
-            dataKey = Marker088.Encode(SelfInstanceHolder021.Join(StringResources.ReadString(71914),
-                SingletonHolder12910.GetText(context), StringResources.ReadString(27247)));
+            dataKey = Marker088.Encode(string.Concat(StringResources.ReadString(71914), context.Text, StringResources.ReadString(27247)));
             // On this result the entry is not applied and dataKey keeps the looked-up value.
             if (Holder097.AreEqual(dataKey, StringResources.ReadString(11007)))
             {
@@ -232,7 +210,7 @@ namespace FentaTec
             {
                 Caption = StringResources.ReadString(1453);
                 ApplyEntry();
-                Marker079.SetText(FooterLabel, "");
+                FooterLabel.Text = "";
             }
         }
 
@@ -248,11 +226,11 @@ namespace FentaTec
 
         private void OnNameChanged(object e, EventArgs m)
         {
-            if (InstanceHolder0935.AreDifferent(SingletonHolder12910.GetText(codeField), ""))
+            if (InstanceHolder0935.AreDifferent(codeField.Text, ""))
             {
                 var wait = DialogHostFactory.Create();
-                StaticHolder122.Save(wait);
-                SelfSingleton060.Restore(wait);
+                wait.Show();
+                wait.Close();
             }
         }
     }

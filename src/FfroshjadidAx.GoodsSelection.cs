@@ -13,14 +13,14 @@ namespace FentaTec
         private void DisplayRecord(string key)
         {
             string _DisplayRecord_ = key;
-            string[] values = SelfSingleton073.Split(SelfInstanceHolder021.Concat(StringResources.ReadString(61492), _DisplayRecord_, StringResources.ReadString(9640)));
-            Sentinel0702.SetText(primaryLabel, SingletonHolder0986.AsString(values[EmbeddedResourceReader.ReadInt32(120508)]));
+            string[] values = SelfSingleton073.Split(string.Concat(StringResources.ReadString(61492), _DisplayRecord_, StringResources.ReadString(9640)));
+            Sentinel0702.SetText(primaryLabel, Convert.ToString(values[EmbeddedResourceReader.ReadInt32(120508)]));
             Sentinel0702.SetText(keyText, _DisplayRecord_);
             // fileName comes from the same split as the title, so both reflect one lookup.
-            fileName = SingletonHolder0986.AsString(values[EmbeddedResourceReader.ReadInt32(120512)]);
-            InstanceHolder0443.SetVisible(detailPanel, EmbeddedResourceReader.ReadInt32(120516) != 0);
+            fileName = Convert.ToString(values[EmbeddedResourceReader.ReadInt32(120512)]);
+            detailPanel.Visible = EmbeddedResourceReader.ReadInt32(120516) != 0;
             // The search box is emptied only after the record is shown.
-            Marker079.SetText(inputBox, "");
+            inputBox.Text = "";
             SingletonHolder1334.SavePosition(itemList);
         }
     }

@@ -82,7 +82,7 @@ namespace FentaTec
                     _Setting = SelfSingleton073.Read(ResourceStrings.ReadString(144449));
                 }
                 dataFilePath = ValueConverter.ToText(_Setting[ResourceNumbers.ReadInt32(127348)]);
-                Marker079.SetText(filePathLabel, KeyFormatter.Join(ResourceStrings.ReadString(144678), dataFilePath));
+                filePathLabel.Text = KeyFormatter.Join(ResourceStrings.ReadString(144678), dataFilePath);
                 currentPageName = ValueConverter.ToText(_Setting[ResourceNumbers.ReadInt32(127352)]);
                 RefreshMainGrid("");
             }
@@ -124,7 +124,7 @@ namespace FentaTec
             StaticHolder016.LoadByColumns(Query, mainGrid, ResourceStrings.ReadString(11099), ResourceNumbers.ReadInt32(127444));
             for (int i = ResourceNumbers.ReadInt32(127448); i < SingletonHolder0467.GetRowCount(InstanceHolder089.GetTable(mainGrid)); i += ResourceNumbers.ReadInt32(127464))
             {
-                string count = ValueConverter.ToText(InstanceHolder342.GetValue(SingletonHolder0207.GetCell(SelfInstanceHolder042.GetCells(CellCollectionAccessor.GetRow(InstanceHolder089.GetTable(mainGrid), i)), ResourceNumbers.ReadInt32(127452))));
+                string count = ValueConverter.ToText(CellCollectionAccessor.GetRow(InstanceHolder089.GetTable(mainGrid), i).Cells[ResourceNumbers.ReadInt32(127452)].Value);
                 // A null count is replaced by a fixed text so the comparison below always gets a
                 // string.
                 if (count == null)
@@ -132,9 +132,9 @@ namespace FentaTec
                 // Rows whose count matches one fixed text get a marker in another column; every
                 // other row has that column cleared, so markers from earlier loads never linger.
                 if (Holder097.AreEqual(count, ResourceStrings.ReadString(86570)))
-                    InstanceHolder0793.SetValue(SingletonHolder0207.GetCell(SelfInstanceHolder042.GetCells(CellCollectionAccessor.GetRow(InstanceHolder089.GetTable(mainGrid), i)), ResourceNumbers.ReadInt32(127456)), ResourceStrings.ReadString(86577));
+                    InstanceHolder0793.SetValue(CellCollectionAccessor.GetRow(InstanceHolder089.GetTable(mainGrid), i).Cells[ResourceNumbers.ReadInt32(127456)], ResourceStrings.ReadString(86577));
                 else
-                    InstanceHolder0793.SetValue(SingletonHolder0207.GetCell(SelfInstanceHolder042.GetCells(CellCollectionAccessor.GetRow(InstanceHolder089.GetTable(mainGrid), i)), ResourceNumbers.ReadInt32(127460)), "");
+                    InstanceHolder0793.SetValue(CellCollectionAccessor.GetRow(InstanceHolder089.GetTable(mainGrid), i).Cells[ResourceNumbers.ReadInt32(127460)], "");
             }
         }
         private void OnOpenSettingsClick(object sender, System.EventArgs e)
@@ -142,9 +142,9 @@ namespace FentaTec
             FBlakUi now = DialogHostFactory.Create();
             // The current dialog host state is saved before showing a modal dialog and restored
             // after it closes, so each dialog opened from this form leaves that state as it was.
-            StaticHolder122.Save(now);
+            now.Show();
             DialogResult dialog = SingletonHolder0866.Show(Holder063.Create());
-            SelfSingleton060.Restore(now);
+            now.Close();
         }
         private void OnResultCellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -152,11 +152,11 @@ namespace FentaTec
             {
                 // Reads the id from the current row, not from e.RowIndex; a header click or an
                 // empty grid can throw here, and the empty catch then ignores the click.
-                string id = ValueConverter.ToText(InstanceHolder342.GetValue(SingletonHolder0207.GetCell(SelfInstanceHolder042.GetCells(SingletonHolder1433.GetCurrentRow(resultGrid)), ResourceNumbers.ReadInt32(127468))));
+                string id = ValueConverter.ToText(SingletonHolder1433.GetCurrentRow(resultGrid).Cells[ResourceNumbers.ReadInt32(127468)].Value);
                 FBlakUi now = DialogHostFactory.Create();
-                StaticHolder122.Save(now);
+                now.Show();
                 DialogResult fn = SingletonHolder0866.Show(SingletonHolder0224.Create(id));
-                SelfSingleton060.Restore(now);
+                now.Close();
             }
             catch
             {
@@ -185,9 +185,9 @@ namespace FentaTec
         private void OnAboutClick(object sender, System.EventArgs e)
         {
             FBlakUi now = DialogHostFactory.Create();
-            StaticHolder122.Save(now);
+            now.Show();
             DialogResult fn = SingletonHolder0866.Show(InstanceHolder443.Create());
-            SelfSingleton060.Restore(now);
+            now.Close();
             // mainGrid rows are cleared after the about dialog closes and then reloaded at once
             // through RefreshMainGrid.
             SingletonHolder1334.ClearRows(mainGrid);
@@ -200,11 +200,11 @@ namespace FentaTec
                 // Position is stored before the edit dialog opens so a reload triggered by the
                 // edit can return to this row.
                 selectedPosition = SingletonHolder0446.GetCurrentPosition(mainGrid);
-                string id = ValueConverter.ToText(InstanceHolder342.GetValue(SingletonHolder0207.GetCell(SelfInstanceHolder042.GetCells(SingletonHolder1433.GetCurrentRow(mainGrid)), ResourceNumbers.ReadInt32(127472))));
+                string id = ValueConverter.ToText(SingletonHolder1433.GetCurrentRow(mainGrid).Cells[ResourceNumbers.ReadInt32(127472)].Value);
                 FBlakUi now = DialogHostFactory.Create();
-                StaticHolder122.Save(now);
+                now.Show();
                 DialogResult fn = SingletonHolder0866.Show(SingletonHolder0099.Create(id));
-                SelfSingleton060.Restore(now);
+                now.Close();
             }
             catch
             {

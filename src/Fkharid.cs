@@ -12,9 +12,9 @@ namespace FentaTec
             FBlakUi r = DialogHostFactory.Create();
             // The busy dialog is saved before the report is shown and restored afterwards, so the
             // report runs while that dialog is held.
-            StaticHolder122.Save(r);
-            DialogResult bs = SingletonHolder0866.Show(ReportHelper.Create(SingletonHolder12910.Resolve(c5dfd0e155ac720dbd99090fee306a1f5), SingletonHolder12910.Resolve(txtInvoiceNumber), c980ae1814b32c0dea0f16569599ea687));
-            SelfSingleton060.Restore(r);
+            r.Show();
+            DialogResult bs = SingletonHolder0866.Show(ReportHelper.Create(c5dfd0e155ac720dbd99090fee306a1f5.Text, txtInvoiceNumber.Text, c980ae1814b32c0dea0f16569599ea687));
+            r.Close();
         }
 
         private void Fkharid_Load(object e, EventArgs m)
@@ -23,10 +23,10 @@ namespace FentaTec
             // stored value afterwards, so it differs during loading.
             c2d201b13ac510288fec6cb849c15b806 = EmbeddedResourceReader.ReadInt32(73424) != 0;
             FBlakUi r = DialogHostFactory.Create();
-            StaticHolder122.Save(r);
+            r.Show();
             SingletonHolder0866.Show(InstanceHolder0674.Create());
             c2d201b13ac510288fec6cb849c15b806 = EmbeddedResourceReader.ReadInt32(73428) != 0;
-            SelfSingleton060.Restore(r);
+            r.Close();
         }
 
         protected override void Dispose(bool disposing )

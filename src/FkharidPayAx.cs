@@ -69,56 +69,56 @@ namespace FentaTec
             SelfSingleton004.FillItems(StringResources.ReadString(46044), accountBox);
             SelfSingleton004.FillItems(StringResources.ReadString(46095), bankBox);
             SingletonHolder0109.SetSelectedIndex(accountBox, EmbeddedResourceReader.ReadInt32(17708));
-            InstanceHolder0443.SetVisible(panelCheque, EmbeddedResourceReader.ReadInt32(17712) != 0);
-            Marker079.SetText(lblTitle, SelfInstanceHolder063.Format(StringResources.ReadString(46144), partyName));
-            Marker079.SetText(cmbDate, CedarCrate.GetCurrentDate());
-            Marker079.SetText(cmbDueDate, CedarCrate.GetCurrentDate());
+            panelCheque.Visible = EmbeddedResourceReader.ReadInt32(17712) != 0;
+            lblTitle.Text = SelfInstanceHolder063.Format(StringResources.ReadString(46144), partyName);
+            cmbDate.Text = CedarCrate.GetCurrentDate();
+            cmbDueDate.Text = CedarCrate.GetCurrentDate();
             var r = IntConverter.ToInt(EmptySession.GetSelection(accountBox));
             if (r == EmbeddedResourceReader.ReadInt32(17716))
             {
-                InstanceHolder0443.SetVisible(accountBox, EmbeddedResourceReader.ReadInt32(17720) != 0);
-                InstanceHolder0443.SetVisible(lblAccount, EmbeddedResourceReader.ReadInt32(17724) != 0);
+                accountBox.Visible = EmbeddedResourceReader.ReadInt32(17720) != 0;
+                lblAccount.Visible = EmbeddedResourceReader.ReadInt32(17724) != 0;
             }
             else
             {
-                InstanceHolder0443.SetVisible(accountBox, EmbeddedResourceReader.ReadInt32(17728) != 0);
-                InstanceHolder0443.SetVisible(lblAccount, EmbeddedResourceReader.ReadInt32(17732) != 0);
+                accountBox.Visible = EmbeddedResourceReader.ReadInt32(17728) != 0;
+                lblAccount.Visible = EmbeddedResourceReader.ReadInt32(17732) != 0;
             }
             if (Holder097.AreEqual(recordId, ""))
             {
-                InstanceHolder0443.SetVisible(btnSave, EmbeddedResourceReader.ReadInt32(17736) != 0);
-                InstanceHolder0443.SetVisible(btnEdit, EmbeddedResourceReader.ReadInt32(17740) != 0);
-                InstanceHolder0443.SetVisible(btnDelete, EmbeddedResourceReader.ReadInt32(17744) != 0);
+                btnSave.Visible = EmbeddedResourceReader.ReadInt32(17736) != 0;
+                btnEdit.Visible = EmbeddedResourceReader.ReadInt32(17740) != 0;
+                btnDelete.Visible = EmbeddedResourceReader.ReadInt32(17744) != 0;
             }
             else
             {
-                InstanceHolder0443.SetVisible(btnSave, EmbeddedResourceReader.ReadInt32(17748) != 0);
-                InstanceHolder0443.SetVisible(btnEdit, EmbeddedResourceReader.ReadInt32(17752) != 0);
-                InstanceHolder0443.SetVisible(btnDelete, EmbeddedResourceReader.ReadInt32(17756) != 0);
+                btnSave.Visible = EmbeddedResourceReader.ReadInt32(17748) != 0;
+                btnEdit.Visible = EmbeddedResourceReader.ReadInt32(17752) != 0;
+                btnDelete.Visible = EmbeddedResourceReader.ReadInt32(17756) != 0;
                 var bd = SelfSingleton073.GetRow(SelfInstanceHolder063.Format(StringResources.ReadString(46171), recordId));
-                Marker079.SetText(txtAmount, SingletonHolder0986.ToText(bd[EmbeddedResourceReader.ReadInt32(17760)]));
-                Marker079.SetText(cmbDate, SingletonHolder0986.ToText(bd[EmbeddedResourceReader.ReadInt32(17764)]));
-                Sentinel0702.SetSelectedText(payTypeBox, SingletonHolder0986.ToText(bd[EmbeddedResourceReader.ReadInt32(17768)]));
-                Marker079.SetText(txtDescription, SingletonHolder0986.ToText(bd[EmbeddedResourceReader.ReadInt32(17772)]));
-                string bs = SingletonHolder0986.ToText(bd[EmbeddedResourceReader.ReadInt32(17776)]);
-                string by = SingletonHolder0986.ToText(bd[EmbeddedResourceReader.ReadInt32(17780)]);
+                txtAmount.Text = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17760)]);
+                cmbDate.Text = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17764)]);
+                Sentinel0702.SetSelectedText(payTypeBox, Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17768)]));
+                txtDescription.Text = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17772)]);
+                string bs = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17776)]);
+                string by = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17780)]);
                 string @do = Marker088.GetScalar(SelfInstanceHolder063.Format(StringResources.ReadString(46238), by));
                 Sentinel0702.SetSelectedText(accountBox, @do);
-                if (Holder097.AreEqual(SingletonHolder0986.ToText(bd[EmbeddedResourceReader.ReadInt32(17784)]), StringResources.ReadString(44264)))
+                if (Holder097.AreEqual(Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17784)]), StringResources.ReadString(44264)))
                 {
                     try
                     {
                         var fk = SelfSingleton073.GetRow(SelfInstanceHolder063.Format(StringResources.ReadString(46309), bs));
-                        Marker079.SetText(txtOwnerName, SingletonHolder0986.ToText(fk[EmbeddedResourceReader.ReadInt32(17788)]));
-                        Marker079.SetText(bankBox, SingletonHolder0986.ToText(fk[EmbeddedResourceReader.ReadInt32(17792)]));
-                        Marker079.SetText(txtChequeNo, SingletonHolder0986.ToText(fk[EmbeddedResourceReader.ReadInt32(17796)]));
-                        Marker079.SetText(cmbDueDate, SingletonHolder0986.ToText(fk[EmbeddedResourceReader.ReadInt32(17800)]));
+                        txtOwnerName.Text = Convert.ToString(fk[EmbeddedResourceReader.ReadInt32(17788)]);
+                        bankBox.Text = Convert.ToString(fk[EmbeddedResourceReader.ReadInt32(17792)]);
+                        txtChequeNo.Text = Convert.ToString(fk[EmbeddedResourceReader.ReadInt32(17796)]);
+                        cmbDueDate.Text = Convert.ToString(fk[EmbeddedResourceReader.ReadInt32(17800)]);
                     }
                     catch
                     {
                     }
                 }
-                Marker079.SetText(txtFee, SingletonHolder0986.ToText(bd[EmbeddedResourceReader.ReadInt32(17804)]));
+                txtFee.Text = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17804)]);
             }
         }
         private void button1_Click(object e, EventArgs m)
@@ -128,7 +128,7 @@ namespace FentaTec
         {
             string r = Marker088.GetScalar(SelfInstanceHolder063.Format(StringResources.ReadString(45180), recordId));
             HarborCache.Load(AppDatabase.MyDictionary);
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(30448), recordId);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), recordId);
             EmberShelf.Delete(StringResources.ReadString(499), EmbeddedResourceReader.ReadInt32(17808) != 0);
             if (Cvariables.ReturnMsg)
             {
@@ -137,39 +137,39 @@ namespace FentaTec
                 if (Holder097.AreEqual(ax, StringResources.ReadString(5939)))
                 {
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(45346), StringResources.ReadString(11007));
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(45326), StringResources.ReadString(45335));
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(45346), StringResources.ReadString(11007));
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(45326), StringResources.ReadString(45335));
                     SingletonHolder1034.Write(StringResources.ReadString(469), SelfInstanceHolder063.Format(StringResources.ReadString(15854), r), EmbeddedResourceReader.ReadInt32(17812) != 0);
                 }
                 else
                 {
                     HarborCache.Load(AppDatabase.MyDictionary);
-                    InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(30448), r);
+                    AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), r);
                     bool rb = Sentinel1143.Run(StringResources.ReadString(469), EmbeddedResourceReader.ReadInt32(17816) != 0);
                 }
-                SelfSingleton060.Finish(this);
+                this.Close();
             }
         }
         private void FillValues(string e)
         {
             HarborCache.Load(AppDatabase.MyDictionary);
-            if (Holder097.AreEqual(SingletonHolder12910.GetText(txtFee), ""))
-                Marker079.SetText(txtFee, StringResources.ReadString(11007));
+            if (Holder097.AreEqual(txtFee.Text, ""))
+                txtFee.Text = StringResources.ReadString(11007);
             double m = EmbeddedResourceReader.ReadDouble(17820);
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(46410), partyId);
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(46427), SingletonHolder12910.GetText(txtAmount));
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25217), SingletonHolder12910.GetText(cmbDate));
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(45326), SingletonHolder12910.GetText(payTypeBox));
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(25311), SingletonHolder12910.GetText(txtDescription));
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(46442), extraValue);
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(11099), partyName);
-            if (Holder097.AreEqual(SingletonHolder12910.GetText(payTypeBox), StringResources.ReadString(44264)))
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(46410), partyId);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(46427), txtAmount.Text);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(25217), cmbDate.Text);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(45326), payTypeBox.Text);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(25311), txtDescription.Text);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(46442), extraValue);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(11099), partyName);
+            if (Holder097.AreEqual(payTypeBox.Text, StringResources.ReadString(44264)))
             {
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(46459), e);
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(46459), e);
             }
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(19455), SingletonHolder12910.GetText(txtFee));
-            if (Sentinel125.ParseNumber(SingletonHolder0917.Replace(SingletonHolder12910.GetText(txtFee), StringResources.ReadString(25574), "")) > EmbeddedResourceReader.ReadInt32(17828)) m = DoubleParser.Parse(SingletonHolder12910.GetText(txtAmount)) + DoubleParser.Parse(SingletonHolder12910.GetText(txtFee)); else m = DoubleParser.Parse(SingletonHolder12910.GetText(txtAmount));
-            InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(46474), SingletonHolder0282.FormatNumber(ref m));
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(19455), txtFee.Text);
+            if (Sentinel125.ParseNumber(SingletonHolder0917.Replace(txtFee.Text, StringResources.ReadString(25574), "")) > EmbeddedResourceReader.ReadInt32(17828)) m = DoubleParser.Parse(txtAmount.Text) + DoubleParser.Parse(txtFee.Text); else m = DoubleParser.Parse(txtAmount.Text);
+            AppDatabase.MyDictionary.Add(StringResources.ReadString(46474), m.ToString());
         }
     }
 }

@@ -13,47 +13,47 @@ namespace FentaTec
         private void OnFirstActionClick(object sender, EventArgs e)
         {
             FBlakUi frm = DialogHostFactory.Create();
-            StaticHolder122.Save(frm);
+            frm.Show();
             // The returned DialogResult is discarded here; the second, fourth and fifth handlers
             // store it in dr but never read it.
             SingletonHolder0866.Show(SelfSingleton122.Create());
             // If Show throws, this line is skipped and the overlay is not restored.
-            SelfSingleton060.Restore(frm);
+            frm.Close();
         }
 
 
         private void OnSecondActionClick(object sender, EventArgs e)
         {
             FBlakUi frm = DialogHostFactory.Create();
-            StaticHolder122.Save(frm);
+            frm.Show();
             DialogResult dr = SingletonHolder0866.Show(SingletonHolder138.Create());
-            SelfSingleton060.Restore(frm);
+            frm.Close();
             
         }
 
         private void OnThirdActionClick(object sender, EventArgs e)
         {
             FBlakUi frm = DialogHostFactory.Create();
-            StaticHolder122.Save(frm);
+            frm.Show();
             SingletonHolder0866.Show(SingletonHolder118.Create());
-            SelfSingleton060.Restore(frm);
+            frm.Close();
         }
 
         private void OnFourthActionClick(object sender, EventArgs e)
         {
             FBlakUi frm = DialogHostFactory.Create();
-            StaticHolder122.Save(frm);
+            frm.Show();
             DialogResult dr = SingletonHolder0866.Show(StaticHolder037.Create());
-            SelfSingleton060.Restore(frm);
+            frm.Close();
         }
 
 
         private void OnFifthActionClick(object sender, EventArgs e)
         {
             FBlakUi frm = DialogHostFactory.Create();
-            StaticHolder122.Save(frm);
+            frm.Show();
             DialogResult dr = SingletonHolder0866.Show(InstanceHolder086.Create());
-            SelfSingleton060.Restore(frm);
+            frm.Close();
         }
 
         /// <summary>

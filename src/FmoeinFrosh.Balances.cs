@@ -18,18 +18,18 @@ namespace FentaTec
             {
                 // The key is built from the current hostForm text, so the lookup always follows the
                 // selected account.
-                displayText = KeyEncoder.Encode(TextJoiner.Join(ResourceStrings.ReadString(71914), SingletonHolder12910.Invoke(hostForm), ResourceStrings.ReadString(27247)));
+                displayText = KeyEncoder.Encode(TextJoiner.Join(ResourceStrings.ReadString(71914), hostForm.Text, ResourceStrings.ReadString(27247)));
                 TraceLogger.Log(displayText);
 
                 string[] parts = SelfSingleton073.Invoke(TextJoiner.Join(ResourceStrings.ReadString(28484), displayText, ResourceStrings.ReadString(25148)));
                 // Both values come from one lookup result; parts must hold enough entries for both
                 // indexes, otherwise the catch below reports it.
-                Marker079.Invoke(titleLabel, ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130648)]));
+                titleLabel.Text = ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130648)]);
                 summaryText = ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130652)]);
 
                 // The total is read back from the label text, so the label must hold only the
                 // number here, before the status word is appended below.
-                currentValue = DoubleParser.Parse(SingletonHolder12910.Invoke(titleLabel));
+                currentValue = DoubleParser.Parse(titleLabel.Text);
 
                 double jemf = ResourceNumbers.ReadDouble(130656);
                 string mbnd = "";
@@ -54,28 +54,28 @@ namespace FentaTec
                     jemf = SingletonHolder0977.Invoke(currentValue);
                 }
 
-                Marker079.Invoke(titleLabel, TextJoiner.Join(SingletonHolder0128.Invoke(SingletonHolder0282.Invoke(ref jemf)), ResourceStrings.ReadString(28587), mbnd));
+                titleLabel.Text = TextJoiner.Join(SingletonHolder0128.Invoke(jemf.ToString()), ResourceStrings.ReadString(28587), mbnd);
                 BuildReport();
                 // The dictionary is cleared before the account and total entries are added, so no
                 // entries from an earlier run remain.
                 DictionaryClearer.Load(AppDatabase.MyDictionary);
-                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(11099), SingletonHolder12910.Invoke(hostForm));
-                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(28594), SingletonHolder12910.Invoke(titleLabel));
+                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(11099), hostForm.Text);
+                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(28594), titleLabel.Text);
                 SingletonHolder1034.Write(ResourceStrings.ReadString(608), ResourceStrings.ReadString(5513), ResourceNumbers.ReadInt32(130688) != 0);
 
                 double balance = ResourceNumbers.ReadDouble(130692);
                 for (int i = ResourceNumbers.ReadInt32(130700); i < SingletonHolder0467.Invoke(InstanceHolder089.Invoke(itemsGrid)); i += ResourceNumbers.ReadInt32(130776))
                 {
-                    var cells = SelfInstanceHolder042.Invoke(CellCollectionAccessor.GetRow(InstanceHolder089.Invoke(itemsGrid), i));
+                    var cells = CellCollectionAccessor.GetRow(InstanceHolder089.Invoke(itemsGrid), i).Cells;
 
                     // Running balance: each row adds one column and subtracts another, so the
                     // rows' order on screen decides every shown balance.
-                    balance += DoubleParser.Parse(ValueConverter.Convert(InstanceHolder342.Invoke(SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(130704)))))
-                             - DoubleParser.Parse(ValueConverter.Convert(InstanceHolder342.Invoke(SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(130708)))));
-                    DataGridViewCell balanceCell = SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(130712));
+                    balance += DoubleParser.Parse(ValueConverter.Convert(cells[ResourceNumbers.ReadInt32(130704)].Value))
+                             - DoubleParser.Parse(ValueConverter.Convert(cells[ResourceNumbers.ReadInt32(130708)].Value));
+                    DataGridViewCell balanceCell = cells[ResourceNumbers.ReadInt32(130712)];
 
                     double shown = SingletonHolder0977.Invoke(balance);
-                    InstanceHolder0793.Invoke(balanceCell, SingletonHolder0282.Invoke(ref shown));
+                    InstanceHolder0793.Invoke(balanceCell, shown.ToString());
                     if (balance > ResourceNumbers.ReadDouble(130716))
                     {
                         mbnd = ResourceStrings.ReadString(111583);
@@ -93,16 +93,16 @@ namespace FentaTec
                         // + 8 the parse style.
                         foreach (int key in new[] { 130736, 130748, 130760 })
                         {
-                            DataGridViewCell target = SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(key));
+                            DataGridViewCell target = cells[ResourceNumbers.ReadInt32(key)];
                             decimal amount = SingletonHolder1062.Invoke(
-                                ValueConverter.Convert(InstanceHolder342.Invoke(SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(key + 4)))),
+                                ValueConverter.Convert(cells[ResourceNumbers.ReadInt32(key + 4)].Value),
                                 (NumberStyles)ResourceNumbers.ReadInt32(key + 8));
                             InstanceHolder0793.Invoke(target, DecimalFormatter.Format(ref amount, ResourceStrings.ReadString(28064), nf));
                         }
                     }
                     catch { }
-                    DataGridViewCell statusCell = SingletonHolder0207.Invoke(cells, ResourceNumbers.ReadInt32(130772));
-                    object value = InstanceHolder342.Invoke(statusCell);
+                    DataGridViewCell statusCell = cells[ResourceNumbers.ReadInt32(130772)];
+                    object value = statusCell.Value;
                     string text;
                     // A null cell value is kept as null text rather than being converted.
                     if (value == null)

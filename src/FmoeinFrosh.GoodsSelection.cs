@@ -12,13 +12,13 @@ namespace FentaTec
 		{
 			string message = text;
 			// hostForm is emptied before the new text is set.
-			Singletons.Marker079.SetText(hostForm, "");
+			hostForm.Text = "";
 			displayText = Singletons.KeyEncoder.Encode(Singletons.TextJoiner.Join(Singletons.ResourceStrings.GetString(138998), message, Singletons.ResourceStrings.GetString(9640)));
-			Singletons.Marker079.SetText(hostForm, message);
+			hostForm.Text = message;
 			Singletons.Sentinel0702.Apply(hostForm, message);
 			// Any nonzero stored value shows itemsPanel; zero hides it.
-			Singletons.InstanceHolder0443.SetVisible(itemsPanel, Singletons.ResourceNumbers.GetInt(132396) != 0);
-			Singletons.Marker079.SetText(messageBox, "");
+			itemsPanel.Visible = Singletons.ResourceNumbers.GetInt(132396) != 0;
+			messageBox.Text = "";
 			Singletons.SingletonHolder1334.Apply(messageBox);
 		}
 	}

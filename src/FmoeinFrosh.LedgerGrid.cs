@@ -37,17 +37,17 @@ namespace FentaTec
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
             Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), Singletons.ResourceStrings.ReadString(39979));
             Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25159), Singletons.ResourceStrings.ReadString(29003));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), Singletons.SingletonHolder0282.Invoke(ref sumValue));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), Singletons.SingletonHolder0282.Invoke(ref SumM));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), sumValue.ToString());
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), SumM.ToString());
             Singletons.FlagSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(130848) != 0);
 
             string[] queryParts = new string[Singletons.ResourceNumbers.ReadInt32(130852)];
             queryParts[Singletons.ResourceNumbers.ReadInt32(130856)] = Singletons.ResourceStrings.ReadString(29038);
             queryParts[Singletons.ResourceNumbers.ReadInt32(130860)] = displayText;
             queryParts[Singletons.ResourceNumbers.ReadInt32(130864)] = Singletons.ResourceStrings.ReadString(29163);
-            queryParts[Singletons.ResourceNumbers.ReadInt32(130868)] = Singletons.SingletonHolder12910.Invoke(secondaryField).Replace("'", "''");
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130868)] = secondaryField.Text.Replace("'", "''");
             queryParts[Singletons.ResourceNumbers.ReadInt32(130872)] = Singletons.ResourceStrings.ReadString(27214);
-            queryParts[Singletons.ResourceNumbers.ReadInt32(130876)] = Singletons.SingletonHolder12910.Invoke(primaryField).Replace("'", "''");
+            queryParts[Singletons.ResourceNumbers.ReadInt32(130876)] = primaryField.Text.Replace("'", "''");
             queryParts[Singletons.ResourceNumbers.ReadInt32(130880)] = Singletons.ResourceStrings.ReadString(148986);
             string query = Singletons.QueryBuilder.Build(queryParts);
 
@@ -67,7 +67,7 @@ namespace FentaTec
                     paidText = Singletons.ResourceStrings.ReadString(11007);
                 string rowTitle = Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(29231), Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130896)]));
                 double remaining = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130900)])) - Singletons.DoubleParser.Parse(paidText);
-                string remainingText = Singletons.SingletonHolder0282.Invoke(ref remaining);
+                string remainingText = remaining.ToString();
 
                 Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
                 Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), rowName);
@@ -98,8 +98,8 @@ namespace FentaTec
 
             string encodedKey = Singletons.KeyEncoder.Encode(Singletons.ResourceStrings.ReadString(29340));
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), Singletons.SingletonHolder0282.Invoke(ref sumValue));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), Singletons.SingletonHolder0282.Invoke(ref SumM));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), sumValue.ToString());
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), SumM.ToString());
             Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(608), Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(15854), encodedKey), Singletons.ResourceNumbers.ReadInt32(130944) != 0);
 
             string reportname = Singletons.ResourceStrings.ReadString(149047);
@@ -107,16 +107,16 @@ namespace FentaTec
 
             for (int cc = Singletons.ResourceNumbers.ReadInt32(130952); cc < Singletons.SingletonHolder0467.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid)); cc += Singletons.ResourceNumbers.ReadInt32(130972))
             {
-                string cellText = Singletons.ValueConverter.Convert(Singletons.InstanceHolder342.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.ResourceNumbers.ReadInt32(130956))));
+                string cellText = Singletons.ValueConverter.Convert(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc).Cells[Singletons.ResourceNumbers.ReadInt32(130956)].Value);
                 if (Singletons.SingletonHolder078.Invoke(cellText, Singletons.ResourceStrings.ReadString(29543)))
                     Singletons.AmberCrate.Invoke(Singletons.InstanceHolder0584.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.SingletonHolder1018.Invoke());
 
                 if (Singletons.Holder097.Invoke(cellText, Singletons.ResourceStrings.ReadString(25193)))
                 {
-                    Singletons.InstanceHolder0793.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.ResourceNumbers.ReadInt32(130960)), Singletons.ResourceStrings.ReadString(25594));
+                    Singletons.InstanceHolder0793.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc).Cells[Singletons.ResourceNumbers.ReadInt32(130960)], Singletons.ResourceStrings.ReadString(25594));
                 }
 
-                Singletons.SingletonHolder1223.Invoke(Singletons.InstanceHolder1013.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.ResourceNumbers.ReadInt32(130964))), (DataGridViewContentAlignment)Singletons.ResourceNumbers.ReadInt32(130968));
+                Singletons.SingletonHolder1223.Invoke(Singletons.InstanceHolder1013.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc).Cells[Singletons.ResourceNumbers.ReadInt32(130964)]), (DataGridViewContentAlignment)Singletons.ResourceNumbers.ReadInt32(130968));
             }
         }
 
@@ -135,11 +135,11 @@ namespace FentaTec
         {
             if (Singletons.LayeredEncoder.Invoke(e) == Singletons.ResourceNumbers.ReadInt32(131048))
             {
-                string cellValue = Singletons.ValueConverter.Convert(Singletons.InstanceHolder342.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.SingletonHolder1433.Invoke(itemsGrid)), Singletons.ResourceNumbers.ReadInt32(131052))));
+                string cellValue = Singletons.ValueConverter.Convert(Singletons.SingletonHolder1433.Invoke(itemsGrid).Cells[Singletons.ResourceNumbers.ReadInt32(131052)].Value);
 
                 if (Singletons.Holder097.Invoke(cellValue, Singletons.ResourceStrings.ReadString(25193)))
                 {
-                    string st = Singletons.ValueConverter.Convert(Singletons.InstanceHolder342.Invoke(Singletons.SingletonHolder0207.Invoke(Singletons.SelfInstanceHolder042.Invoke(Singletons.SingletonHolder1433.Invoke(itemsGrid)), Singletons.ResourceNumbers.ReadInt32(131056))));
+                    string st = Singletons.ValueConverter.Convert(Singletons.SingletonHolder1433.Invoke(itemsGrid).Cells[Singletons.ResourceNumbers.ReadInt32(131056)].Value);
 
                     Singletons.SelfSingleton006.Invoke(st);
                 }

@@ -10,27 +10,27 @@ namespace FentaTec
         private void RunReport(object sender, EventArgs e)
         {
             // Nothing runs while the host form's text is empty; each report type needs it.
-            if (Singletons.InstanceHolder0935.NotEqual(Singletons.SingletonHolder12910.GetText(hostForm), ""))
+            if (Singletons.InstanceHolder0935.NotEqual(hostForm.Text, ""))
             {
                 string reportType = Singletons.ValueConverter.ToText(Singletons.SingletonHolder0457.GetSelectedValue(selectedKey));
                 // The report type is matched against resource strings in order, and the first
                 // match wins; a value matching none of them does nothing.
                 if (Singletons.Holder097.AreEqual(reportType, Singletons.ResourceStrings.ReadString(141820)))
                 {
-                    Singletons.BirchBank.Run(displayText, Singletons.SingletonHolder12910.GetText(secondaryField), Singletons.SingletonHolder12910.GetText(primaryField));
+                    Singletons.BirchBank.Run(displayText, secondaryField.Text, primaryField.Text);
                 }
                 else if (Singletons.Holder097.AreEqual(reportType, Singletons.ResourceStrings.ReadString(45611)))
                 {
-                    Singletons.InstanceHolder1143.Run(displayText, Singletons.SingletonHolder12910.GetText(secondaryField), Singletons.SingletonHolder12910.GetText(primaryField));
+                    Singletons.InstanceHolder1143.Run(displayText, secondaryField.Text, primaryField.Text);
                 }
                 else if (Singletons.Holder097.AreEqual(reportType, Singletons.ResourceStrings.ReadString(149224)))
                 {
-                    Singletons.ReportRunner.Run(displayText, Singletons.SingletonHolder12910.GetText(secondaryField), Singletons.SingletonHolder12910.GetText(primaryField));
+                    Singletons.ReportRunner.Run(displayText, secondaryField.Text, primaryField.Text);
                 }
                 else if (Singletons.Holder097.AreEqual(reportType, Singletons.ResourceStrings.ReadString(149269)))
                 {
                     // This branch passes a fourth argument that the other runners don't take.
-                    Singletons.InstanceHolder014.Run(displayText, Singletons.SingletonHolder12910.GetText(secondaryField), Singletons.SingletonHolder12910.GetText(primaryField), Singletons.ResourceStrings.ReadString(149326));
+                    Singletons.InstanceHolder014.Run(displayText, secondaryField.Text, primaryField.Text, Singletons.ResourceStrings.ReadString(149326));
                 }
                 else if (Singletons.Holder097.AreEqual(reportType, Singletons.ResourceStrings.ReadString(112034)))
                 {
@@ -45,12 +45,12 @@ namespace FentaTec
                     // that row.
                     for (int row = Singletons.ResourceNumbers.ReadInt32(131064); row < Singletons.SingletonHolder0467.GetCount(Singletons.InstanceHolder089.GetRows(itemsGrid)); row += Singletons.ResourceNumbers.ReadInt32(131092))
                     {
-                        var cells = Singletons.SelfInstanceHolder042.GetCells(Singletons.CellCollectionAccessor.GetRow(Singletons.InstanceHolder089.GetRows(itemsGrid), row));
-                        string firstValue = Singletons.ValueConverter.ToText(Singletons.InstanceHolder342.GetValue(Singletons.SingletonHolder0207.GetCell(cells, Singletons.ResourceNumbers.ReadInt32(131068))));
-                        string secondValue = Singletons.ValueConverter.ToText(Singletons.InstanceHolder342.GetValue(Singletons.SingletonHolder0207.GetCell(cells, Singletons.ResourceNumbers.ReadInt32(131072))));
-                        string thirdValue = Singletons.ValueConverter.ToText(Singletons.InstanceHolder342.GetValue(Singletons.SingletonHolder0207.GetCell(cells, Singletons.ResourceNumbers.ReadInt32(131076))));
-                        string fourthValue = Singletons.ValueConverter.ToText(Singletons.InstanceHolder342.GetValue(Singletons.SingletonHolder0207.GetCell(cells, Singletons.ResourceNumbers.ReadInt32(131080))));
-                        string fifthValue = Singletons.ValueConverter.ToText(Singletons.InstanceHolder342.GetValue(Singletons.SingletonHolder0207.GetCell(cells, Singletons.ResourceNumbers.ReadInt32(131084))));
+                        var cells = Singletons.CellCollectionAccessor.GetRow(Singletons.InstanceHolder089.GetRows(itemsGrid), row).Cells;
+                        string firstValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131068)].Value);
+                        string secondValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131072)].Value);
+                        string thirdValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131076)].Value);
+                        string fourthValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131080)].Value);
+                        string fifthValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131084)].Value);
 
                         // The dictionary is cleared again for each row so values from the previous
                         // row are never carried into the next one.
@@ -62,8 +62,8 @@ namespace FentaTec
                         Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(112067), fifthValue);
                         // The host form text and title label text are added to every row's
                         // entries, next to the five cell values.
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(11099), Singletons.SingletonHolder12910.GetText(hostForm));
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(28594), Singletons.SingletonHolder12910.GetText(titleLabel));
+                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(11099), hostForm.Text);
+                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(28594), titleLabel.Text);
                         Singletons.FlagSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(131088) != 0);
                     }
 
@@ -71,13 +71,13 @@ namespace FentaTec
                     Cvariables._ReportTable = Singletons.ResourceStrings.ReadString(149402);
                     // The description is built from the secondary field and then the primary
                     // field, the same order the runners receive them in.
-                    Cvariables._ReportDescription = Singletons.RecordIdQuery.Build(Singletons.ResourceStrings.ReadString(149425), Singletons.SingletonHolder12910.GetText(secondaryField), Singletons.ResourceStrings.ReadString(41429), Singletons.SingletonHolder12910.GetText(primaryField));
+                    Cvariables._ReportDescription = Singletons.RecordIdQuery.Build(Singletons.ResourceStrings.ReadString(149425), secondaryField.Text, Singletons.ResourceStrings.ReadString(41429), primaryField.Text);
                     FBlakUi fBlakUi = Singletons.DialogHostFactory.Create();
                     // The dialog host is saved before the modal dialog is shown and restored after
                     // it closes; keep the Save/Show/Restore order together.
-                    Singletons.StaticHolder122.Save(fBlakUi);
+                    fBlakUi.Show();
                     DialogResult dialogResult = Singletons.SingletonHolder0866.Show(Singletons.DialogButtonsProvider.Create());
-                    Singletons.SelfSingleton060.Restore(fBlakUi);
+                    fBlakUi.Close();
                 }
             }
         }
@@ -88,8 +88,8 @@ namespace FentaTec
             // any state it changes.
             btnSumQty_Click(sender, e);
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23512), Singletons.SingletonHolder12910.GetText(secondaryField));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23517), Singletons.SingletonHolder12910.GetText(primaryField));
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23512), secondaryField.Text);
+            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23517), primaryField.Text);
             Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23480), Singletons.ResourceStrings.ReadString(23485));
             Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(23522), Singletons.ResourceStrings.ReadString(149472), Singletons.ResourceNumbers.ReadInt32(131096) != 0);
         }
@@ -101,16 +101,16 @@ namespace FentaTec
             Cvariables._ReportTable = Singletons.ResourceStrings.ReadString(149509);
             Cvariables._ReportQuery = Singletons.ResourceStrings.ReadString(149530);
             FBlakUi fBlakUi = Singletons.DialogHostFactory.Create();
-            Singletons.StaticHolder122.Save(fBlakUi);
+            fBlakUi.Show();
             DialogResult dialogResult = Singletons.SingletonHolder0866.Show(Singletons.DialogButtonsProvider.Create());
-            Singletons.SelfSingleton060.Restore(fBlakUi);
+            fBlakUi.Close();
         }
 
         private void ComposeSelectedKey(object sender, EventArgs e)
         {
             // Doubling single quotes keeps a typed apostrophe from ending the quoted text when
             // searchText is put into the query; a null text stays null here.
-            string searchText = Singletons.SingletonHolder12910.GetText(messageBox)?.Replace("'", "''");
+            string searchText = messageBox.Text?.Replace("'", "''");
             string[] parts = new string[Singletons.ResourceNumbers.ReadInt32(131100)];
             parts[Singletons.ResourceNumbers.ReadInt32(131104)] = Singletons.ResourceStrings.ReadString(88831);
             parts[Singletons.ResourceNumbers.ReadInt32(131108)] = searchText;
@@ -144,7 +144,7 @@ namespace FentaTec
         {
             // The timer is stopped first so one pause triggers at most one search.
             Singletons.Marker064.Stop(refreshTimer);
-            string r = Singletons.SingletonHolder0878.Normalize(Singletons.SingletonHolder12910.GetText(messageBox));
+            string r = Singletons.SingletonHolder0878.Normalize(messageBox.Text);
             // Normalized text that matches the last search is skipped, so repeated ticks or edits
             // that change nothing don't search again.
             if (Singletons.Holder097.AreEqual(r, lastSearchText)) return;
@@ -152,7 +152,7 @@ namespace FentaTec
             // Text shorter than the minimum length hides the list instead of searching.
             if (Singletons.SingletonHolder0947.GetLength(r) < Singletons.ResourceNumbers.ReadInt32(131144))
             {
-                Singletons.InstanceHolder0443.SetVisible(itemsPanel, Singletons.ResourceNumbers.ReadInt32(131148) != 0);
+                itemsPanel.Visible = Singletons.ResourceNumbers.ReadInt32(131148) != 0;
             }
             else
             {
@@ -172,7 +172,7 @@ namespace FentaTec
             // Layout is suspended while controls are cleared and added, so the panel isn't relaid
             // out once per item; Resume at the end must stay paired with it.
             Singletons.SingletonHolder0728.Suspend(itemsPanel);
-            Singletons.InstanceHolder0443.SetVisible(itemsPanel, Singletons.ResourceNumbers.ReadInt32(131152) != 0);
+            itemsPanel.Visible = Singletons.ResourceNumbers.ReadInt32(131152) != 0;
             Singletons.InstanceHolder130.Clear(Singletons.ControlCollectionAccessor.GetControls(itemsPanel));
             int y = Singletons.ResourceNumbers.ReadInt32(131156);
 
@@ -180,9 +180,9 @@ namespace FentaTec
             {
                 UC_Kala K = Singletons.InstanceHolder0242.Create();
                 Singletons.SingletonHolder1155.SetText(K, item);
-                Singletons.Marker140.SetLocation(K, new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(131160), y));
+                K.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(131160), y);
                 Singletons.InstanceHolder1243.SetHandler(K, ShowMessage);
-                Singletons.SingletonHolder1388.Add(Singletons.ControlCollectionAccessor.GetControls(itemsPanel), K);
+                Singletons.ControlCollectionAccessor.GetControls(itemsPanel).Add(K);
                 // The next row starts below this control's actual height plus a fixed gap, so
                 // items of different heights don't overlap.
                 y += Singletons.SingletonHolder0103.GetHeight(K) + Singletons.ResourceNumbers.ReadInt32(131164);
@@ -192,7 +192,7 @@ namespace FentaTec
             Singletons.Sentinel0972.SetHeight(itemsPanel, y + Singletons.ResourceNumbers.ReadInt32(131168));
             // The panel is shown again only when there are more items than the threshold; an empty
             // list leaves it hidden.
-            Singletons.InstanceHolder0443.SetVisible(itemsPanel, (Singletons.InstanceHolder1163.GetCount(items) > Singletons.ResourceNumbers.ReadInt32(131172)));
+            itemsPanel.Visible = (Singletons.InstanceHolder1163.GetCount(items) > Singletons.ResourceNumbers.ReadInt32(131172));
             Singletons.SingletonHolder051.Resume(itemsPanel);
         }
     }

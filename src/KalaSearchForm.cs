@@ -252,9 +252,9 @@ namespace FentaTec
             Cvariables._ReportQuery = StringResources.ReadString(62327);
             Cvariables._ReportTable = StringResources.ReadString(94623);
             blackUi = DialogHostFactory.Create();
-            StaticHolder122.Save(blackUi);
+            blackUi.Show();
             SingletonHolder0866.Show(DialogButtonsProvider.Create());
-            SelfSingleton060.Restore(blackUi);
+            blackUi.Close();
         }
 
 

@@ -33,18 +33,9 @@ namespace FentaTec
                 Holder097.AreEqual(noName, StringResources.ReadString(213044))
             )
             {
-                StaticHolder042.SetBackColor(
-                    labelTitle,
-                    SingletonHolder1253.GetColor()
-                );
-                StaticHolder042.SetBackColor(
-                    labelSubtitle,
-                    SingletonHolder0768.GetColor()
-                );
-                StaticHolder042.SetBackColor(
-                    labelFooter,
-                    SingletonHolder0768.GetColor()
-                );
+                labelTitle.BackColor = SingletonHolder1253.GetColor();
+                labelSubtitle.BackColor = SingletonHolder0768.GetColor();
+                labelFooter.BackColor = SingletonHolder0768.GetColor();
             }
             else if (
                 Holder097.AreEqual(
@@ -53,18 +44,9 @@ namespace FentaTec
                 )
             )
             {
-                StaticHolder042.SetBackColor(
-                    labelTitle,
-                    SingletonHolder0768.GetColor()
-                );
-                StaticHolder042.SetBackColor(
-                    labelSubtitle,
-                    SingletonHolder0768.GetColor()
-                );
-                StaticHolder042.SetBackColor(
-                    labelFooter,
-                    SingletonHolder1253.GetColor()
-                );
+                labelTitle.BackColor = SingletonHolder0768.GetColor();
+                labelSubtitle.BackColor = SingletonHolder0768.GetColor();
+                labelFooter.BackColor = SingletonHolder1253.GetColor();
             }
             else if (
                 Holder097.AreEqual(
@@ -73,18 +55,9 @@ namespace FentaTec
                 )
             )
             {
-                StaticHolder042.SetBackColor(
-                    labelTitle,
-                    SingletonHolder0768.GetColor()
-                );
-                StaticHolder042.SetBackColor(
-                    labelSubtitle,
-                    SingletonHolder1253.GetColor()
-                );
-                StaticHolder042.SetBackColor(
-                    labelFooter,
-                    SingletonHolder0768.GetColor()
-                );
+                labelTitle.BackColor = SingletonHolder0768.GetColor();
+                labelSubtitle.BackColor = SingletonHolder1253.GetColor();
+                labelFooter.BackColor = SingletonHolder0768.GetColor();
             }
 
             RenderChart();
@@ -93,11 +66,11 @@ namespace FentaTec
         private void RunFirstAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             SingletonHolder0866.Show(
                 SingletonHolder0327.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void ReloadOnRequest(object e, EventArgs m)
@@ -115,31 +88,31 @@ namespace FentaTec
         private void RunSecondAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             SingletonHolder0866.Show(
                 InstanceHolder123.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void RunThirdAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             SingletonHolder0866.Show(
                 InstanceHolder092.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void ConfirmFirstAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             DialogResult jB = SingletonHolder0866.Show(
                 InstanceHolder1272.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void OnPlaceholderB(object e, EventArgs m) { }
@@ -147,21 +120,21 @@ namespace FentaTec
         private void ConfirmSecondAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             DialogResult kj = SingletonHolder0866.Show(
                 Sentinel44.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void RunFourthAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             SingletonHolder0866.Show(
                 Sentinel018.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void OnPlaceholderC(object e, EventArgs m) { }
@@ -169,11 +142,11 @@ namespace FentaTec
         private void RunFifthAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             SingletonHolder0866.Show(
                 PrintPromptText.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void ShowListMenu(object e, EventArgs m)
@@ -189,11 +162,11 @@ namespace FentaTec
         private void ConfirmThirdAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             DialogResult jB = SingletonHolder0866.Show(
                 InlineHandler.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void ShowTreeMenu(object e, EventArgs m)
@@ -213,11 +186,11 @@ namespace FentaTec
         private void RunSixthAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             SingletonHolder0866.Show(
                 InstanceHolder0435.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void HandleFormClosing(object e, FormClosingEventArgs m)
@@ -238,11 +211,11 @@ namespace FentaTec
                 if (verons == (DialogResult)EmbeddedResourceReader.ReadInt32(174444))
                 {
                     FBlakUi f17 = DialogHostFactory.Create();
-                    StaticHolder122.Save(f17);
+                    f17.Show();
                     SingletonHolder0866.Show(
                         SingletonHolder0068.Create()
                     );
-                    SelfSingleton060.Restore(f17);
+                    f17.Close();
 
                     SingletonHolder130.Exit(
                         EmbeddedResourceReader.ReadInt32(174448)
@@ -271,31 +244,31 @@ namespace FentaTec
         private void RunSeventhAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             SingletonHolder0866.Show(
                 SingletonHolder0068.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void ConfirmFourthAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             DialogResult jB = SingletonHolder0866.Show(
                 SingletonHolder1342.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void ConfirmFifthAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             DialogResult jB = SingletonHolder0866.Show(
                 SelfSingleton036.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void CheckNewVersion(object e, EventArgs m)
@@ -307,7 +280,7 @@ namespace FentaTec
                 Marker064.Stop(refreshTimer);
 
                 FBlakUi f17 = DialogHostFactory.Create();
-                StaticHolder122.Save(f17);
+                f17.Show();
                 DialogResult hgf = SingletonHolder0866.Show(
                     SelfInstanceHolder116.Create(
                         StringResources.ReadString(193603),
@@ -317,13 +290,13 @@ namespace FentaTec
                         StringResources.ReadString(5939)
                     )
                 );
-                SelfSingleton060.Restore(f17);
+                f17.Close();
                 if (Cvariables.ReturnMsg)
                 {
                     FBlakUi ctyg = DialogHostFactory.Create();
                     try
                     {
-                        StaticHolder122.Save(ctyg);
+                        ctyg.Show();
                         SingletonHolder0866.Show(
                             InstanceHolder1414.Create()
                         );
@@ -342,21 +315,21 @@ namespace FentaTec
         private void ConfirmSixthAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             DialogResult jB = SingletonHolder0866.Show(
                 Sentinel007.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
 
         private void ConfirmSeventhAction(object e, EventArgs m)
         {
             FBlakUi f17 = DialogHostFactory.Create();
-            StaticHolder122.Save(f17);
+            f17.Show();
             DialogResult jB = SingletonHolder0866.Show(
                 InstanceHolder0414.Create()
             );
-            SelfSingleton060.Restore(f17);
+            f17.Close();
         }
     }
 }

@@ -97,8 +97,8 @@ namespace FentaTec
             if (Cvariables._DefaultCategoryId == StringResources.ReadString(11007))
             {
                 HarborCache.Load(AppDatabase.MyDictionary);
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(30222), StringResources.ReadString(212654));
-                InstanceHolder0434.AddEntry(AppDatabase.MyDictionary, StringResources.ReadString(108183), StringResources.ReadString(30408));
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(30222), StringResources.ReadString(212654));
+                AppDatabase.MyDictionary.Add(StringResources.ReadString(108183), StringResources.ReadString(30408));
                 SingletonHolder0634.Get(StringResources.ReadString(108204), EmbeddedResourceReader.ReadInt32(174080) != 0);
                 // Read again so the field holds the value just created instead of the one that
                 // triggered this branch.

@@ -20,51 +20,51 @@ namespace FentaTec
             int keyLength = EmbeddedResourceReader.ReadInt32(173788);
             string baseText = CedarCrate.Call();
             string title_test_syth = SingletonHolder83.Call(baseText, keyLength, StringResources.ReadString(26697));
-            string teg_olnc = Marker088.Call(SelfInstanceHolder021.Call(StringResources.ReadString(211661), title_test_syth, StringResources.ReadString(151254)));
+            string teg_olnc = Marker088.Call(string.Concat(StringResources.ReadString(211661), title_test_syth, StringResources.ReadString(151254)));
             // Whether this label is shown in each case comes from a stored flag (nonzero means
             // visible), not from the comparison itself.
             if (InstanceHolder0935.Call(teg_olnc, StringResources.ReadString(11007)))
             {
-                InstanceHolder0443.SetVisible(firstValueLabel, EmbeddedResourceReader.ReadInt32(173792) != 0);
-                Marker079.Invoke(firstValueLabel, teg_olnc);
+                firstValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173792) != 0;
+                firstValueLabel.Text = teg_olnc;
             }
             else
-                InstanceHolder0443.SetVisible(firstValueLabel, EmbeddedResourceReader.ReadInt32(173796) != 0);
-            string lbl_sales_content_1 = Marker088.Call(SelfInstanceHolder021.Call(StringResources.ReadString(211768), title_test_syth, StringResources.ReadString(211865)));
+                firstValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173796) != 0;
+            string lbl_sales_content_1 = Marker088.Call(string.Concat(StringResources.ReadString(211768), title_test_syth, StringResources.ReadString(211865)));
 
             if (InstanceHolder0935.Call(lbl_sales_content_1, StringResources.ReadString(11007)))
             {
-                InstanceHolder0443.SetVisible(secondValueLabel, EmbeddedResourceReader.ReadInt32(173800) != 0);
-                Marker079.Invoke(secondValueLabel, lbl_sales_content_1);
+                secondValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173800) != 0;
+                secondValueLabel.Text = lbl_sales_content_1;
             }
             else
-                InstanceHolder0443.SetVisible(secondValueLabel, EmbeddedResourceReader.ReadInt32(173804) != 0);
-            string lbl_sales_content_2 = Marker088.Call(SelfInstanceHolder021.Call(StringResources.ReadString(211995), title_test_syth, StringResources.ReadString(212090)));
+                secondValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173804) != 0;
+            string lbl_sales_content_2 = Marker088.Call(string.Concat(StringResources.ReadString(211995), title_test_syth, StringResources.ReadString(212090)));
             if (InstanceHolder0935.Call(lbl_sales_content_2, StringResources.ReadString(11007)))
             {
-                InstanceHolder0443.SetVisible(thirdValueLabel, EmbeddedResourceReader.ReadInt32(173808) != 0);
-                Marker079.Invoke(thirdValueLabel, lbl_sales_content_2);
+                thirdValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173808) != 0;
+                thirdValueLabel.Text = lbl_sales_content_2;
             }
             else
-                InstanceHolder0443.SetVisible(thirdValueLabel, EmbeddedResourceReader.ReadInt32(173812) != 0);
-            string lbl_sales_content_3 = Marker088.Call(SelfInstanceHolder021.Call(StringResources.ReadString(212151), title_test_syth, StringResources.ReadString(212242)));
+                thirdValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173812) != 0;
+            string lbl_sales_content_3 = Marker088.Call(string.Concat(StringResources.ReadString(212151), title_test_syth, StringResources.ReadString(212242)));
             if (InstanceHolder0935.Call(lbl_sales_content_3, StringResources.ReadString(11007)))
             {
-                InstanceHolder0443.SetVisible(fourthValueLabel, EmbeddedResourceReader.ReadInt32(173816) != 0);
-                Marker079.Invoke(fourthValueLabel, lbl_sales_content_3);
+                fourthValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173816) != 0;
+                fourthValueLabel.Text = lbl_sales_content_3;
             }
             else
-                InstanceHolder0443.SetVisible(fourthValueLabel, EmbeddedResourceReader.ReadInt32(173820) != 0);
+                fourthValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173820) != 0;
             // Unlike the other four, this label is built from a fresh CedarCrate.Call() result
             // instead of title_test_syth, so the key length plays no part here.
-            string lbl_sales_content_4 = Marker088.Call(SelfInstanceHolder021.Call(StringResources.ReadString(212297), CedarCrate.Call(), StringResources.ReadString(212398)));
+            string lbl_sales_content_4 = Marker088.Call(string.Concat(StringResources.ReadString(212297), CedarCrate.Call(), StringResources.ReadString(212398)));
             if (InstanceHolder0935.Call(lbl_sales_content_4, StringResources.ReadString(11007)))
             {
-                InstanceHolder0443.SetVisible(fifthValueLabel, EmbeddedResourceReader.ReadInt32(173824) != 0);
-                Marker079.Invoke(fifthValueLabel, lbl_sales_content_4);
+                fifthValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173824) != 0;
+                fifthValueLabel.Text = lbl_sales_content_4;
             }
             else
-                InstanceHolder0443.SetVisible(fifthValueLabel, EmbeddedResourceReader.ReadInt32(173828) != 0);
+                fifthValueLabel.Visible = EmbeddedResourceReader.ReadInt32(173828) != 0;
         }
         /// <summary>
         /// Sizes panels, the grid and fonts from the screen width and display scaling held in
@@ -122,7 +122,7 @@ namespace FentaTec
             if (screen_width1 >= EmbeddedResourceReader.ReadInt32(173932) && screen_width1 <= EmbeddedResourceReader.ReadInt32(173936))
             {
                 Sentinel137.Invoke(InstanceHolder069.Invoke(dataGrid), EmbeddedResourceReader.ReadInt32(173940));
-                InstanceHolder0195.Invoke(dataGrid, SingletonHolder0042.Call(StringResources.ReadString(31640), EmbeddedResourceReader.ReadSingle(173944), (FontStyle)EmbeddedResourceReader.ReadInt32(173948)));
+                dataGrid.Font = SingletonHolder0042.Call(StringResources.ReadString(31640), EmbeddedResourceReader.ReadSingle(173944), (FontStyle)EmbeddedResourceReader.ReadInt32(173948));
             }
             else if (screen_width1 > EmbeddedResourceReader.ReadInt32(173952) && screen_width1 <= EmbeddedResourceReader.ReadInt32(173956))
             {
@@ -155,9 +155,9 @@ namespace FentaTec
                 scaledFont = SingletonHolder0042.Call(StringResources.ReadString(2936), EmbeddedResourceReader.ReadSingle(174052), (FontStyle)EmbeddedResourceReader.ReadInt32(174056));
 
             // One Font instance is shared by the grid and both labels.
-            InstanceHolder0195.Invoke(dataGrid, scaledFont);
-            InstanceHolder0195.Invoke(titleLabel, scaledFont);
-            InstanceHolder0195.Invoke(subtitleLabel, scaledFont);
+            dataGrid.Font = scaledFont;
+            titleLabel.Font = scaledFont;
+            subtitleLabel.Font = scaledFont;
         }
     }
 }

@@ -266,9 +266,9 @@ namespace FentaTec
         private void pic_Message_Click(object e, System.EventArgs m)
         {
             FBlakUi frmMain = DialogHostFactory.Create();
-            StaticHolder122.Save(frmMain);
+            frmMain.Show();
             SingletonHolder0866.Show(InstanceHolder0422.Create(SingletonHolder1319.Get(this)));
-            SelfSingleton060.Restore(frmMain);
+            frmMain.Close();
         }
         private void UC_Budge_Load(object e, System.EventArgs m)
         {
@@ -294,9 +294,9 @@ namespace FentaTec
             Cvariables._ReportDescription = string.Concat(loc_rep);
 
             FBlakUi frmMain = DialogHostFactory.Create();
-            StaticHolder122.Save(frmMain);
+            frmMain.Show();
             SingletonHolder0866.Show(SingletonHolder1023.Create(SingletonHolder1319.Get(this)));
-            SelfSingleton060.Restore(frmMain);
+            frmMain.Close();
         }
 
         protected override void Dispose(bool disposing)

@@ -75,9 +75,9 @@ namespace FentaTec
             Cvariables._ReportQuery = StringResources.ReadString(115156);
 
             var FBlakUi = DialogHostFactory.Create();
-            StaticHolder122.Save(FBlakUi);
+            FBlakUi.Show();
             SingletonHolder0866.Show(DialogButtonsProvider.Get());
-            SelfSingleton060.Restore(FBlakUi);
+            FBlakUi.Close();
 
             AppDatabase.MyDictionary.Clear();
             AppDatabase.MyDictionary.Add(StringResources.ReadString(5939), StringResources.ReadString(5939));
@@ -166,9 +166,9 @@ namespace FentaTec
             Cvariables._ReportQuery = StringResources.ReadString(116722);
 
             var FBlakUi = DialogHostFactory.Create();
-            StaticHolder122.Save(FBlakUi);
+            FBlakUi.Show();
             SingletonHolder0866.Show(DialogButtonsProvider.Get());
-            SelfSingleton060.Restore(FBlakUi);
+            FBlakUi.Close();
 
             AppDatabase.MyDictionary.Clear();
             AppDatabase.MyDictionary.Add(StringResources.ReadString(5939), StringResources.ReadString(5939));
@@ -193,12 +193,12 @@ namespace FentaTec
             Cvariables._ReportTable = StringResources.ReadString(469);
 
             var FBlakUi = DialogHostFactory.Create();
-            StaticHolder122.Save(FBlakUi);
+            FBlakUi.Show();
 
             var dr = SingletonHolder0866.Show(DialogButtonsProvider.Get());
 
 
-            SelfSingleton060.Restore(FBlakUi);
+            FBlakUi.Close();
         }
 
         public static void ChapPardakhtha(string Fk_moshtari, string AZ, string TA)
@@ -213,10 +213,10 @@ namespace FentaTec
 
 
             var FBlakUi = DialogHostFactory.Create();
-            StaticHolder122.Save(FBlakUi);
+            FBlakUi.Show();
 
             var dr = SingletonHolder0866.Show(DialogButtonsProvider.Get());
-            SelfSingleton060.Restore(FBlakUi);
+            FBlakUi.Close();
         }
 
         /// <summary>

@@ -34,11 +34,6 @@ public static partial class Holder042
     public static void Ask(string table, string id) { }
 }
 
-public static partial class Holder1402
-{
-    public static void SetText(Control control, Color color) => control.ForeColor = color;
-}
-
 public static partial class Holder0272
 {
     public static void Set(LabelControl label, bool value) => label.RightToLeftLayout = value;
@@ -53,16 +48,6 @@ public static partial class Holder063
 public static partial class Holder104
 {
     public static Image Get() => FentaTec.Properties.Resources.Online;
-}
-
-public static partial class Holder1402
-{
-    public static void SetForeColor(Control control, Color color) => control.ForeColor = color;
-}
-
-public static partial class Holder144
-{
-    public static void SetTabIndex(Control control, int index) => control.TabIndex = index;
 }
 
 public static partial class Holder0272
@@ -107,11 +92,6 @@ public static partial class Holder0492
 public static partial class Holder097
 {
     public static bool StringEquals(string first, string second) => first == second;
-}
-
-public static partial class Holder1402
-{
-    public static void Invoke(Control control, Color color) => control.ForeColor = color;
 }
 
 public static partial class Holder1052

@@ -37,12 +37,6 @@ public static partial class InstanceHolder089
     public static DataGridViewRowCollection GetRows(DataGridView grid) => grid.Rows;
 }
 
-public static partial class InstanceHolder342
-{
-    public static object Invoke(DataGridViewCell cell) => cell.Value;
-    public static object GetValue(DataGridViewCell cell) => cell.Value;
-}
-
 public static partial class InstanceHolder0793
 {
     public static void Invoke(DataGridViewCell cell, object value) => cell.Value = value;
@@ -61,11 +55,6 @@ public static partial class InstanceHolder1013
 public static partial class InstanceHolder0935
 {
     public static bool NotEqual(string a, string b) => a != b;
-}
-
-public static partial class InstanceHolder0443
-{
-    public static void SetVisible(Control control, bool visible) => control.Visible = visible;
 }
 
 public static partial class InstanceHolder130
@@ -167,11 +156,6 @@ public static partial class InstanceHolder1143
 public static partial class InstanceHolder0033
 {
     public static Color GetMessage() => Color.Green;
-}
-
-public static partial class InstanceHolder0434
-{
-    public static void AddEntry(MyDictionary dictionary, string key, object value) => dictionary.Add(key, value);
 }
 
 public static partial class InstanceHolder0445
@@ -322,16 +306,6 @@ public static partial class InstanceHolder111
     public static System.ComponentModel.ComponentResourceManager Create(Type type) => new System.ComponentModel.ComponentResourceManager(type);
 }
 
-public static partial class InstanceHolder0195
-{
-    public static void SetFont(Control control, Font font) => control.Font = font;
-}
-
-public static partial class InstanceHolder0864
-{
-    public static void SetSize(Control control, Size size) => control.Size = size;
-}
-
 public static partial class InstanceHolder28
 {
     public static void SetImage(Label label, Image image) => label.Image = image;
@@ -364,11 +338,6 @@ public static partial class InstanceHolder0402
 public static partial class InstanceHolder0015
 {
     public static void Apply(DataGridView grid, DataGridViewCellEventHandler handler) => grid.CellDoubleClick += handler;
-}
-
-public static partial class InstanceHolder0235
-{
-    public static void Add(System.Collections.Generic.List<string> list, string item) => list.Add(item);
 }
 
 public static partial class InstanceHolder1012
@@ -556,11 +525,6 @@ public static partial class InstanceHolder0545
 public static partial class InstanceHolder069
 {
     public static DataGridViewRow Invoke(DataGridView grid) => grid.RowTemplate;
-}
-
-public static partial class InstanceHolder0195
-{
-    public static void Invoke(Control control, Font font) => control.Font = font;
 }
 
 // Fixed colours whose values are unknown: the empty colour, which leaves a control's own.

@@ -9,8 +9,6 @@ namespace Singletons;
 public static partial class Marker079
 {
     public static void Apply(Control control, string text) => control.Text = text;
-    public static void Invoke(Control control, string text) => control.Text = text;
-    public static void SetText(Control control, string text) => control.Text = text;
 }
 
 public static partial class Marker088
@@ -23,11 +21,6 @@ public static partial class Marker064
     public static void Stop(Timer timer) => timer.Stop();
 }
 
-public static partial class Marker140
-{
-    public static void SetLocation(Control control, Point location) => control.Location = location;
-}
-
 // A form that can't be told (what it opens is hidden): it creates nothing.
 public static partial class Marker003
 {
@@ -37,12 +30,6 @@ public static partial class Marker003
 public static partial class Marker043
 {
     public static void Mark(string customer, string az, string ta) => Caccounting.HesabPardakhtiBaghi(customer, az, ta);
-}
-
-public static partial class Marker079
-{
-
-    public static void Assign(Control control, string text) => control.Text = text;
 }
 
 public static partial class Marker088

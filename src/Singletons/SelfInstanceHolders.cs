@@ -11,12 +11,6 @@ public static partial class SelfInstanceHolder063
     public static string Invoke(string a, string b) => a + b;
 }
 
-public static partial class SelfInstanceHolder042
-{
-    public static DataGridViewCellCollection Invoke(DataGridViewRow row) => row.Cells;
-    public static DataGridViewCellCollection GetCells(DataGridViewRow row) => row.Cells;
-}
-
 public static partial class SelfInstanceHolder019
 {
     public static bool IsChecked(RadioButton radio) => radio.Checked;
@@ -26,13 +20,6 @@ public static partial class SelfInstanceHolder019
 public static partial class SelfInstanceHolder010
 {
     public static Form Create() => null;
-}
-
-public static partial class SelfInstanceHolder021
-{
-    public static string Join(string a, string b, string c) => string.Concat(a, b, c);
-
-    public static string Concat(string a, string b, string c) => string.Concat(a, b, c);
 }
 
 public static partial class SelfInstanceHolder024
@@ -74,20 +61,10 @@ public static partial class SelfInstanceHolder069
     public static Image Get() => null;
 }
 
-public static partial class SelfInstanceHolder021
-{
-    public static string Invoke(string first, string second, string third) => string.Concat(first, second, third);
-}
-
 public static partial class SelfInstanceHolder063
 {
     public static string Format(string format, object arg) => string.Format(format, arg);
     public static string Invoke(string a, object b) => a + b;
-}
-
-public static partial class SelfInstanceHolder021
-{
-    public static string Call(string a, string b, string c) => string.Concat(a, b, c);
 }
 
 public static partial class SelfInstanceHolder116

@@ -17,12 +17,6 @@ public static partial class SelfSingleton073
     public static string[] Invoke(string sql) => DB.GetDtRow(sql);
 }
 
-public static partial class SelfSingleton060
-{
-    public static void Restore(Form form) => form.Close();
-    public static void Apply(Form form) => form.Activate();
-}
-
 public static partial class SelfSingleton023
 {
     public static System.Collections.Generic.List<string> Search(string text) => FmoeinFrosh.GetTop10Kala(text);
@@ -58,24 +52,11 @@ public static partial class SelfSingleton004
 }
 
 
-public static partial class SelfSingleton060
-{
-
-    public static void Close(Form form) => form.Close();
-
-    public static void Prepare(Form form) => form.Close();
-}
-
 public static partial class SelfSingleton073
 {
     public static string[] Write(string sql) => DB.GetDtRow(sql);
 
     public static string[] Split(string sql) => DB.GetDtRow(sql);
-}
-
-public static partial class SelfSingleton060
-{
-    public static void Restore(FBlakUi backdrop) => backdrop.Close();
 }
 
 public static partial class SelfSingleton073
@@ -119,11 +100,6 @@ public static partial class SelfSingleton073
     public static string[] ReadRow(string sql) => DB.GetDtRow(sql);
 }
 
-public static partial class SelfSingleton060
-{
-    public static void Invoke(Form form) => form.Close();
-}
-
 public static partial class SelfSingleton129
 {
     public static void FillAutoComplete(MyTextBox_Str box, string table, string field) => box.Set(table, field);
@@ -132,13 +108,6 @@ public static partial class SelfSingleton129
 public static partial class SelfSingleton004
 {
     public static void FillItems(string sql, ComboBox c) => DB.FillCombo(sql, c);
-}
-
-public static partial class SelfSingleton060
-{
-    public static void CloseForm(Form f) => f.Close();
-    public static void Finish(Form f) => f.Close();
-    public static void Run(Form f) => f.Close();
 }
 
 public static partial class SelfSingleton073

@@ -141,13 +141,6 @@ public static partial class Sentinel1033
     public static Type FromHandle(RuntimeTypeHandle handle) => Type.GetTypeFromHandle(handle);
 }
 
-public static partial class Sentinel70
-{
-    public static void SetName(Control control, string name) => control.Name = name;
-
-    public static void SetFormName(Form form, string name) => form.Name = name;
-}
-
 public static partial class Sentinel8
 {
     public static Font Create(string family, float size) => new Font(family, size);

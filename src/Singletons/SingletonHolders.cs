@@ -11,12 +11,6 @@ public static partial class SingletonHolder0866
     public static DialogResult Show(Form form) => form?.ShowDialog() ?? DialogResult.None;
 }
 
-public static partial class SingletonHolder12910
-{
-    public static string GetText(Control control) => control.Text;
-    public static string Invoke(Control control) => control.Text;
-}
-
 public static partial class SingletonHolder0986
 {
     public static string Apply(object value) => System.Convert.ToString(value);
@@ -30,11 +24,6 @@ public static partial class SingletonHolder1212
 public static partial class SingletonHolder0977
 {
     public static double Invoke(double value) => Math.Abs(value);
-}
-
-public static partial class SingletonHolder0282
-{
-    public static string Invoke(ref double value) => value.ToString();
 }
 
 public static partial class SingletonHolder0128
@@ -51,12 +40,6 @@ public static partial class SingletonHolder0467
 {
     public static int Invoke(DataGridViewRowCollection rows) => rows.Count;
     public static int GetCount(DataGridViewRowCollection rows) => rows.Count;
-}
-
-public static partial class SingletonHolder0207
-{
-    public static DataGridViewCell Invoke(DataGridViewCellCollection cells, int index) => cells[index];
-    public static DataGridViewCell GetCell(DataGridViewCellCollection cells, int index) => cells[index];
 }
 
 public static partial class SingletonHolder1062
@@ -128,11 +111,6 @@ public static partial class SingletonHolder051
 public static partial class SingletonHolder1155
 {
     public static void SetText(UC_Kala item, string text) => item.SetName(text);
-}
-
-public static partial class SingletonHolder1388
-{
-    public static void Add(Control.ControlCollection controls, Control control) => controls.Add(control);
 }
 
 public static partial class SingletonHolder0103
@@ -249,11 +227,6 @@ public static partial class SingletonHolder0128
     public static string Format(string ragham) => Caccounting.SeRaghami(ragham);
 }
 
-public static partial class SingletonHolder0282
-{
-    public static string Format(ref double value) => value.ToString();
-}
-
 public static partial class SingletonHolder0446
 {
     public static CGridHelperLocation.GridPosition Capture(DataGridView grid) => CGridHelperLocation.SavePosition(grid);
@@ -279,15 +252,6 @@ public static partial class SingletonHolder0696
 public static partial class SingletonHolder0728
 {
     public static void Prepare(Control control) => control.SuspendLayout();
-}
-
-public static partial class SingletonHolder0986
-{
-    public static string ToText(object value) => System.Convert.ToString(value);
-
-    public static string Convert(object value) => System.Convert.ToString(value);
-
-    public static string AsString(object value) => System.Convert.ToString(value);
 }
 
 public static partial class SingletonHolder1245
@@ -361,11 +325,6 @@ public static partial class SingletonHolder0634
     public static void Execute(string table, bool flag) => DB.InsertRecord(table, flag);
 
     public static void Invoke(string table, bool flag) => DB.InsertRecord(table, flag);
-}
-
-public static partial class SingletonHolder0986
-{
-    public static string Convert(string value) => System.Convert.ToString(value);
 }
 
 public static partial class SingletonHolder0799
@@ -478,21 +437,9 @@ public static partial class SingletonHolder0728
     public static void SuspendForm(Form form) => form.SuspendLayout();
 }
 
-public static partial class SingletonHolder1314
-{
-    public static void SetChildIndex(Control.ControlCollection controls, Control control, int index) => controls.SetChildIndex(control, index);
-}
-
 public static partial class SingletonHolder16
 {
     public static void SetState(Form form, bool value) => form.AllowDrop = value;
-}
-
-public static partial class SingletonHolder060
-{
-    public static void SetTextAlign(Label label, ContentAlignment value) => label.TextAlign = value;
-
-    public static void SetTextAlign(ButtonBase button, ContentAlignment value) => button.TextAlign = value;
 }
 
 public static partial class SingletonHolder0389
@@ -639,11 +586,6 @@ public static partial class SingletonHolder0103
     public static int Get(Control control) => control.Height;
 }
 
-public static partial class SingletonHolder0986
-{
-    public static string Invoke(object value) => System.Convert.ToString(value);
-}
-
 public static partial class SingletonHolder0109
 {
     public static void SetSelectedIndex(ComboBox combo, int index) => combo.SelectedIndex = index;
@@ -665,11 +607,6 @@ public static partial class SingletonHolder0262
     public static void Invoke(Timer timer) => timer.Start();
 }
 
-public static partial class SingletonHolder12910
-{
-    public static string Resolve(Control c) => c.Text;
-}
-
 // Colour getters: which named colour each reads can't be told, so each gives Color.Empty (the
 // control's default colour).
 public static partial class SingletonHolder1134
@@ -687,11 +624,6 @@ public static partial class SingletonHolder059
 public static partial class SingletonHolder0768
 {
     public static Color Run() => Color.Empty;
-}
-
-public static partial class SingletonHolder0282
-{
-    public static string FormatNumber(ref double value) => value.ToString();
 }
 
 public static partial class SingletonHolder0109

@@ -6,11 +6,6 @@ using FentaTec;
 
 namespace Singletons;
 
-public static partial class StaticHolder122
-{
-    public static void Save(FBlakUi backdrop) => backdrop.Show();
-}
-
 public static partial class StaticHolder016
 {
     public static void Invoke(string sql, DataGridView grid, string key, int mode) => DB.FillGrid(sql, grid);
@@ -46,11 +41,6 @@ public static partial class StaticHolder016
             grid.Rows.Add(row.Row.ItemArray);
     }
 
-}
-
-public static partial class StaticHolder042
-{
-    public static void SetBackColor(Control control, Color color) => control.BackColor = color;
 }
 
 public static partial class StaticHolder071
