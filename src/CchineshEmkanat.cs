@@ -195,16 +195,16 @@ using Singletons;
                 // Dispatch is by the tile's visible Text. The strings here must stay identical to
                 // those in Chinesh, or the tile shows but its click matches no branch.
                 var label = ((ShortcutButton)sender).Text;
-                // The host is created and saved before the dialog opens, and it is handed back to
-                // Restore after the modal dialog closes. The save, the dialog and the restore must
-                // stay in this order.
+                // The backdrop is created and shown before the dialog opens, and closed after the
+                // modal dialog closes. The showing, the dialog and the closing must stay in this
+                // order.
                 var buUi = DialogHostFactory.Create();
                 buUi.Show();
 
                 // An empty label can only come from the trailing blank tile.
                 if (label == "")
                 {
-                    // ShowDialog blocks here, so the Restore call below runs only after this
+                    // ShowDialog blocks here, so the Close call below runs only after this
                     // window closes.
                     ShortcutSettingsDialogHolder.Create().ShowDialog();
                 }

@@ -221,8 +221,8 @@ namespace FentaTec
         
         private void TileUpdateQty_Click(object sender, System.EventArgs e)
         {
-            // The host from DialogHostFactory is saved before the modal dialog opens and restored
-            // after it closes. Every tile handler uses this same save, show, restore order.
+            // The backdrop from DialogHostFactory is shown before the modal dialog opens and closed
+            // after it closes. Every tile handler uses this same order.
             FBlakUi bTheme = Singletons.DialogHostFactory.Create();
             bTheme.Show();
             System.Windows.Forms.DialogResult result = Singletons.SingletonHolder0866.Show(Singletons.InstanceHolder5.Get());

@@ -373,8 +373,8 @@ namespace FentaTec
             // dialog throws to the caller.
             if (e.ColumnIndex == ResourceNumbers.ReadInt32(63112))
             {
-                // The current UI is saved before the dialog opens and restored after it closes. A
-                // throw between these steps skips the restore.
+                // The backdrop is shown before the dialog opens and closed after it closes. A
+                // throw between these steps leaves it open.
                 FBlakUi _Ui = DialogHostFactory.Create();
                 _Ui.Show();
                 // Reads the order ID from the row. A cell that does not hold a number makes

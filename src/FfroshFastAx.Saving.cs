@@ -203,8 +203,8 @@ namespace FentaTec
                 SingletonHolder1034.Write(StringResources.ReadString(1647), SelfInstanceHolder063.Invoke(StringResources.ReadString(15854), RecordKey), EmbeddedResourceReader.ReadInt32(30332) != 0);
                 RecordRemover.Invoke(PendingText);
                 Sentinel063.Invoke(PendingText, DisplayFormat, QuantityField.Text);
-                // ReloadForm is set before SelfSingleton060 receives this form, so the value is
-                // already in place when that call runs.
+                // ReloadForm is set before the form closes, so the value is
+                // already in place when the close runs.
                 Cvariables.ReloadForm = StringResources.ReadString(5939);
                 this.Close();
             }

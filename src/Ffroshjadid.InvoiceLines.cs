@@ -79,7 +79,7 @@ namespace FentaTec
                 // Taken before the dialog opens, while the clicked row is still current.
                 GridLocation = SingletonHolder0446.Capture(resultGrid);
                 var rowNo = Convert.ToString(SingletonHolder1433.GetCurrentRow(resultGrid).Cells[EmbeddedResourceReader.ReadInt32(116440)].Value);
-                // The host state is saved before the modal dialog and restored after it closes.
+                // The backdrop is shown before the modal dialog and closed after it closes.
                 var wait = DialogHostFactory.Create();
                 wait.Show();
                 SingletonHolder0866.Show(InstanceHolder79.Build(

@@ -140,8 +140,8 @@ namespace FentaTec
         private void OnOpenSettingsClick(object sender, System.EventArgs e)
         {
             FBlakUi now = DialogHostFactory.Create();
-            // The current dialog host state is saved before showing a modal dialog and restored
-            // after it closes, so each dialog opened from this form leaves that state as it was.
+            // The backdrop is shown before a modal dialog and closed after it closes, so each
+            // dialog opened from this form leaves the window as it was.
             now.Show();
             DialogResult dialog = SingletonHolder0866.Show(Holder063.Create());
             now.Close();

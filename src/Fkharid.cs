@@ -10,8 +10,8 @@ namespace FentaTec
         private void btndevRpt_Click(object e, EventArgs m)
         {
             FBlakUi r = DialogHostFactory.Create();
-            // The busy dialog is saved before the report is shown and restored afterwards, so the
-            // report runs while that dialog is held.
+            // The backdrop is shown before the report and closed afterwards, so the report runs
+            // while it is up.
             r.Show();
             DialogResult bs = SingletonHolder0866.Show(ReportHelper.Create(c5dfd0e155ac720dbd99090fee306a1f5.Text, txtInvoiceNumber.Text, c980ae1814b32c0dea0f16569599ea687));
             r.Close();

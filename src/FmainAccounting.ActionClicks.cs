@@ -6,9 +6,9 @@ namespace FentaTec
     public partial class FmainAccounting : FInheritance
     {
         /// <summary>
-        /// Each handler keeps the same order: create the overlay, save it, show the dialog, then
-        /// restore. Restore runs only after Show returns, so the overlay covers the window for the
-        /// whole modal session.
+        /// Each handler keeps the same order: create the overlay, show it, show the dialog, then
+        /// close the overlay. The close runs only after the dialog returns, so the overlay covers
+        /// the window for the whole modal session.
         /// </summary>
         private void OnFirstActionClick(object sender, EventArgs e)
         {
@@ -17,7 +17,7 @@ namespace FentaTec
             // The returned DialogResult is discarded here; the second, fourth and fifth handlers
             // store it in dr but never read it.
             SingletonHolder0866.Show(SelfSingleton122.Create());
-            // If Show throws, this line is skipped and the overlay is not restored.
+            // If Show throws, this line is skipped and the overlay stays open.
             frm.Close();
         }
 

@@ -73,8 +73,8 @@ namespace FentaTec
                     // field, the same order the runners receive them in.
                     Cvariables._ReportDescription = Singletons.RecordIdQuery.Build(Singletons.ResourceStrings.ReadString(149425), secondaryField.Text, Singletons.ResourceStrings.ReadString(41429), primaryField.Text);
                     FBlakUi fBlakUi = Singletons.DialogHostFactory.Create();
-                    // The dialog host is saved before the modal dialog is shown and restored after
-                    // it closes; keep the Save/Show/Restore order together.
+                    // The backdrop is shown before the modal dialog and closed after it closes; keep
+                    // the three steps in this order.
                     fBlakUi.Show();
                     DialogResult dialogResult = Singletons.SingletonHolder0866.Show(Singletons.DialogButtonsProvider.Create());
                     fBlakUi.Close();

@@ -260,8 +260,8 @@ namespace FentaTec
         }
 
         /// <summary>
-        /// The current main form is saved before the dialog is shown and restored afterwards. Both
-        /// handlers keep this save, show, restore order.
+        /// The backdrop is shown before the dialog and closed afterwards. Both handlers keep this
+        /// order.
         /// </summary>
         private void pic_Message_Click(object e, System.EventArgs m)
         {
