@@ -123,7 +123,7 @@ namespace FentaTec
                 Cvariables._ReportTable = "TmpTableTradingWithCustomers";
             else Cvariables._ReportTable = "TableReport";
             FBlakUi f = new FBlakUi();
-            var result = f.ShowDialog();
+            f.ShowDialog();
             f.Dispose();
 
         }

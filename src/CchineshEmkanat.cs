@@ -224,11 +224,11 @@ using Singletons;
                 {
                     // The dialog result is kept in a local but not used. The flow continues the
                     // same way whatever the user chose.
-                    var result9 = SingletonHolder0068.Create().ShowDialog();
+                    SingletonHolder0068.Create().ShowDialog();
                 }
                 else if (label == ResourceStrings.ReadString(3073))
                 {
-                    var result10 = Holder0402.Create().ShowDialog();
+                    Holder0402.Create().ShowDialog();
                 }
                 else if (label == ResourceStrings.ReadString(3116))
                 {
@@ -244,7 +244,7 @@ using Singletons;
                 }
                 else if (label == ResourceStrings.ReadString(3207))
                 {
-                    var result21 = SingletonHolder0499.Create().ShowDialog();
+                    SingletonHolder0499.Create().ShowDialog();
                 }
                 else if (label == ResourceStrings.ReadString(3271))
                 {
@@ -252,7 +252,7 @@ using Singletons;
                 }
                 else if (label == ResourceStrings.ReadString(3300))
                 {
-                    var result23 = SingletonHolder0609.Create().ShowDialog();
+                    SingletonHolder0609.Create().ShowDialog();
                 }
                 else if (label == ResourceStrings.ReadString(3335))
                 {
@@ -260,7 +260,7 @@ using Singletons;
                 }
                 else if (label == ResourceStrings.ReadString(3364))
                 {
-                    var result25 = Marker003.Create().ShowDialog();
+                    Marker003.Create().ShowDialog();
                 }
                 else if (label == ResourceStrings.ReadString(3422))
                 {
@@ -268,15 +268,15 @@ using Singletons;
                 }
                 else if (label == ResourceStrings.ReadString(3441))
                 {
-                    var result27 = InstanceHolder472.Create().ShowDialog();
+                    InstanceHolder472.Create().ShowDialog();
                 }
                 else if (label == ResourceStrings.ReadString(3470))
                 {
-                    var result28 = RemoteBuffer.Create().ShowDialog();
+                    RemoteBuffer.Create().ShowDialog();
                 }
                 else if (label == ResourceStrings.ReadString(3501))
                 {
-                    var result29 = ShortcutDialogHolder18.Create().ShowDialog();
+                    ShortcutDialogHolder18.Create().ShowDialog();
                 }
                 else if (label == ResourceStrings.ReadString(3538))
                 {
@@ -288,7 +288,7 @@ using Singletons;
                 }
                 else if (label == ResourceStrings.ReadString(3592))
                 {
-                    var result32 = SelfSingleton096.Create().ShowDialog();
+                    SelfSingleton096.Create().ShowDialog();
                 }
 
                 // This runs for every click, including text that matched no branch. An exception

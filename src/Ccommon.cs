@@ -327,7 +327,7 @@ namespace FentaTec
             {
                 AppDatabase.MyDictionary.Clear();
                 AppDatabase.MyDictionary["Id"] = strSelect;
-                bool bl = CDataBase._DeleteRecord(tblInterfaceReminder, false);
+                CDataBase._DeleteRecord(tblInterfaceReminder, false);
             }
         }
 

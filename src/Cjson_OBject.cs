@@ -41,7 +41,7 @@ namespace FentaTec
                     {
                         // The dialog result is not used; the box only informs the user before "[]"
                         // is returned.
-                        DialogResult dialogResult = MessageBox.Show(obj.Message, "خطا در دریافت اطلاعات سرور", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(obj.Message, "خطا در دریافت اطلاعات سرور", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                     result = "[]";
                 }

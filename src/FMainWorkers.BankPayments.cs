@@ -45,7 +45,7 @@ namespace FentaTec
 
                         BrkDictionary.Clear(DB.MyDictionary);
                         BrkDictionary.SetDataValue(DB.MyDictionary, BrkVariables.GetString(33577), PK_ID);
-                        var R = FAlertMsg.Instance.Query(BrkVariables.GetString(114042), ModalMode: BrkVariables.GetIndex(61112) != 0);
+                        FAlertMsg.Instance.Query(BrkVariables.GetString(114042), ModalMode: BrkVariables.GetIndex(61112) != 0);
 
                         if (Cvariables.ReturnMsg == true)
                         {
@@ -65,7 +65,7 @@ namespace FentaTec
                             {
                                 BrkDictionary.Clear(DB.MyDictionary);
                                 BrkDictionary.SetDataValue(DB.MyDictionary, BrkVariables.GetString(33577), Msg);
-                                var R1 = FAYesNo.Instance.Query(BrkVariables.GetString(595), ModalMode: BrkVariables.GetIndex(61120) != 0);
+                                FAYesNo.Instance.Query(BrkVariables.GetString(595), ModalMode: BrkVariables.GetIndex(61120) != 0);
                             }
                             // The list reloads after either branch once the user has confirmed.
                             LoadWorkers("");

@@ -275,7 +275,7 @@ namespace FentaTec
                     // report table is prepared.
                     DB.MyDictionary.Add(V.LParam, V.LParam);
 
-                    bool Test = LB.P(V.RfactTbl, true);
+                    LB.P(V.RfactTbl, true);
                     string SelectCode = Cstr.ToStr(grid_SendInvoice.CurrentRow.Cells[0].Value);
                     CFa.View_A4_Report(SelectCode);
 

@@ -305,7 +305,7 @@ namespace FentaTec
             }
             catch (Exception _Exp_)
             {
-                DialogResult _Ret = MessageBox.Show(_Exp_.Message);
+                MessageBox.Show(_Exp_.Message);
             }
             btnSortHeader_Click("");
         }
@@ -515,7 +515,7 @@ namespace FentaTec
 
             if (_Saved)
             {
-                DialogResult _DRes = SingletonHolder0866.Show(ExceptionTextBuilder.Invoke(ResourceStrings.ReadString(97573), ResourceStrings.ReadString(97596),
+                SingletonHolder0866.Show(ExceptionTextBuilder.Invoke(ResourceStrings.ReadString(97573), ResourceStrings.ReadString(97596),
                     string.Concat(_Count.ToString(), ResourceStrings.ReadString(97709)), ResourceStrings.ReadString(5939)));
                 btnSortHeader_Click("");
             }

@@ -64,7 +64,7 @@ namespace FentaTec
 			object[] row = new object[EmbeddedResourceReader.ReadInt32(12440)];
 			while (rowreader.Read())
 			{
-				int icount = rowreader.GetValues(row);
+				rowreader.GetValues(row);
 				UC_Budge item = new UC_Budge();
 				item.Name = StringResources.ReadString(38529);
 				item.uc_rowversion = row[EmbeddedResourceReader.ReadInt32(12444)].ToString();

@@ -80,7 +80,7 @@ namespace FentaTec
         private void FocusSearchBox(object e, System.EventArgs m)
         {
             System.IAsyncResult ar = BeginInvoke(new Action(LoadFactor));
-            bool focused = txtBarcode.Focus();
+            txtBarcode.Focus();
         }
 
         private void ApplyFormSettings(object e, System.EventArgs m)

@@ -82,7 +82,7 @@ namespace FentaTec
                         }
                     }
                     ShowPrintView();
-                    DialogResult result = MessageBox.Show(DB.MessageAgainPrint);
+                    MessageBox.Show(DB.MessageAgainPrint);
                     if (invoiceMode == DB.FVL[0])
                     {
                         Cvariables.ReloadForm = DB.FVL[0];
@@ -91,7 +91,7 @@ namespace FentaTec
                     else
                     {
                         _Save_Click(e, m);
-                        bool Grid = txtBarcode.Focus();
+                        txtBarcode.Focus();
                         Cvariables.ReloadForm = DB.FVL[0];
                     }
                 }

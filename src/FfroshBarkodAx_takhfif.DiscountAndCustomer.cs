@@ -244,7 +244,7 @@ namespace FentaTec
 	        FBlakUi cv = new FBlakUi();
 	        UiMdirectories.ShowDialog(cv);
 	        // The dialog is modal; the flag is cleared both before and after it.
-	        DialogResult yvm = cv.ShowDialog();
+	        cv.ShowDialog();
 	        if (cv != null) { cv.Dispose(); }
 	        c117ec0868228f6c28c8f4f95f151c995 = false;
 	    }

@@ -134,7 +134,7 @@ namespace FentaTec
 			// BeginInvoke queues the method to run after this handler returns, so the Focus call
 			// below runs first.
 			IAsyncResult result = BeginInvoke(new Action(LoadFactor));
-			bool focused = txtBarkod.Focus();
+			txtBarkod.Focus();
 		}
 		void PosButton_Click(object sender, EventArgs args)
 		{

@@ -57,7 +57,7 @@ namespace FentaTec
                 total = DoubleParser.Parse(Marker088.Execute(SelfInstanceHolder063.Concat(StringResources.ReadString(4679), fileName)));
             }
             statusLabel.Text = SelfInstanceHolder063.Concat(StringResources.ReadString(60153), SingletonHolder0128.Format(total.ToString()));
-            bool UContr = SingletonHolder1334.Focus(itemList);
+            SingletonHolder1334.Focus(itemList);
         }
         private void SaveItemToDictionary()
         {

@@ -67,7 +67,7 @@ namespace FentaTec
             }
             else
             {
-                 DialogResult hh = S.G.show_msgbox(P::StringLookup.Get(58807), P::StringLookup.Get(58937), (MessageBoxButtons)P::IntLookup.Get(17200), (MessageBoxIcon)P::IntLookup.Get(17204));
+                 S.G.show_msgbox(P::StringLookup.Get(58807), P::StringLookup.Get(58937), (MessageBoxButtons)P::IntLookup.Get(17200), (MessageBoxIcon)P::IntLookup.Get(17204));
             }
         }
         private void BTN_F0_Click(object e, EventArgs m)

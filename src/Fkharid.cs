@@ -13,7 +13,7 @@ namespace FentaTec
             // The backdrop is shown before the report and closed afterwards, so the report runs
             // while it is up.
             r.Show();
-            DialogResult bs = SingletonHolder0866.Show(ReportHelper.Create(c5dfd0e155ac720dbd99090fee306a1f5.Text, txtInvoiceNumber.Text, c980ae1814b32c0dea0f16569599ea687));
+            SingletonHolder0866.Show(ReportHelper.Create(c5dfd0e155ac720dbd99090fee306a1f5.Text, txtInvoiceNumber.Text, c980ae1814b32c0dea0f16569599ea687));
             r.Close();
         }
 

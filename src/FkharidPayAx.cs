@@ -145,7 +145,7 @@ namespace FentaTec
                 {
                     HarborCache.Load(AppDatabase.MyDictionary);
                     AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), r);
-                    bool rb = Sentinel1143.Run(StringResources.ReadString(469), EmbeddedResourceReader.ReadInt32(17816) != 0);
+                    Sentinel1143.Run(StringResources.ReadString(469), EmbeddedResourceReader.ReadInt32(17816) != 0);
                 }
                 this.Close();
             }

@@ -119,7 +119,7 @@ namespace FentaTec
                 string CaptionErr = "خطا در ایجاد جدول...";
                 string MessErr = "خطاي رخ داده تا سازگاري حساب هاي بين دوره رفع شود.";
                 string OutputErr = "در صورت تکرار خطا با پشتيباني نرم اقزار هماهنگ کنيد";
-                DialogResult boutputerr = MessageBox.Show(CaptionErr + MessErr + OutputErr + "\n");
+                MessageBox.Show(CaptionErr + MessErr + OutputErr + "\n");
             }
         }
 

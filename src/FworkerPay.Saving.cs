@@ -95,7 +95,7 @@ namespace FentaTec
                 DisposableObj?.Dispose();
             }
             cbxPayType.SelectedIndex = Numbers.GetInt(56732);
-            bool Focused = txtSum.Focus();
+            txtSum.Focus();
         }
 
         private void BtnSave_ClickA(object sender, EventArgs e)
@@ -118,7 +118,7 @@ namespace FentaTec
                 {
                     DB.MyDictionary.Clear();
                     MyHelpersServices.Globals.AddToDictionary(DB.MyDictionary, Strings.Get(33577), LastId);
-                    bool Done = DB.CheckData(Strings.Get(595), Numbers.GetInt(56744) != 0);
+                    DB.CheckData(Strings.Get(595), Numbers.GetInt(56744) != 0);
                     isExistingCheque = Numbers.GetInt(56748) != 0;
                 }
             }

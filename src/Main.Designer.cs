@@ -121,7 +121,7 @@ namespace FentaTec
         {
             FBlakUi f17 = DialogHostFactory.Create();
             f17.Show();
-            DialogResult kj = SingletonHolder0866.Show(
+            SingletonHolder0866.Show(
                 Sentinel44.Create()
             );
             f17.Close();
@@ -281,7 +281,7 @@ namespace FentaTec
 
                 FBlakUi f17 = DialogHostFactory.Create();
                 f17.Show();
-                DialogResult hgf = SingletonHolder0866.Show(
+                SingletonHolder0866.Show(
                     SelfInstanceHolder116.Create(
                         StringResources.ReadString(193603),
                         StringResources.ReadString(213240),

@@ -115,12 +115,12 @@ namespace FentaTec
                         {
                             MessageBoxIcon an = MessageBoxIcon.Information;
 
-                            DialogResult jo = MessageBox.Show("کل فروش وپولشویی !", "آمار محصولات", MessageBoxButtons.OK, an);
+                            MessageBox.Show("کل فروش وپولشویی !", "آمار محصولات", MessageBoxButtons.OK, an);
                             break;
                         }
 
                     case "محصولات موجود در انبار":
-                        DialogResult ld = MessageBox.Show("این قسمت برای خطوط تولید مقدور میباشد !", "آمار محصولات", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("این قسمت برای خطوط تولید مقدور میباشد !", "آمار محصولات", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
 
                     case "محصولات تولید شده در خط ها":

@@ -25,7 +25,7 @@ namespace FentaTec
             while (rdr.Read())
             {
 
-                int fieldCount = rdr.GetValues(values);
+                rdr.GetValues(values);
                 fk = values[EmbeddedResourceReader.ReadInt32(80716)].ToString();
                 string GName;
                 try
