@@ -225,8 +225,7 @@ namespace FentaTec
 				// The task is awaited, so a failed request or an HTTP error is shown to the user.
 				try
 				{
-					Task<ApiResponse> task = CheckAsync(txtSearch.Text);
-					await task;
+					await CheckAsync(txtSearch.Text);
 				}
 				catch (Exception ex)
 				{

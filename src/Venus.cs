@@ -88,14 +88,14 @@ namespace FentaTec
     //[چاپ صورت حساب روزانه]
     public static class CchapRozane
     {
-        private static string Esc(string s)
+        private static string EscapeSql(string s)
         {
             return s == null ? null : s.Replace("'", "''");
         }
 
         public static void Chap(string AZ, string TA)
         {
-            string query = StringResources.ReadString(116341) + Esc(AZ) + StringResources.ReadString(27214) + Esc(TA) + StringResources.ReadString(116489);
+            string query = StringResources.ReadString(116341) + EscapeSql(AZ) + StringResources.ReadString(27214) + EscapeSql(TA) + StringResources.ReadString(116489);
             var tMbgh = StringResources.ReadString(116526) + AZ + StringResources.ReadString(40620) + TA;
             OleDbConnection conn = new OleDbConnection(Cvariables.ConnectionString);
             conn.Open();
@@ -144,7 +144,7 @@ namespace FentaTec
 
 
 
-            string q = StringResources.ReadString(116592) + Esc(AZ) + StringResources.ReadString(27214) + Esc(TA) +
+            string q = StringResources.ReadString(116592) + EscapeSql(AZ) + StringResources.ReadString(27214) + EscapeSql(TA) +
                        StringResources.ReadString(9640);
             var miz = SelfSingleton073.Fetch(q);
 
@@ -178,7 +178,7 @@ namespace FentaTec
 
     public static class ChesabMoshtari
     {
-        private static string Esc(string s)
+        private static string EscapeSql(string s)
         {
             return s == null ? null : s.Replace("'", "''");
         }
@@ -186,8 +186,8 @@ namespace FentaTec
         public static void ChapVaziatChekha(string Fk_moshtari, string AZ, string TA)
         {
             string query =
-                StringResources.ReadString(116795) + Esc(Fk_moshtari) + StringResources.ReadString(116999)
-                + Esc(AZ) + StringResources.ReadString(117048) + Esc(TA) + StringResources.ReadString(108937);
+                StringResources.ReadString(116795) + EscapeSql(Fk_moshtari) + StringResources.ReadString(116999)
+                + EscapeSql(AZ) + StringResources.ReadString(117048) + EscapeSql(TA) + StringResources.ReadString(108937);
 
             Cvariables._ReportQuery = query;
             Cvariables._ReportTable = StringResources.ReadString(469);
@@ -205,7 +205,7 @@ namespace FentaTec
         {
             Cvariables._ReportTable = StringResources.ReadString(591);
             string query =
-                StringResources.ReadString(117099) + Esc(Fk_moshtari) + StringResources.ReadString(29163) + Esc(AZ) + StringResources.ReadString(27214) + Esc(TA) + StringResources.ReadString(88518);
+                StringResources.ReadString(117099) + EscapeSql(Fk_moshtari) + StringResources.ReadString(29163) + EscapeSql(AZ) + StringResources.ReadString(27214) + EscapeSql(TA) + StringResources.ReadString(88518);
             Cvariables._ReportQuery = query;
 
             Cvariables._ReportDescription =
