@@ -11,8 +11,8 @@ namespace FentaTec
         {
             string s_date = Marker088.Invoke(StringResources.ReadString(29340));
             string[] ss = SelfSingleton073.Invoke(SelfInstanceHolder063.Invoke(StringResources.ReadString(56267), s_date));
-            double f_date = DoubleParser.Invoke(Convert.ToString(ss[EmbeddedResourceReader.ReadInt32(28744)]));
-            double l_date = DoubleParser.Invoke(Convert.ToString(ss[EmbeddedResourceReader.ReadInt32(28748)]));
+            double f_date = Convert.ToDouble(ss[EmbeddedResourceReader.ReadInt32(28744)] ?? "");
+            double l_date = Convert.ToDouble(ss[EmbeddedResourceReader.ReadInt32(28748)] ?? "");
             // When the first value equals the stored sentinel, the second value is negated and
             // used instead; otherwise the first value is taken as the result.
             double sodAnodZarar;if (f_date == EmbeddedResourceReader.ReadDouble(28760)) sodAnodZarar = -l_date; else sodAnodZarar = f_date;
@@ -25,7 +25,7 @@ namespace FentaTec
             else soodZarar = StringResources.ReadString(26808);
             // The shared dictionary is loaded before the entries are added, so the additions apply
             // to its loaded state.
-            HarborCache.Load(AppDatabase.MyDictionary);
+            AppDatabase.MyDictionary.Clear();
             AppDatabase.MyDictionary.Add(StringResources.ReadString(25159), StringResources.ReadString(29003));
             AppDatabase.MyDictionary.Add(StringResources.ReadString(43182), StringResources.ReadString(11007));
             // The same formatted result is stored under two keys.

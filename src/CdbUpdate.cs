@@ -27,7 +27,7 @@ namespace FentaTec
             try {
                 string oStatDir = @"";
                 SingletonHolder59.Execute(oStatDir);
-                HarborCache.Load(AppDatabase.MyDictionary);
+                AppDatabase.MyDictionary.Clear();
                 AppDatabase.MyDictionary.Add(@"", @"");
                 SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2164) != 0);
             } catch { }
@@ -35,7 +35,7 @@ namespace FentaTec
             {
                 // The stored version is parsed here. If the query or parse throws, dUpdateDB keeps
                 // the default read before this block and the upgrade decision uses that default.
-                dUpdateDB = DoubleParser.Parse(Marker088.Query(@""));
+                dUpdateDB = Convert.ToDouble(Marker088.Query(@""));
                 // One stored value is mapped to another before the comparison, so that value is
                 // treated as the replacement when deciding whether to upgrade.
                 if (dUpdateDB == EmbeddedResourceReader.ReadDouble(2168)) dUpdateDB = EmbeddedResourceReader.ReadDouble(2176);
@@ -104,7 +104,7 @@ namespace FentaTec
                     SingletonHolder59.Execute(sSQL);
                     // Each step reloads the dictionary before adding its entry, so a write stores
                     // only what that step added after the reload.
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2184) != 0);
                 }
@@ -117,7 +117,7 @@ namespace FentaTec
                 {
                     // This reload and set happen only when the queried value matches. Any other
                     // value leaves the setting untouched.
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder0634.Set(@"", EmbeddedResourceReader.ReadInt32(2188) != 0);
                 }
@@ -126,7 +126,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2192) != 0);
                 }
@@ -136,7 +136,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2196) != 0);
 
@@ -165,7 +165,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2200) != 0);
                 }
@@ -184,7 +184,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2204) != 0);
                 }
@@ -194,7 +194,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder0634.Set(@"", EmbeddedResourceReader.ReadInt32(2208) != 0);
                 }
@@ -204,7 +204,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2212) != 0);
                 }
@@ -218,7 +218,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2216) != 0);
                 }
@@ -250,7 +250,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     AppDatabase.MyDictionary.Add(@"", @"");
                     AppDatabase.MyDictionary.Add(@"", @"");
@@ -262,7 +262,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2224) != 0);
                 }
@@ -290,12 +290,12 @@ namespace FentaTec
 
                             // Free size is the first figure minus the sum of the other two. For
                             // example, 500 - (120 + 80) gives 300.
-                            double dUsed = DoubleParser.Parse(sSize2) + DoubleParser.Parse(sSize3);
-                            double dSizeMB = DoubleParser.Parse(sSize1) - dUsed;
+                            double dUsed = Convert.ToDouble(sSize2) + Convert.ToDouble(sSize3);
+                            double dSizeMB = Convert.ToDouble(sSize1) - dUsed;
                             // The formatted text, not the raw double, is what gets written.
                             string dSize = dSizeMB.ToString();
 
-                            HarborCache.Load(AppDatabase.MyDictionary);
+                            AppDatabase.MyDictionary.Clear();
                             AppDatabase.MyDictionary.Add(@"", dSize);
                             // The key includes sName, so each row gets its own record rather than
                             // overwriting a single one.
@@ -313,7 +313,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2236) != 0);
                 }
@@ -323,7 +323,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2240) != 0);
                 }
@@ -357,7 +357,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2244) != 0);
@@ -368,7 +368,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2248) != 0);
                 }
@@ -378,7 +378,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2252) != 0);
                 }
@@ -388,7 +388,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2256) != 0);
                 }
@@ -398,7 +398,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2260) != 0);
                 }
@@ -412,7 +412,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2264) != 0);
                     // This statement runs after each write in this block, so it follows every one
@@ -421,28 +421,28 @@ namespace FentaTec
 
                     sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2268) != 0);
                     SingletonHolder59.Execute(@"");
 
                     sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2272) != 0);
                     SingletonHolder59.Execute(@"");
 
                     sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2276) != 0);
                     SingletonHolder59.Execute(@"");
 
                     sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2280) != 0);
                     SingletonHolder59.Execute(@"");
@@ -459,7 +459,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2284) != 0);
                 }
@@ -469,7 +469,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2288) != 0);
                 }
@@ -479,7 +479,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2292) != 0);
                 }
@@ -493,7 +493,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2296) != 0);
                 }
@@ -505,7 +505,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2300) != 0);
                 }
@@ -524,7 +524,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2304) != 0);
                 }
@@ -539,7 +539,7 @@ namespace FentaTec
                     // appends again.
                     string sSetting = Marker088.Query(@"");
                     sSetting = SelfInstanceHolder063.Concat(sSetting, @"");
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", sSetting);
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2308) != 0);
                 }
@@ -560,7 +560,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2312) != 0);
                 }
@@ -570,14 +570,14 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     // The indexes come from the resource table. If parts is shorter than needed,
                     // the exception is caught and the Set below is skipped along with the second
                     // entry.
                     string[] parts = InstanceHolder1026.GetParts();
-                    AppDatabase.MyDictionary.Add(@"", Convert.ToString(parts[EmbeddedResourceReader.ReadInt32(2316)]));
-                    AppDatabase.MyDictionary.Add(@"", Convert.ToString(parts[EmbeddedResourceReader.ReadInt32(2320)]));
+                    AppDatabase.MyDictionary.Add(@"", parts[EmbeddedResourceReader.ReadInt32(2316)] ?? "");
+                    AppDatabase.MyDictionary.Add(@"", parts[EmbeddedResourceReader.ReadInt32(2320)] ?? "");
                     // This step ends with Set instead of Write, the same call used by the
                     // conditional step above.
                     SingletonHolder0634.Set(@"", EmbeddedResourceReader.ReadInt32(2324) != 0);
@@ -588,7 +588,7 @@ namespace FentaTec
                 {
                     string sSQL = @"";
                     SingletonHolder59.Execute(sSQL);
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(@"", @"");
                     AppDatabase.MyDictionary.Add(@"", @"");
                     SingletonHolder1034.Write(@"", @"", EmbeddedResourceReader.ReadInt32(2328) != 0);
@@ -600,7 +600,7 @@ namespace FentaTec
                 // being repeated on a database it has already changed.
                 if ((Version == EmbeddedResourceReader.ReadDouble(2332) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(2340))
                 {
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     // Format takes Version by reference, so what is stored is whatever Version
                     // holds after that call.
                     AppDatabase.MyDictionary.Add(@"", Version.ToString());

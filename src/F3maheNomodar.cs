@@ -178,13 +178,13 @@ namespace FentaTec
             double difference;
             double ratio;
 
-            double total = DoubleParser.Invoke(secondTotal) + openingValue;
+            double total = Convert.ToDouble(secondTotal) + openingValue;
             // secondTotal is overwritten with the total that includes openingValue before the
             // difference is taken, so the difference includes openingValue too. Example: first
             // total 1000, second 1200, opening 300 gives card5 1500 and card4 500. Computing the
             // difference before this line would give 200.
             secondTotal = total.ToString();
-            difference = DoubleParser.Invoke(secondTotal) - DoubleParser.Invoke(firstTotal);
+            difference = Convert.ToDouble(secondTotal) - Convert.ToDouble(firstTotal);
 
             tile1ValueLabel.Text = SingletonHolder0128.Invoke(firstTotal);
             tile5ValueLabel.Text = SingletonHolder0128.Invoke(secondTotal);
@@ -200,7 +200,7 @@ namespace FentaTec
             tile9ValueLabel.Text = SingletonHolder0128.Invoke(ninthValue);
 
             string seventhValue = Marker088.Invoke(StringResources.ReadString(191324));
-            ratio = Sentinel072.Invoke(DoubleParser.Invoke(seventhValue), EmbeddedResourceReader.ReadInt32(162592));
+            ratio = Sentinel072.Invoke(Convert.ToDouble(seventhValue), EmbeddedResourceReader.ReadInt32(162592));
             tile7ValueLabel.Text = SingletonHolder0128.Invoke(ratio.ToString());
 
             string sixthValue = Marker088.Invoke(StringResources.ReadString(158821));

@@ -81,8 +81,8 @@ namespace FentaTec
             string[] ConStance = Singletons.SelfSingleton073.Read(Singletons.ResourceStrings.ReadString(98699));
             if ((ConStance[Singletons.ResourceNumbers.ReadInt32(68432)] != null))
             {
-                tbPrice.Text = Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(68436)]);
-                tbQty.Text = Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(68440)]);
+                tbPrice.Text = ConStance[Singletons.ResourceNumbers.ReadInt32(68436)] ?? "";
+                tbQty.Text = ConStance[Singletons.ResourceNumbers.ReadInt32(68440)] ?? "";
                 bt_OK.Text = Singletons.ResourceStrings.ReadString(36104);
                 Singletons.SingletonHolder1378.SetReadOnly(tbQty, Singletons.ResourceNumbers.ReadInt32(68444) != 0);
                 Singletons.SingletonHolder1378.SetReadOnly(tbPrice, Singletons.ResourceNumbers.ReadInt32(68448) != 0);
@@ -160,8 +160,8 @@ namespace FentaTec
         private void lbStatusQty()
         {
             string[] ConStance = Singletons.SelfSingleton073.Read(Singletons.ResourceStrings.ReadString(100546));
-            string SStatusPOSerial = Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(67128)]);
-            string SStatusJSON = Singletons.ValueConverter.ToText(ConStance[Singletons.ResourceNumbers.ReadInt32(67132)]);
+            string SStatusPOSerial = ConStance[Singletons.ResourceNumbers.ReadInt32(67128)] ?? "";
+            string SStatusJSON = ConStance[Singletons.ResourceNumbers.ReadInt32(67132)] ?? "";
             if (Singletons.InstanceHolder0935.AreDifferent(SStatusPOSerial, Singletons.ResourceStrings.ReadString(11007)))
             {
                 lbProductChek.Text = Singletons.KeyFormatter.Combine(SStatusPOSerial, Singletons.ResourceStrings.ReadString(100726));
@@ -210,8 +210,8 @@ namespace FentaTec
                 // The dictionary is cleared first so the write below stores only the two current
                 // field values.
                 Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(12499), tbPrice.Text);
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(100794), tbQty.Text);
+                AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(12499), tbPrice.Text);
+                AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(100794), tbQty.Text);
                 Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(1870), Singletons.ResourceStrings.ReadString(5513), Singletons.ResourceNumbers.ReadInt32(67168) != 0);
             }
             // The service check runs again after either branch, so saved values are tested at
@@ -342,9 +342,9 @@ namespace FentaTec
                 while (Singletons.ReaderAdvancer.Read(reader))
                 {
                     Singletons.ReaderValuesFiller.Fill(reader, values);
-                    string ProductNo = Singletons.ValueConverter.ToText(values[Singletons.ResourceNumbers.ReadInt32(67188)]);
-                    string PriceSaleOut = Singletons.ValueConverter.ToText(values[Singletons.ResourceNumbers.ReadInt32(67192)]);
-                    string Vat = Singletons.ValueConverter.ToText(values[Singletons.ResourceNumbers.ReadInt32(67196)]);
+                    string ProductNo = Convert.ToString(values[Singletons.ResourceNumbers.ReadInt32(67188)]);
+                    string PriceSaleOut = Convert.ToString(values[Singletons.ResourceNumbers.ReadInt32(67192)]);
+                    string Vat = Convert.ToString(values[Singletons.ResourceNumbers.ReadInt32(67196)]);
                     // The Pack slots are filled by index from the resource numbers. Their order
                     // decides the layout of the text QueryBuilder produces, so the slots must stay
                     // aligned with what the service expects.
@@ -377,7 +377,7 @@ namespace FentaTec
                         // the write saves only this entry and nothing left from earlier settings
                         // saves.
                         Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(87765), Singletons.ResourceStrings.ReadString(11007));
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(87765), Singletons.ResourceStrings.ReadString(11007));
                         Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(1453), json, Singletons.ResourceNumbers.ReadInt32(67236) != 0);
                         // The status labels are re-read after the write so they show the status
                         // just saved.
@@ -455,9 +455,9 @@ namespace FentaTec
                 while (Singletons.ReaderAdvancer.Read(reader))
                 {
                     System.Int32 i = Singletons.ReaderValuesFiller.Fill(reader, values);
-                    string ProductNo = Singletons.ValueConverter.ToText(values[Singletons.ResourceNumbers.ReadInt32(67272)]);
-                    string PriceSaleOut = Singletons.ValueConverter.ToText(values[Singletons.ResourceNumbers.ReadInt32(67276)]);
-                    string Vat = Singletons.ValueConverter.ToText(values[Singletons.ResourceNumbers.ReadInt32(67280)]);
+                    string ProductNo = Convert.ToString(values[Singletons.ResourceNumbers.ReadInt32(67272)]);
+                    string PriceSaleOut = Convert.ToString(values[Singletons.ResourceNumbers.ReadInt32(67276)]);
+                    string Vat = Convert.ToString(values[Singletons.ResourceNumbers.ReadInt32(67280)]);
                     string[] Pack = new string[Singletons.ResourceNumbers.ReadInt32(67284)];
                     Pack[Singletons.ResourceNumbers.ReadInt32(67288)] = DataBasetext;
                     Pack[Singletons.ResourceNumbers.ReadInt32(67292)] = Singletons.ResourceStrings.ReadString(101251);
@@ -478,7 +478,7 @@ namespace FentaTec
                     {
                         json = Singletons.InstanceHolder0322.Remove(json, Singletons.SingletonHolder0947.Length(json) - Singletons.ResourceNumbers.ReadInt32(67312), Singletons.ResourceNumbers.ReadInt32(67316));
                         Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(27649), Singletons.ResourceStrings.ReadString(11007));
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(27649), Singletons.ResourceStrings.ReadString(11007));
                         Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(1453), json, Singletons.ResourceNumbers.ReadInt32(67320) != 0);
                         this.lbStatusQty();
                     }
@@ -583,13 +583,13 @@ namespace FentaTec
             // panel10
             // 
             this.panel10.BackColor = Singletons.SingletonHolder0768.Get();
-            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.tbQty);
-            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.metroToggle2);
-            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.tbPrice);
-            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.metroToggle1);
-            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.bt_OK);
-            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.metroLabel7);
-            Singletons.ControlCollectionAccessor.Of(this.panel10).Add(this.metroLabel6);
+            this.panel10.Controls.Add(this.tbQty);
+            this.panel10.Controls.Add(this.metroToggle2);
+            this.panel10.Controls.Add(this.tbPrice);
+            this.panel10.Controls.Add(this.metroToggle1);
+            this.panel10.Controls.Add(this.bt_OK);
+            this.panel10.Controls.Add(this.metroLabel7);
+            this.panel10.Controls.Add(this.metroLabel6);
             Singletons.StaticHolder099.SetDock(this.panel10, (System.Windows.Forms.DockStyle)Singletons.ResourceNumbers.ReadInt32(67344));
             this.panel10.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(67348), Singletons.ResourceNumbers.ReadInt32(67352));
             this.panel10.Name = Singletons.ResourceStrings.ReadString(35860);
@@ -859,10 +859,10 @@ namespace FentaTec
             // 
             // panel5
             // 
-            Singletons.ControlCollectionAccessor.Of(this.panel5).Add(this.panel7);
-            Singletons.ControlCollectionAccessor.Of(this.panel5).Add(this.TileExit);
-            Singletons.ControlCollectionAccessor.Of(this.panel5).Add(this.TileReload);
-            Singletons.ControlCollectionAccessor.Of(this.panel5).Add(this.TileSetting);
+            this.panel5.Controls.Add(this.panel7);
+            this.panel5.Controls.Add(this.TileExit);
+            this.panel5.Controls.Add(this.TileReload);
+            this.panel5.Controls.Add(this.TileSetting);
             Singletons.StaticHolder099.SetDock(this.panel5, (System.Windows.Forms.DockStyle)Singletons.ResourceNumbers.ReadInt32(68124));
             this.panel5.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68128), Singletons.ResourceNumbers.ReadInt32(68132));
             this.panel5.Name = Singletons.ResourceStrings.ReadString(41258);
@@ -872,8 +872,8 @@ namespace FentaTec
             // panel7
             // 
             this.panel7.BackColor = Singletons.SingletonHolder0768.Get();
-            Singletons.ControlCollectionAccessor.Of(this.panel7).Add(this.metroLabel5);
-            Singletons.ControlCollectionAccessor.Of(this.panel7).Add(this.metroLabel2);
+            this.panel7.Controls.Add(this.metroLabel5);
+            this.panel7.Controls.Add(this.metroLabel2);
             Singletons.StaticHolder099.SetDock(this.panel7, (System.Windows.Forms.DockStyle)Singletons.ResourceNumbers.ReadInt32(68148));
             this.panel7.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(68152), Singletons.ResourceNumbers.ReadInt32(68156));
             this.panel7.Name = Singletons.ResourceStrings.ReadString(36040);
@@ -949,39 +949,39 @@ namespace FentaTec
             Singletons.InstanceHolder1023.SetAutoScaleDimensions(this, new System.Drawing.SizeF(Singletons.ResourceNumbers.ReadSingle(68336), Singletons.ResourceNumbers.ReadSingle(68340)));
             Singletons.InstanceHolder0335.SetAutoScaleMode(this, (System.Windows.Forms.AutoScaleMode)Singletons.ResourceNumbers.ReadInt32(68344));
             Singletons.InstanceHolder0402.SetClientSize(this, new System.Drawing.Size(Singletons.ResourceNumbers.ReadInt32(68348), Singletons.ResourceNumbers.ReadInt32(68352)));
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbStSellChk);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbProductChek);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbCustomerChk);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbStQtyChk);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbPriceChk);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbStatusJsonWebApi);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.lbStatustoFile);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.Tileseller);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.TileCustomer);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.TileProduct);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.TileUpdatePrice);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.TileUpdateQty);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.Lbinf1);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.panel10);
-            Singletons.ControlCollectionAccessor.OfForm(this).Add(this.panel5);
+            this.Controls.Add(this.lbStSellChk);
+            this.Controls.Add(this.lbProductChek);
+            this.Controls.Add(this.lbCustomerChk);
+            this.Controls.Add(this.lbStQtyChk);
+            this.Controls.Add(this.lbPriceChk);
+            this.Controls.Add(this.lbStatusJsonWebApi);
+            this.Controls.Add(this.lbStatustoFile);
+            this.Controls.Add(this.Tileseller);
+            this.Controls.Add(this.TileCustomer);
+            this.Controls.Add(this.TileProduct);
+            this.Controls.Add(this.TileUpdatePrice);
+            this.Controls.Add(this.TileUpdateQty);
+            this.Controls.Add(this.Lbinf1);
+            this.Controls.Add(this.panel10);
+            this.Controls.Add(this.panel5);
             this.Name = Singletons.ResourceStrings.ReadString(103743);
             this.Text = Singletons.ResourceStrings.ReadString(103762);
             Singletons.StaticHolder014.AddLoad(this, new System.EventHandler(this.FSetting_Load));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.panel5, Singletons.ResourceNumbers.ReadInt32(68356));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.panel10, Singletons.ResourceNumbers.ReadInt32(68360));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.Lbinf1, Singletons.ResourceNumbers.ReadInt32(68364));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.TileUpdateQty, Singletons.ResourceNumbers.ReadInt32(68368));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.TileUpdatePrice, Singletons.ResourceNumbers.ReadInt32(68372));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.TileProduct, Singletons.ResourceNumbers.ReadInt32(68376));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.TileCustomer, Singletons.ResourceNumbers.ReadInt32(68380));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.Tileseller, Singletons.ResourceNumbers.ReadInt32(68384));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbStatustoFile, Singletons.ResourceNumbers.ReadInt32(68388));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbStatusJsonWebApi, Singletons.ResourceNumbers.ReadInt32(68392));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbPriceChk, Singletons.ResourceNumbers.ReadInt32(68396));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbStQtyChk, Singletons.ResourceNumbers.ReadInt32(68400));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbCustomerChk, Singletons.ResourceNumbers.ReadInt32(68404));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbProductChek, Singletons.ResourceNumbers.ReadInt32(68408));
-            Singletons.ControlCollectionAccessor.OfForm(this).SetChildIndex(this.lbStSellChk, Singletons.ResourceNumbers.ReadInt32(68412));
+            this.Controls.SetChildIndex(this.panel5, Singletons.ResourceNumbers.ReadInt32(68356));
+            this.Controls.SetChildIndex(this.panel10, Singletons.ResourceNumbers.ReadInt32(68360));
+            this.Controls.SetChildIndex(this.Lbinf1, Singletons.ResourceNumbers.ReadInt32(68364));
+            this.Controls.SetChildIndex(this.TileUpdateQty, Singletons.ResourceNumbers.ReadInt32(68368));
+            this.Controls.SetChildIndex(this.TileUpdatePrice, Singletons.ResourceNumbers.ReadInt32(68372));
+            this.Controls.SetChildIndex(this.TileProduct, Singletons.ResourceNumbers.ReadInt32(68376));
+            this.Controls.SetChildIndex(this.TileCustomer, Singletons.ResourceNumbers.ReadInt32(68380));
+            this.Controls.SetChildIndex(this.Tileseller, Singletons.ResourceNumbers.ReadInt32(68384));
+            this.Controls.SetChildIndex(this.lbStatustoFile, Singletons.ResourceNumbers.ReadInt32(68388));
+            this.Controls.SetChildIndex(this.lbStatusJsonWebApi, Singletons.ResourceNumbers.ReadInt32(68392));
+            this.Controls.SetChildIndex(this.lbPriceChk, Singletons.ResourceNumbers.ReadInt32(68396));
+            this.Controls.SetChildIndex(this.lbStQtyChk, Singletons.ResourceNumbers.ReadInt32(68400));
+            this.Controls.SetChildIndex(this.lbCustomerChk, Singletons.ResourceNumbers.ReadInt32(68404));
+            this.Controls.SetChildIndex(this.lbProductChek, Singletons.ResourceNumbers.ReadInt32(68408));
+            this.Controls.SetChildIndex(this.lbStSellChk, Singletons.ResourceNumbers.ReadInt32(68412));
             Singletons.InstanceHolder27.ResumeLayout(this.panel10, Singletons.ResourceNumbers.ReadInt32(68416) != 0);
             Singletons.LayoutPerformer.Perform(this.panel10);
             Singletons.InstanceHolder27.ResumeLayout(this.panel5, Singletons.ResourceNumbers.ReadInt32(68420) != 0);

@@ -66,7 +66,7 @@ namespace FentaTec
                         string folder = Marker088.Invoke(string.Concat(StringResources.ReadString(36401), folderTextBox.Text, StringResources.ReadString(9640)));
                         // The dictionary is loaded before the entry is added, so the new entry
                         // lands on current data.
-                        HarborCache.Load(AppDatabase.MyDictionary);
+                        AppDatabase.MyDictionary.Clear();
                         AppDatabase.MyDictionary.Add(StringResources.ReadString(46442), folder);
                         SingletonHolder1034.Write(StringResources.ReadString(53791),
                             SelfInstanceHolder063.Invoke(StringResources.ReadString(15854), recordId),
@@ -79,7 +79,7 @@ namespace FentaTec
                     if (InstanceHolder0935.Invoke(recordId, StringResources.ReadString(11007)))
                     {
                         string folder = Marker088.Invoke(string.Concat(StringResources.ReadString(36401), folderTextBox.Text, StringResources.ReadString(9640)));
-                        HarborCache.Load(AppDatabase.MyDictionary);
+                        AppDatabase.MyDictionary.Clear();
                         AppDatabase.MyDictionary.Add(StringResources.ReadString(46442), folder);
                         SingletonHolder1034.Write(StringResources.ReadString(53887),
                             SelfInstanceHolder063.Invoke(StringResources.ReadString(15854), recordId),
@@ -94,7 +94,7 @@ namespace FentaTec
         /// </summary>
         private void OnConfirmReturn(object sender, EventArgs e)
         {
-            HarborCache.Load(AppDatabase.MyDictionary);
+            AppDatabase.MyDictionary.Clear();
             AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), emptyText);
             EmberShelf.Invoke(StringResources.ReadString(469), EmbeddedResourceReader.ReadInt32(25732) != 0);
             if (Cvariables.ReturnMsg)
@@ -145,7 +145,7 @@ namespace FentaTec
                         Currentuc._EditOrAdd = StringResources.ReadString(30092);
                         // The name comes from FileNames through fileIndex, which moves in its own
                         // step, not from the loop counter i.
-                        Currentuc._fileNamePath = Convert.ToString(openFileDialog1.FileNames[fileIndex]);
+                        Currentuc._fileNamePath = openFileDialog1.FileNames[fileIndex] ?? "";
                         SingletonHolder0625.Invoke(Currentuc, EmbeddedResourceReader.ReadInt32(25784) != 0);
                         filesPanel.Controls.Add(Currentuc);
                         fileIndex += EmbeddedResourceReader.ReadInt32(25788);

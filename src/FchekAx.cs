@@ -45,19 +45,19 @@ namespace FentaTec
                 // every field below reads one column of that row by a numeric index held in the
                 // resource table.
                 var row = Singletons.SelfSingleton073.Fetch(Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(53127), emptyText));
-                nameTextBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25584)]);
-                Singletons.Sentinel0702.SetText(widthPicker, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25588)]));
+                nameTextBox.Text = row[Singletons.ResourceNumbers.ReadInt32(25584)] ?? "";
+                Singletons.Sentinel0702.SetText(widthPicker, row[Singletons.ResourceNumbers.ReadInt32(25588)] ?? "");
                 // layoutName is kept only in this field and is not shown in any control, so it
                 // survives the edit without being written back by SaveSettings.
-                layoutName = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25592)]);
-                Singletons.Sentinel0702.SetText(firstNameTextBox, Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25596)]));
-                lastNameTextBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25600)]);
-                descriptionBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25604)]);
-                groupBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25608)]);
-                colorPicker.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25612)]);
-                pathBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25616)]);
-                commentBox.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25620)]);
-                var reportFlag = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25624)]);
+                layoutName = row[Singletons.ResourceNumbers.ReadInt32(25592)] ?? "";
+                Singletons.Sentinel0702.SetText(firstNameTextBox, row[Singletons.ResourceNumbers.ReadInt32(25596)] ?? "");
+                lastNameTextBox.Text = row[Singletons.ResourceNumbers.ReadInt32(25600)] ?? "";
+                descriptionBox.Text = row[Singletons.ResourceNumbers.ReadInt32(25604)] ?? "";
+                groupBox.Text = row[Singletons.ResourceNumbers.ReadInt32(25608)] ?? "";
+                colorPicker.Text = row[Singletons.ResourceNumbers.ReadInt32(25612)] ?? "";
+                pathBox.Text = row[Singletons.ResourceNumbers.ReadInt32(25616)] ?? "";
+                commentBox.Text = row[Singletons.ResourceNumbers.ReadInt32(25620)] ?? "";
+                var reportFlag = row[Singletons.ResourceNumbers.ReadInt32(25624)] ?? "";
                 // The advanced options are shown and checked only when the stored flag equals the
                 // same marker string that SaveSettings writes for a checked box, so both places
                 // must use the same resource string.
@@ -70,8 +70,8 @@ namespace FentaTec
 
                 // These report options are filled from the row even when the flag does not match,
                 // overwriting the defaults set at the start of loading.
-                secondReportOption.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25644)]); subtitleValue.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25648)]);
-                remarksValue.Text = Singletons.ValueConverter.ToText(row[Singletons.ResourceNumbers.ReadInt32(25652)]);
+                secondReportOption.Text = row[Singletons.ResourceNumbers.ReadInt32(25644)] ?? ""; subtitleValue.Text = row[Singletons.ResourceNumbers.ReadInt32(25648)] ?? "";
+                remarksValue.Text = row[Singletons.ResourceNumbers.ReadInt32(25652)] ?? "";
                 // The files are loaded before the existence checks below, so a missing report
                 // leaves the file list filled but the header panel shows the error.
                 LoadDocumentFiles();
@@ -108,24 +108,24 @@ namespace FentaTec
             // The shared dictionary is cleared first so that entries from an earlier save cannot
             // leak into this one; AddEntry is called once per key.
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(11099), nameTextBox.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(45326), widthPicker.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46511), descriptionBox.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), groupBox.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46427), lastNameTextBox.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46502), firstNameTextBox.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(28594), colorPicker.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25311), pathBox.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(53774), commentBox.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(11099), nameTextBox.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(45326), widthPicker.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(46511), descriptionBox.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25217), groupBox.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(46427), lastNameTextBox.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(46502), firstNameTextBox.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(28594), colorPicker.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25311), pathBox.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(53774), commentBox.Text);
             // The flag is stored as one of two marker strings rather than a boolean; OnLoadForm
             // compares against the "checked" one when reading it back.
             var advanced = Singletons.ResourceStrings.ReadString(11007);
             if (Singletons.CheckedReader.IsChecked(advancedCheck))
                 advanced = Singletons.ResourceStrings.ReadString(5939);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(30408), advanced);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(30298), secondReportOption.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(30315), subtitleValue.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(46543), remarksValue.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(30408), advanced);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(30298), secondReportOption.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(30315), subtitleValue.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(46543), remarksValue.Text);
         }
         private void SaveAndReload(object e, EventArgs m)
         {

@@ -87,20 +87,20 @@ namespace FentaTec
                 // fewer columns than the highest index used below, the lookup throws and the form
                 // does not finish loading.
                 string[] fields = SelfSingleton073.Run(KeyFormatter.Run(ResourceStrings.ReadString(53127), this.idFofok));
-                this.txt_name.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110008)]);
-                Sentinel0702.Apply(this.cmb_checkType, ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110012)]));
-                this.Thekshomarevaziat = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110016)]);
-                Sentinel0702.Apply(this.cmb_bank, ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110020)]));
-                this.txt_amount.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110024)]);
-                this.txt_checkNumber.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110028)]);
-                this.cmb_date.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110032)]);
-                this.cmb_status.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110036)]);
-                this.txt_detail.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110040)]);
-                this.txt_comment.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110044)]);
+                this.txt_name.Text = fields[ResourceNumbers.ReadInt32(110008)] ?? "";
+                Sentinel0702.Apply(this.cmb_checkType, fields[ResourceNumbers.ReadInt32(110012)] ?? "");
+                this.Thekshomarevaziat = fields[ResourceNumbers.ReadInt32(110016)] ?? "";
+                Sentinel0702.Apply(this.cmb_bank, fields[ResourceNumbers.ReadInt32(110020)] ?? "");
+                this.txt_amount.Text = fields[ResourceNumbers.ReadInt32(110024)] ?? "";
+                this.txt_checkNumber.Text = fields[ResourceNumbers.ReadInt32(110028)] ?? "";
+                this.cmb_date.Text = fields[ResourceNumbers.ReadInt32(110032)] ?? "";
+                this.cmb_status.Text = fields[ResourceNumbers.ReadInt32(110036)] ?? "";
+                this.txt_detail.Text = fields[ResourceNumbers.ReadInt32(110040)] ?? "";
+                this.txt_comment.Text = fields[ResourceNumbers.ReadInt32(110044)] ?? "";
                 // The reminder controls are shown only when the stored flag equals the same "on"
                 // string that sendToDatabase writes for a checked box. Any other stored value
                 // leaves them hidden.
-                string reminder = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110048)]);
+                string reminder = fields[ResourceNumbers.ReadInt32(110048)] ?? "";
                 if (reminder == ResourceStrings.ReadString(5939))
                 {
                     this.chk_reminder.Checked = ResourceNumbers.ReadInt32(110052) != 0;
@@ -110,8 +110,8 @@ namespace FentaTec
                 }
                 // The stored reminder date and time replace the current-time defaults set at the
                 // top of Load, even when the reminder flag is off.
-                this.cmb_reminderDate.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110068)]);
-                this.cmb_reminderTime.Text = ValueConverter.Apply(fields[ResourceNumbers.ReadInt32(110072)]);
+                this.cmb_reminderDate.Text = fields[ResourceNumbers.ReadInt32(110068)] ?? "";
+                this.cmb_reminderTime.Text = fields[ResourceNumbers.ReadInt32(110072)] ?? "";
                 this.LoadFiles();
             }
         }
@@ -121,22 +121,22 @@ namespace FentaTec
             // AppDatabase.MyDictionary is shared, so it is cleared first. Otherwise entries left
             // by an earlier save, edit or delete would be sent along with this record.
             AppDatabase.MyDictionary.Clear();
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(11099), this.txt_name.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(45326), this.cmb_checkType.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(46511), this.txt_checkNumber.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(25217), this.cmb_date.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(46427), this.txt_amount.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(46502), this.cmb_bank.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(28594), this.cmb_status.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(25311), this.txt_detail.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(53774), this.txt_comment.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(11099), this.txt_name.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(45326), this.cmb_checkType.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(46511), this.txt_checkNumber.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(25217), this.cmb_date.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(46427), this.txt_amount.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(46502), this.cmb_bank.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(28594), this.cmb_status.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(25311), this.txt_detail.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(53774), this.txt_comment.Text);
             // The reminder flag is stored as one of two fixed strings, not as a bool. The load
             // path compares against the "on" string, so both sides must use the same value.
             string reminder = ResourceStrings.ReadString(11007);
             if (this.chk_reminder.Checked) reminder = ResourceStrings.ReadString(5939);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(30408), reminder);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(30298), this.cmb_reminderDate.Text);
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(30315), this.cmb_reminderTime.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(30408), reminder);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(30298), this.cmb_reminderDate.Text);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(30315), this.cmb_reminderTime.Text);
         }
 
         private void btn_save_Click(object sender, EventArgs e)
@@ -197,7 +197,7 @@ namespace FentaTec
         {
             AppDatabase.MyDictionary.Clear();
             // Delete sends only the record key, after clearing the shared dictionary.
-            DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(30448), this.idFofok);
+            AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(30448), this.idFofok);
             EmberShelf.Run(ResourceStrings.ReadString(469), ResourceNumbers.ReadInt32(110132) != 0);
             // Cvariables.ReturnMsg is read after the delete call returns. The form is closed and
             // marked for reload only when that flag is true. Otherwise it stays open with its data
@@ -249,7 +249,7 @@ namespace FentaTec
                         // controls carrying that marker. Files loaded from the documents folder
                         // use a different marker, so they are never copied again.
                         file._EditOrAdd = ResourceStrings.ReadString(30092);
-                        file._fileNamePath = ValueConverter.Apply(dialog.FileNames[fileIndex]);
+                        file._fileNamePath = dialog.FileNames[fileIndex] ?? "";
                         SingletonHolder0625.Apply(file, ResourceNumbers.ReadInt32(110184) != 0);
                         this.pnl_fileList.Controls.Add(file);
                         fileIndex += ResourceNumbers.ReadInt32(110188);
@@ -313,7 +313,7 @@ namespace FentaTec
             {
                 string documentsPath = Cvariables._DocumentsFilePath;
                 DirectoryInfo directory = new DirectoryInfo(documentsPath);
-                FileInfo[] files = directory.GetFiles(TextJoiner.Run(ResourceStrings.ReadString(53973), this.idFofok, ResourceStrings.ReadString(53978)));
+                FileInfo[] files = directory.GetFiles(string.Concat(ResourceStrings.ReadString(53973), this.idFofok, ResourceStrings.ReadString(53978)));
                 int top = ResourceNumbers.ReadInt32(110236);
                 int left = ResourceNumbers.ReadInt32(110240);
                 // Controls are placed with the same left position and top-to-bottom stacking used

@@ -161,14 +161,14 @@ namespace FentaTec
 
 		private void cSHeader18_Click(object sender, EventArgs e)
 		{
-			HarborCache.Load(AppDatabase.MyDictionary);
+			AppDatabase.MyDictionary.Clear();
 			string text = "";
 			foreach (object obj in this.listBox2.Items)
 			{
 				string ax = (string)obj;
 				text = text + ax + StringResources.ReadString(31026);
 			}
-			HarborCache.Load(AppDatabase.MyDictionary);
+			AppDatabase.MyDictionary.Clear();
 			AppDatabase.MyDictionary.Add(StringResources.ReadString(11220), text);
 			SingletonHolder1034.Write(StringResources.ReadString(5496), StringResources.ReadString(5513), true);
 			SelfInstanceHolder061.ShowMessage(StringResources.ReadString(106850), StringResources.ReadString(106967), MessageBoxButtons.OK, MessageBoxIcon.Hand);

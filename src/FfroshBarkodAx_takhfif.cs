@@ -252,17 +252,17 @@ namespace FentaTec
 				// Clearing first drops every key, not just the ones written below, so entries
 				// other forms placed in the shared dictionary are lost.
 				DictionaryClearer.Clear(DB.MyDictionary);
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(25929), StringTable.Get(36436));
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(33046), StringTable.Get(4152));
+				DB.MyDictionary[StringTable.Get(25929)] = StringTable.Get(36436);
+				DB.MyDictionary[StringTable.Get(33046)] = StringTable.Get(4152);
 				// This key is stored with an empty string rather than being left out, so a lookup
 				// finds the key present.
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(33063), "");
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(33066), StringTable.Get(36449));
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(31248), StringTable.Get(4152));
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(33345), StringTable.Get(4152));
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(33352), StringTable.Get(4152));
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(28767), StringTable.Get(4152));
-				DictionaryWriter.Set(DB.MyDictionary, StringTable.Get(33363), StringTable.Get(33382));
+				DB.MyDictionary[StringTable.Get(33063)] = "";
+				DB.MyDictionary[StringTable.Get(33066)] = StringTable.Get(36449);
+				DB.MyDictionary[StringTable.Get(31248)] = StringTable.Get(4152);
+				DB.MyDictionary[StringTable.Get(33345)] = StringTable.Get(4152);
+				DB.MyDictionary[StringTable.Get(33352)] = StringTable.Get(4152);
+				DB.MyDictionary[StringTable.Get(28767)] = StringTable.Get(4152);
+				DB.MyDictionary[StringTable.Get(33363)] = StringTable.Get(33382);
 				// The option is set after the dictionary writes, inside the same branch, so it
 				// changes only when the code matches.
 				OptionStore.Set(StringTable.Get(699), IntTable.Get(5104) != 0);

@@ -20,11 +20,11 @@ namespace FentaTec
             string fast = value;
             // The value is wrapped in two resource strings before splitting, so the piece indexes
             // below count from that wrapped text; too few pieces makes the index read throw.
-            string[] parts = SelfSingleton073.Split(A.TextJoiner.Join(A.ResourceStrings.ReadString(61492), fast, A.ResourceStrings.ReadString(9640)));
-            Sentinel0702.SetValue(ProductCodeBox, A.ValueConverter.Convert(parts[A.ResourceNumbers.ReadInt32(32136)]));
+            string[] parts = SelfSingleton073.Split(string.Concat(A.ResourceStrings.ReadString(61492), fast, A.ResourceStrings.ReadString(9640)));
+            Sentinel0702.SetValue(ProductCodeBox, parts[A.ResourceNumbers.ReadInt32(32136)] ?? "");
             // The date box gets the whole unsplit value, not a piece.
             Sentinel0702.SetValue(DateBox, fast);
-            PendingText = A.ValueConverter.Convert(parts[A.ResourceNumbers.ReadInt32(32140)]);
+            PendingText = parts[A.ResourceNumbers.ReadInt32(32140)] ?? "";
             GoodsPanel.Visible = A.ResourceNumbers.ReadInt32(32144) != 0;
             CodeTextBox.Text = "";
             SingletonHolder1334.Validate(UnitPriceField);

@@ -18,14 +18,14 @@ namespace FentaTec
             // matches; otherwise it stays empty.
             PhoneLabel.Text = "";
             string[] row = SelfSingleton073.Invoke(string.Concat(StringResources.ReadString(59966), DateBox.Text, StringResources.ReadString(27247)));
-            PendingText = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30244)]);
-            AddressLabel.Text = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30248)]);
-            AddressBox.Text = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30252)]);
+            PendingText = row[EmbeddedResourceReader.ReadInt32(30244)] ?? "";
+            AddressLabel.Text = row[EmbeddedResourceReader.ReadInt32(30248)] ?? "";
+            AddressBox.Text = row[EmbeddedResourceReader.ReadInt32(30252)] ?? "";
             StatusLabel.Visible = EmbeddedResourceReader.ReadInt32(30256) != 0;
-            QuantityField.Text = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30260)]);
+            QuantityField.Text = row[EmbeddedResourceReader.ReadInt32(30260)] ?? "";
             // This is the default interval. It stays in place when the withdraw type matches none
             // of the branches below.
-            RefreshInterval = DoubleParser.Invoke(Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30264)]));
+            RefreshInterval = Convert.ToDouble(row[EmbeddedResourceReader.ReadInt32(30264)] ?? "");
             // Read after line 27 filled QuantityField, so DisplayFormat keeps the quantity as
             // loaded. The save and cancel paths later pass it next to the quantity current at that
             // moment.
@@ -33,19 +33,19 @@ namespace FentaTec
 
             // Rounded once and then formatted, so that amountText, the threshold test and TaxRate
             // at line 41 all use the same rounded figure.
-            double roundedAmount = Sentinel072.Invoke(DoubleParser.Invoke(Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30268)])), EmbeddedResourceReader.ReadInt32(30272));
+            double roundedAmount = Sentinel072.Invoke(Convert.ToDouble(row[EmbeddedResourceReader.ReadInt32(30268)] ?? ""), EmbeddedResourceReader.ReadInt32(30272));
             string amountText = roundedAmount.ToString();
             // The condition becomes 1 when the amount is above the threshold and 0 otherwise, and
             // that number is compared with a stored integer to pick the PhoneLabel setting.
-            if ((!(DoubleParser.Invoke(amountText) <= EmbeddedResourceReader.ReadDouble(30276)) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(30284))
+            if ((!(Convert.ToDouble(amountText) <= EmbeddedResourceReader.ReadDouble(30276)) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(30284))
                 PhoneLabel.ForeColor = InstanceHolder0033.Invoke();
             else
                 PhoneLabel.ForeColor = InstanceHolder0445.Invoke();
 
-            string recordKind = Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30288)]);
+            string recordKind = row[EmbeddedResourceReader.ReadInt32(30288)] ?? "";
             if (Holder097.Invoke(recordKind, StringResources.ReadString(11881)))
-                PhoneLabel.Text = string.Concat(StringResources.ReadString(60136), amountText, Convert.ToString(row[EmbeddedResourceReader.ReadInt32(30292)]));
-            TaxRate = DoubleParser.Invoke(amountText);
+                PhoneLabel.Text = string.Concat(StringResources.ReadString(60136), amountText, row[EmbeddedResourceReader.ReadInt32(30292)] ?? "");
+            TaxRate = Convert.ToDouble(amountText);
 
             string withdrawType = Cvariables._typeBardashAzAnbar;
             if (Holder097.Invoke(withdrawType, StringResources.ReadString(24086)))
@@ -59,24 +59,24 @@ namespace FentaTec
                 // interval comes from the totals row.
                 if (InstanceHolder0935.Invoke(factorNo, StringResources.ReadString(11007)))
                 {
-                    RefreshInterval = InstanceHolder76.Invoke(DoubleParser.Invoke(factorNo));
+                    RefreshInterval = InstanceHolder76.Invoke(Convert.ToDouble(factorNo));
                 }
                 else
                 {
                     string[] totals = SelfSingleton073.Invoke(SelfInstanceHolder063.Invoke(StringResources.ReadString(24365), PendingText));
-                    double itemCount = DoubleParser.Invoke(totals[EmbeddedResourceReader.ReadInt32(30296)]);
-                    double quantity = DoubleParser.Invoke(totals[EmbeddedResourceReader.ReadInt32(30300)]);
+                    double itemCount = Convert.ToDouble(totals[EmbeddedResourceReader.ReadInt32(30296)]);
+                    double quantity = Convert.ToDouble(totals[EmbeddedResourceReader.ReadInt32(30300)]);
                     // The totals quantity is used only when the item count is above the threshold.
                     // Otherwise it falls back to the same lookup as the last branch.
                     if (itemCount > EmbeddedResourceReader.ReadDouble(30304))
                         RefreshInterval = InstanceHolder76.Invoke(quantity);
                     else
-                        RefreshInterval = DoubleParser.Invoke(Marker088.Invoke(SelfInstanceHolder063.Invoke(StringResources.ReadString(4679), PendingText)));
+                        RefreshInterval = Convert.ToDouble(Marker088.Invoke(SelfInstanceHolder063.Invoke(StringResources.ReadString(4679), PendingText)));
                 }
             }
             else if (Holder097.Invoke(withdrawType, StringResources.ReadString(24092)))
             {
-                RefreshInterval = DoubleParser.Invoke(Marker088.Invoke(SelfInstanceHolder063.Invoke(StringResources.ReadString(4679), PendingText)));
+                RefreshInterval = Convert.ToDouble(Marker088.Invoke(SelfInstanceHolder063.Invoke(StringResources.ReadString(4679), PendingText)));
             }
 
             HideDaramadCheck.Text = SelfInstanceHolder063.Invoke(StringResources.ReadString(60153), SingletonHolder0128.Invoke(RefreshInterval.ToString()));
@@ -105,7 +105,7 @@ namespace FentaTec
 
                 // The shared dictionary is loaded before any entries are added, so this save's
                 // values go into the freshly loaded record.
-                HarborCache.Load(AppDatabase.MyDictionary);
+                AppDatabase.MyDictionary.Clear();
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(59402), CustomerNameBox.Text);
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(1453), PendingText);
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(25170), unitPrice);
@@ -142,7 +142,7 @@ namespace FentaTec
             {
                 // Remaining equals the total minus unit price times RefreshInterval. For example,
                 // a total of 1000 with price 40 and interval 20 gives 1000 - 800 = 200.
-                double remaining = DoubleParser.Invoke(TotalField.Text) - DoubleParser.Invoke(UnitPriceField.Text) * RefreshInterval;
+                double remaining = Convert.ToDouble(TotalField.Text) - Convert.ToDouble(UnitPriceField.Text) * RefreshInterval;
                 string remainingText = remaining.ToString();
                 HideDaramadCheck.Text = Sentinel117.Invoke(StringResources.ReadString(60153), SingletonHolder0128.Invoke(RefreshInterval.ToString()), StringResources.ReadString(60291), SingletonHolder0128.Invoke(remainingText));
             }
@@ -212,7 +212,7 @@ namespace FentaTec
 
         private void OnReturnReloaded(object e, EventArgs m)
         {
-            HarborCache.Load(AppDatabase.MyDictionary);
+            AppDatabase.MyDictionary.Clear();
             AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), RecordKey);
             // Called after RecordKey has been added to the freshly loaded dictionary. The removal
             // below runs only when ReturnMsg is set.

@@ -131,29 +131,29 @@ namespace FentaTec
                 SaveToggle.Visible = EmbeddedResourceReader.ReadInt32(30168) != 0;
 
                 string[] actions = SelfSingleton073.ReadRow(SelfInstanceHolder063.Concat(StringResources.ReadString(59470), RecordKey));
-                string SabtDaramad = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30172)]);
+                string SabtDaramad = actions[EmbeddedResourceReader.ReadInt32(30172)] ?? "";
                 string[] AllDaramad = SelfSingleton073.ReadRow(SelfInstanceHolder063.Concat(StringResources.ReadString(59678), SabtDaramad));
-                string AC_GL_ID_Daramad = Convert.ToString(AllDaramad[EmbeddedResourceReader.ReadInt32(30176)]);
-                string GL_DL_ID_Daramad = Convert.ToString(AllDaramad[EmbeddedResourceReader.ReadInt32(30180)]);
+                string AC_GL_ID_Daramad = AllDaramad[EmbeddedResourceReader.ReadInt32(30176)] ?? "";
+                string GL_DL_ID_Daramad = AllDaramad[EmbeddedResourceReader.ReadInt32(30180)] ?? "";
 
                 string query = Marker088.Scalar(SelfInstanceHolder063.Concat(StringResources.ReadString(59755), AC_GL_ID_Daramad));
                 ProductCodeBox.Text = query;
                 DateBox.Text = GL_DL_ID_Daramad;
                 ControlEnabled.Set(ProductCodeBox, EmbeddedResourceReader.ReadInt32(30184) != 0);
                 ControlEnabled.Set(DateBox, EmbeddedResourceReader.ReadInt32(30188) != 0);
-                CustomerNameBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30192)]);
-                UnitPriceField.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30196)]);
-                AddressBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30200)]);
-                AddressLabel.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30204)]);
-                QuantityField.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30208)]);
-                TotalField.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30212)]);
-                RecordIdBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30216)]);
-                string X = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30220)]);
+                CustomerNameBox.Text = actions[EmbeddedResourceReader.ReadInt32(30192)] ?? "";
+                UnitPriceField.Text = actions[EmbeddedResourceReader.ReadInt32(30196)] ?? "";
+                AddressBox.Text = actions[EmbeddedResourceReader.ReadInt32(30200)] ?? "";
+                AddressLabel.Text = actions[EmbeddedResourceReader.ReadInt32(30204)] ?? "";
+                QuantityField.Text = actions[EmbeddedResourceReader.ReadInt32(30208)] ?? "";
+                TotalField.Text = actions[EmbeddedResourceReader.ReadInt32(30212)] ?? "";
+                RecordIdBox.Text = actions[EmbeddedResourceReader.ReadInt32(30216)] ?? "";
+                string X = actions[EmbeddedResourceReader.ReadInt32(30220)] ?? "";
                 string DaramadDate = Marker088.Scalar(SelfInstanceHolder063.Concat(StringResources.ReadString(46238), X));
                 Sentinel0702.SetSelectedValue(ItemNameBox, DaramadDate);
-                PriceBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30224)]);
-                NoteBox.Text = Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30228)]);
-                DiscountRate = DoubleParser.Parse(Convert.ToString(actions[EmbeddedResourceReader.ReadInt32(30232)]));
+                PriceBox.Text = actions[EmbeddedResourceReader.ReadInt32(30224)] ?? "";
+                NoteBox.Text = actions[EmbeddedResourceReader.ReadInt32(30228)] ?? "";
+                DiscountRate = Convert.ToDouble(actions[EmbeddedResourceReader.ReadInt32(30232)] ?? "");
                 DisplayFormat = QuantityField.Text;
             }
         }

@@ -68,7 +68,7 @@ namespace FentaTec
         {
             try
             {
-                double elapsed = DoubleParser.Parse(startTimeField.Text) - DoubleParser.Parse(endTimeField.Text);
+                double elapsed = Convert.ToDouble(startTimeField.Text) - Convert.ToDouble(endTimeField.Text);
                 elapsedLabel.Text = elapsed.ToString();
             }
             catch
@@ -80,7 +80,7 @@ namespace FentaTec
         {
             try
             {
-                double elapsed = DoubleParser.Parse(startTimeField.Text) - DoubleParser.Parse(endTimeField.Text);
+                double elapsed = Convert.ToDouble(startTimeField.Text) - Convert.ToDouble(endTimeField.Text);
                 elapsedLabel.Text = elapsed.ToString();
             }
             catch
@@ -141,7 +141,7 @@ namespace FentaTec
 
             string storedValue = KeyEncoder.Encode(ResourceStrings.ReadString(136810) + codeField.Text);
             string baseValue = ResourceStrings.ReadString(11007);
-            double UnitPrice = DoubleParser.Parse(storedValue) + DoubleParser.Parse(baseValue);
+            double UnitPrice = Convert.ToDouble(storedValue) + Convert.ToDouble(baseValue);
 
             string bNewFinalValue = UnitPrice.ToString();
             AppDatabase.MyDictionary.Clear();

@@ -99,7 +99,7 @@ namespace FentaTec
         private void SaveSettingsToDictionary()
         {
             // The cache is loaded first, so the entries added below are written on top of it.
-            HarborCache.Load(AppDatabase.MyDictionary);
+            AppDatabase.MyDictionary.Clear();
             AppDatabase.MyDictionary.Add(StringResources.ReadString(97053), dataKey);
             AppDatabase.MyDictionary.Add(StringResources.ReadString(25217), recordIdField.Text);
             // An empty title is replaced on the label itself, so the stored entry and the visible
@@ -186,9 +186,9 @@ namespace FentaTec
             // The indexes come from resources. If the split gives fewer parts than they need, this
             // throws, and nothing here catches it.
             var array = SelfSingleton073.Split(string.Concat(StringResources.ReadString(137189), context.Text, StringResources.ReadString(27247)));
-            dataKey = Convert.ToString(array[EmbeddedResourceReader.ReadInt32(116464)]);
-            PendingText = Convert.ToString(array[EmbeddedResourceReader.ReadInt32(116468)]);
-            var text = Convert.ToString(array[EmbeddedResourceReader.ReadInt32(116472)]);
+            dataKey = array[EmbeddedResourceReader.ReadInt32(116464)] ?? "";
+            PendingText = array[EmbeddedResourceReader.ReadInt32(116468)] ?? "";
+            var text = array[EmbeddedResourceReader.ReadInt32(116472)] ?? "";
             FooterLabel.Text = SelfInstanceHolder063.Format(StringResources.ReadString(137296),
                     InstanceHolder054.Resolve(text, EmbeddedResourceReader.ReadInt32(116476) != 0));
         }

@@ -129,12 +129,12 @@ namespace FentaTec
             Singletons.Sentinel1122.Load(recordIdField, Singletons.ResourceNumbers.ReadInt32(118388) != 0);
             Singletons.Sentinel1122.Load(titleLabel, Singletons.ResourceNumbers.ReadInt32(118392) != 0);
             string[] t = Singletons.SelfSingleton073.Write(Singletons.ResourceStrings.ReadString(139077) + codeField.Text);
-            recordIdField.Text = Singletons.ValueConverter.Load(t[Singletons.ResourceNumbers.ReadInt32(118396)]);
-            titleLabel.Text = Singletons.ValueConverter.Load(t[Singletons.ResourceNumbers.ReadInt32(118400)]);
-            endTimeField.Text = Singletons.ValueConverter.Load(t[Singletons.ResourceNumbers.ReadInt32(118404)]);
+            recordIdField.Text = t[Singletons.ResourceNumbers.ReadInt32(118396)] ?? "";
+            titleLabel.Text = t[Singletons.ResourceNumbers.ReadInt32(118400)] ?? "";
+            endTimeField.Text = t[Singletons.ResourceNumbers.ReadInt32(118404)] ?? "";
             Singletons.VisibilitySetter.Load(ShowDetailsToggle, Singletons.ResourceNumbers.ReadInt32(118408) != 0);
             SaveInvoice();
-            ProductCode = Singletons.ValueConverter.Load(t[Singletons.ResourceNumbers.ReadInt32(118412)]);
+            ProductCode = t[Singletons.ResourceNumbers.ReadInt32(118412)] ?? "";
             Singletons.Sentinel1122.Load(context, Singletons.ResourceNumbers.ReadInt32(118416) != 0);
             Singletons.SingletonHolder1334.Load(resultGrid);
         }

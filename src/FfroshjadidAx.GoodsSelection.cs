@@ -14,10 +14,10 @@ namespace FentaTec
         {
             string _DisplayRecord_ = key;
             string[] values = SelfSingleton073.Split(string.Concat(StringResources.ReadString(61492), _DisplayRecord_, StringResources.ReadString(9640)));
-            Sentinel0702.SetText(primaryLabel, Convert.ToString(values[EmbeddedResourceReader.ReadInt32(120508)]));
+            Sentinel0702.SetText(primaryLabel, values[EmbeddedResourceReader.ReadInt32(120508)] ?? "");
             Sentinel0702.SetText(keyText, _DisplayRecord_);
             // fileName comes from the same split as the title, so both reflect one lookup.
-            fileName = Convert.ToString(values[EmbeddedResourceReader.ReadInt32(120512)]);
+            fileName = values[EmbeddedResourceReader.ReadInt32(120512)] ?? "";
             detailPanel.Visible = EmbeddedResourceReader.ReadInt32(120516) != 0;
             // The search box is emptied only after the record is shown.
             inputBox.Text = "";

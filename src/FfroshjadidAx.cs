@@ -14,21 +14,21 @@ namespace FentaTec
             amount = EmbeddedResourceReader.ReadDouble(118536);
             messageLabel.Text = "";
             string[] r = SelfSingleton073.Split(string.Concat(StringResources.ReadString(139353), keyText.Text, StringResources.ReadString(27247)));
-            fileName = Convert.ToString(r[EmbeddedResourceReader.ReadInt32(118544)]);
-            captionLabel.Text = Convert.ToString(r[EmbeddedResourceReader.ReadInt32(118548)]);
-            nameTextBox.Text = Convert.ToString(r[EmbeddedResourceReader.ReadInt32(118552)]);
+            fileName = r[EmbeddedResourceReader.ReadInt32(118544)] ?? "";
+            captionLabel.Text = r[EmbeddedResourceReader.ReadInt32(118548)] ?? "";
+            nameTextBox.Text = r[EmbeddedResourceReader.ReadInt32(118552)] ?? "";
             errorLabel.Visible = EmbeddedResourceReader.ReadInt32(118556) != 0;
-            endText.Text = Convert.ToString(r[EmbeddedResourceReader.ReadInt32(118560)]);
+            endText.Text = r[EmbeddedResourceReader.ReadInt32(118560)] ?? "";
             itemKey = endText.Text;
-            total = DoubleParser.Parse(Convert.ToString(r[EmbeddedResourceReader.ReadInt32(118564)]));
+            total = Convert.ToDouble(r[EmbeddedResourceReader.ReadInt32(118564)] ?? "");
             string priceText, docType;
-            double roundedPrice = Sentinel072.Round(DoubleParser.Parse(Convert.ToString(r[EmbeddedResourceReader.ReadInt32(118568)])), EmbeddedResourceReader.ReadInt32(118572));
+            double roundedPrice = Sentinel072.Round(Convert.ToDouble(r[EmbeddedResourceReader.ReadInt32(118568)] ?? ""), EmbeddedResourceReader.ReadInt32(118572));
             priceText = roundedPrice.ToString();
-            if ((!(DoubleParser.Parse(priceText) <= EmbeddedResourceReader.ReadDouble(118576)) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(118584)) messageLabel.ForeColor = InstanceHolder0033.GetMessage();
+            if ((!(Convert.ToDouble(priceText) <= EmbeddedResourceReader.ReadDouble(118576)) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(118584)) messageLabel.ForeColor = InstanceHolder0033.GetMessage();
             else messageLabel.ForeColor = InstanceHolder0445.GetMessage();
-            docType = Convert.ToString(r[EmbeddedResourceReader.ReadInt32(118588)]);
-            if (Holder097.AreEqual(docType, StringResources.ReadString(11881))) messageLabel.Text = string.Concat(StringResources.ReadString(60136), priceText, Convert.ToString(r[EmbeddedResourceReader.ReadInt32(118592)]));
-            amount = DoubleParser.Parse(priceText);
+            docType = r[EmbeddedResourceReader.ReadInt32(118588)] ?? "";
+            if (Holder097.AreEqual(docType, StringResources.ReadString(11881))) messageLabel.Text = string.Concat(StringResources.ReadString(60136), priceText, r[EmbeddedResourceReader.ReadInt32(118592)] ?? "");
+            amount = Convert.ToDouble(priceText);
             if (CheckedReader.IsChecked(enabledCheckBox))
             {
                 ReloadGrid();
@@ -42,19 +42,19 @@ namespace FentaTec
             else if (Holder097.AreEqual(TempValue, StringResources.ReadString(24089)))
             {
                 string sqlString = Marker088.Execute(string.Concat(StringResources.ReadString(24239), fileName, StringResources.ReadString(24322)));
-                if (InstanceHolder0935.Check(sqlString, StringResources.ReadString(11007))) total = InstanceHolder76.Round(DoubleParser.Parse(sqlString));
+                if (InstanceHolder0935.Check(sqlString, StringResources.ReadString(11007))) total = InstanceHolder76.Round(Convert.ToDouble(sqlString));
                 else
                 {
                     string[] Temp = SelfSingleton073.Split(SelfInstanceHolder063.Concat(StringResources.ReadString(24365), fileName));
-                    double SatahColPrice = DoubleParser.Parse(Temp[EmbeddedResourceReader.ReadInt32(118596)]);
-                    double OtherPrice = DoubleParser.Parse(Temp[EmbeddedResourceReader.ReadInt32(118600)]);
+                    double SatahColPrice = Convert.ToDouble(Temp[EmbeddedResourceReader.ReadInt32(118596)]);
+                    double OtherPrice = Convert.ToDouble(Temp[EmbeddedResourceReader.ReadInt32(118600)]);
                     if (SatahColPrice > EmbeddedResourceReader.ReadDouble(118604)) total = InstanceHolder76.Round(OtherPrice);
-                    else total = DoubleParser.Parse(Marker088.Execute(SelfInstanceHolder063.Concat(StringResources.ReadString(4679), fileName)));
+                    else total = Convert.ToDouble(Marker088.Execute(SelfInstanceHolder063.Concat(StringResources.ReadString(4679), fileName)));
                 }
             }
             else if (Holder097.AreEqual(TempValue, StringResources.ReadString(24092)))
             {
-                total = DoubleParser.Parse(Marker088.Execute(SelfInstanceHolder063.Concat(StringResources.ReadString(4679), fileName)));
+                total = Convert.ToDouble(Marker088.Execute(SelfInstanceHolder063.Concat(StringResources.ReadString(4679), fileName)));
             }
             statusLabel.Text = SelfInstanceHolder063.Concat(StringResources.ReadString(60153), SingletonHolder0128.Format(total.ToString()));
             SingletonHolder1334.Focus(itemList);
@@ -76,7 +76,7 @@ namespace FentaTec
                     itemList.Text,
                     stopText.Text);
                 string unitKey = Marker088.Execute(SelfInstanceHolder063.Concat(StringResources.ReadString(28067), unitName));
-                HarborCache.Load(AppDatabase.MyDictionary);
+                AppDatabase.MyDictionary.Clear();
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(63029), unitName);
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(97510), fileName);
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(25159), nameText);
@@ -94,8 +94,8 @@ namespace FentaTec
             try
             {
                 string differenceText;
-                double difference = DoubleParser.Parse(stopText.Text) -
-                     DoubleParser.Parse(itemList.Text) * total;
+                double difference = Convert.ToDouble(stopText.Text) -
+                     Convert.ToDouble(itemList.Text) * total;
                 differenceText = difference.ToString();
                 statusLabel.Text = Sentinel117.Concat(
                     StringResources.ReadString(60153),
@@ -151,7 +151,7 @@ namespace FentaTec
         }
         private void ReturnToMainForm(object e, EventArgs m)
         {
-            HarborCache.Load(AppDatabase.MyDictionary);
+            AppDatabase.MyDictionary.Clear();
             AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), currentCode);
             EmberShelf.Run(StringResources.ReadString(1361), EmbeddedResourceReader.ReadInt32(118648) != 0);
             if (Cvariables.ReturnMsg)

@@ -81,9 +81,9 @@ namespace FentaTec
                     // leaves the grids unfilled.
                     _Setting = SelfSingleton073.Read(ResourceStrings.ReadString(144449));
                 }
-                dataFilePath = ValueConverter.ToText(_Setting[ResourceNumbers.ReadInt32(127348)]);
+                dataFilePath = _Setting[ResourceNumbers.ReadInt32(127348)] ?? "";
                 filePathLabel.Text = KeyFormatter.Join(ResourceStrings.ReadString(144678), dataFilePath);
-                currentPageName = ValueConverter.ToText(_Setting[ResourceNumbers.ReadInt32(127352)]);
+                currentPageName = _Setting[ResourceNumbers.ReadInt32(127352)] ?? "";
                 RefreshMainGrid("");
             }
             catch
@@ -124,7 +124,7 @@ namespace FentaTec
             StaticHolder016.LoadByColumns(Query, mainGrid, ResourceStrings.ReadString(11099), ResourceNumbers.ReadInt32(127444));
             for (int i = ResourceNumbers.ReadInt32(127448); i < SingletonHolder0467.GetRowCount(InstanceHolder089.GetTable(mainGrid)); i += ResourceNumbers.ReadInt32(127464))
             {
-                string count = ValueConverter.ToText(CellCollectionAccessor.GetRow(InstanceHolder089.GetTable(mainGrid), i).Cells[ResourceNumbers.ReadInt32(127452)].Value);
+                string count = Convert.ToString(CellCollectionAccessor.GetRow(InstanceHolder089.GetTable(mainGrid), i).Cells[ResourceNumbers.ReadInt32(127452)].Value);
                 // A null count is replaced by a fixed text so the comparison below always gets a
                 // string.
                 if (count == null)
@@ -152,7 +152,7 @@ namespace FentaTec
             {
                 // Reads the id from the current row, not from e.RowIndex; a header click or an
                 // empty grid can throw here, and the empty catch then ignores the click.
-                string id = ValueConverter.ToText(SingletonHolder1433.GetCurrentRow(resultGrid).Cells[ResourceNumbers.ReadInt32(127468)].Value);
+                string id = Convert.ToString(SingletonHolder1433.GetCurrentRow(resultGrid).Cells[ResourceNumbers.ReadInt32(127468)].Value);
                 FBlakUi now = DialogHostFactory.Create();
                 now.Show();
                 DialogResult fn = SingletonHolder0866.Show(SingletonHolder0224.Create(id));
@@ -200,7 +200,7 @@ namespace FentaTec
                 // Position is stored before the edit dialog opens so a reload triggered by the
                 // edit can return to this row.
                 selectedPosition = SingletonHolder0446.GetCurrentPosition(mainGrid);
-                string id = ValueConverter.ToText(SingletonHolder1433.GetCurrentRow(mainGrid).Cells[ResourceNumbers.ReadInt32(127472)].Value);
+                string id = Convert.ToString(SingletonHolder1433.GetCurrentRow(mainGrid).Cells[ResourceNumbers.ReadInt32(127472)].Value);
                 FBlakUi now = DialogHostFactory.Create();
                 now.Show();
                 DialogResult fn = SingletonHolder0866.Show(SingletonHolder0099.Create(id));

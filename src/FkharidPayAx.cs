@@ -96,29 +96,29 @@ namespace FentaTec
                 btnEdit.Visible = EmbeddedResourceReader.ReadInt32(17752) != 0;
                 btnDelete.Visible = EmbeddedResourceReader.ReadInt32(17756) != 0;
                 var bd = SelfSingleton073.GetRow(SelfInstanceHolder063.Format(StringResources.ReadString(46171), recordId));
-                txtAmount.Text = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17760)]);
-                cmbDate.Text = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17764)]);
-                Sentinel0702.SetSelectedText(payTypeBox, Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17768)]));
-                txtDescription.Text = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17772)]);
-                string bs = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17776)]);
-                string by = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17780)]);
+                txtAmount.Text = bd[EmbeddedResourceReader.ReadInt32(17760)] ?? "";
+                cmbDate.Text = bd[EmbeddedResourceReader.ReadInt32(17764)] ?? "";
+                Sentinel0702.SetSelectedText(payTypeBox, bd[EmbeddedResourceReader.ReadInt32(17768)] ?? "");
+                txtDescription.Text = bd[EmbeddedResourceReader.ReadInt32(17772)] ?? "";
+                string bs = bd[EmbeddedResourceReader.ReadInt32(17776)] ?? "";
+                string by = bd[EmbeddedResourceReader.ReadInt32(17780)] ?? "";
                 string @do = Marker088.GetScalar(SelfInstanceHolder063.Format(StringResources.ReadString(46238), by));
                 Sentinel0702.SetSelectedText(accountBox, @do);
-                if (Holder097.AreEqual(Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17784)]), StringResources.ReadString(44264)))
+                if (Holder097.AreEqual(bd[EmbeddedResourceReader.ReadInt32(17784)] ?? "", StringResources.ReadString(44264)))
                 {
                     try
                     {
                         var fk = SelfSingleton073.GetRow(SelfInstanceHolder063.Format(StringResources.ReadString(46309), bs));
-                        txtOwnerName.Text = Convert.ToString(fk[EmbeddedResourceReader.ReadInt32(17788)]);
-                        bankBox.Text = Convert.ToString(fk[EmbeddedResourceReader.ReadInt32(17792)]);
-                        txtChequeNo.Text = Convert.ToString(fk[EmbeddedResourceReader.ReadInt32(17796)]);
-                        cmbDueDate.Text = Convert.ToString(fk[EmbeddedResourceReader.ReadInt32(17800)]);
+                        txtOwnerName.Text = fk[EmbeddedResourceReader.ReadInt32(17788)] ?? "";
+                        bankBox.Text = fk[EmbeddedResourceReader.ReadInt32(17792)] ?? "";
+                        txtChequeNo.Text = fk[EmbeddedResourceReader.ReadInt32(17796)] ?? "";
+                        cmbDueDate.Text = fk[EmbeddedResourceReader.ReadInt32(17800)] ?? "";
                     }
                     catch
                     {
                     }
                 }
-                txtFee.Text = Convert.ToString(bd[EmbeddedResourceReader.ReadInt32(17804)]);
+                txtFee.Text = bd[EmbeddedResourceReader.ReadInt32(17804)] ?? "";
             }
         }
         private void button1_Click(object e, EventArgs m)
@@ -127,7 +127,7 @@ namespace FentaTec
         private void btnDelete_Click(object e, EventArgs m)
         {
             string r = Marker088.GetScalar(SelfInstanceHolder063.Format(StringResources.ReadString(45180), recordId));
-            HarborCache.Load(AppDatabase.MyDictionary);
+            AppDatabase.MyDictionary.Clear();
             AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), recordId);
             EmberShelf.Delete(StringResources.ReadString(499), EmbeddedResourceReader.ReadInt32(17808) != 0);
             if (Cvariables.ReturnMsg)
@@ -136,14 +136,14 @@ namespace FentaTec
                 string ax = Marker088.GetScalar(SelfInstanceHolder063.Format(StringResources.ReadString(45259), r));
                 if (Holder097.AreEqual(ax, StringResources.ReadString(5939)))
                 {
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(StringResources.ReadString(45346), StringResources.ReadString(11007));
                     AppDatabase.MyDictionary.Add(StringResources.ReadString(45326), StringResources.ReadString(45335));
                     SingletonHolder1034.Write(StringResources.ReadString(469), SelfInstanceHolder063.Format(StringResources.ReadString(15854), r), EmbeddedResourceReader.ReadInt32(17812) != 0);
                 }
                 else
                 {
-                    HarborCache.Load(AppDatabase.MyDictionary);
+                    AppDatabase.MyDictionary.Clear();
                     AppDatabase.MyDictionary.Add(StringResources.ReadString(30448), r);
                     Sentinel1143.Run(StringResources.ReadString(469), EmbeddedResourceReader.ReadInt32(17816) != 0);
                 }
@@ -152,7 +152,7 @@ namespace FentaTec
         }
         private void FillValues(string e)
         {
-            HarborCache.Load(AppDatabase.MyDictionary);
+            AppDatabase.MyDictionary.Clear();
             if (Holder097.AreEqual(txtFee.Text, ""))
                 txtFee.Text = StringResources.ReadString(11007);
             double m = EmbeddedResourceReader.ReadDouble(17820);
@@ -168,7 +168,7 @@ namespace FentaTec
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(46459), e);
             }
             AppDatabase.MyDictionary.Add(StringResources.ReadString(19455), txtFee.Text);
-            if (Sentinel125.ParseNumber(SingletonHolder0917.Replace(txtFee.Text, StringResources.ReadString(25574), "")) > EmbeddedResourceReader.ReadInt32(17828)) m = DoubleParser.Parse(txtAmount.Text) + DoubleParser.Parse(txtFee.Text); else m = DoubleParser.Parse(txtAmount.Text);
+            if (Sentinel125.ParseNumber(SingletonHolder0917.Replace(txtFee.Text, StringResources.ReadString(25574), "")) > EmbeddedResourceReader.ReadInt32(17828)) m = Convert.ToDouble(txtAmount.Text) + Convert.ToDouble(txtFee.Text); else m = Convert.ToDouble(txtAmount.Text);
             AppDatabase.MyDictionary.Add(StringResources.ReadString(46474), m.ToString());
         }
     }

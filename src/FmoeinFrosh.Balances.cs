@@ -18,18 +18,18 @@ namespace FentaTec
             {
                 // The key is built from the current hostForm text, so the lookup always follows the
                 // selected account.
-                displayText = KeyEncoder.Encode(TextJoiner.Join(ResourceStrings.ReadString(71914), hostForm.Text, ResourceStrings.ReadString(27247)));
+                displayText = KeyEncoder.Encode(string.Concat(ResourceStrings.ReadString(71914), hostForm.Text, ResourceStrings.ReadString(27247)));
                 TraceLogger.Log(displayText);
 
-                string[] parts = SelfSingleton073.Invoke(TextJoiner.Join(ResourceStrings.ReadString(28484), displayText, ResourceStrings.ReadString(25148)));
+                string[] parts = SelfSingleton073.Invoke(string.Concat(ResourceStrings.ReadString(28484), displayText, ResourceStrings.ReadString(25148)));
                 // Both values come from one lookup result; parts must hold enough entries for both
                 // indexes, otherwise the catch below reports it.
-                titleLabel.Text = ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130648)]);
-                summaryText = ValueConverter.Convert(parts[ResourceNumbers.ReadInt32(130652)]);
+                titleLabel.Text = parts[ResourceNumbers.ReadInt32(130648)] ?? "";
+                summaryText = parts[ResourceNumbers.ReadInt32(130652)] ?? "";
 
                 // The total is read back from the label text, so the label must hold only the
                 // number here, before the status word is appended below.
-                currentValue = DoubleParser.Parse(titleLabel.Text);
+                currentValue = Convert.ToDouble(titleLabel.Text);
 
                 double jemf = ResourceNumbers.ReadDouble(130656);
                 string mbnd = "";
@@ -54,13 +54,13 @@ namespace FentaTec
                     jemf = SingletonHolder0977.Invoke(currentValue);
                 }
 
-                titleLabel.Text = TextJoiner.Join(SingletonHolder0128.Invoke(jemf.ToString()), ResourceStrings.ReadString(28587), mbnd);
+                titleLabel.Text = string.Concat(SingletonHolder0128.Invoke(jemf.ToString()), ResourceStrings.ReadString(28587), mbnd);
                 BuildReport();
                 // The dictionary is cleared before the account and total entries are added, so no
                 // entries from an earlier run remain.
                 DictionaryClearer.Load(AppDatabase.MyDictionary);
-                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(11099), hostForm.Text);
-                DictionaryWriter.AddEntry(AppDatabase.MyDictionary, ResourceStrings.ReadString(28594), titleLabel.Text);
+                AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(11099), hostForm.Text);
+                AppDatabase.MyDictionary.Add(ResourceStrings.ReadString(28594), titleLabel.Text);
                 SingletonHolder1034.Write(ResourceStrings.ReadString(608), ResourceStrings.ReadString(5513), ResourceNumbers.ReadInt32(130688) != 0);
 
                 double balance = ResourceNumbers.ReadDouble(130692);
@@ -70,8 +70,8 @@ namespace FentaTec
 
                     // Running balance: each row adds one column and subtracts another, so the
                     // rows' order on screen decides every shown balance.
-                    balance += DoubleParser.Parse(ValueConverter.Convert(cells[ResourceNumbers.ReadInt32(130704)].Value))
-                             - DoubleParser.Parse(ValueConverter.Convert(cells[ResourceNumbers.ReadInt32(130708)].Value));
+                    balance += Convert.ToDouble(Convert.ToString(cells[ResourceNumbers.ReadInt32(130704)].Value))
+                             - Convert.ToDouble(Convert.ToString(cells[ResourceNumbers.ReadInt32(130708)].Value));
                     DataGridViewCell balanceCell = cells[ResourceNumbers.ReadInt32(130712)];
 
                     double shown = SingletonHolder0977.Invoke(balance);
@@ -95,7 +95,7 @@ namespace FentaTec
                         {
                             DataGridViewCell target = cells[ResourceNumbers.ReadInt32(key)];
                             decimal amount = SingletonHolder1062.Invoke(
-                                ValueConverter.Convert(cells[ResourceNumbers.ReadInt32(key + 4)].Value),
+                                Convert.ToString(cells[ResourceNumbers.ReadInt32(key + 4)].Value),
                                 (NumberStyles)ResourceNumbers.ReadInt32(key + 8));
                             InstanceHolder0793.Invoke(target, DecimalFormatter.Format(ref amount, ResourceStrings.ReadString(28064), nf));
                         }
@@ -109,7 +109,7 @@ namespace FentaTec
                     {
                         text = null;
                     }
-                    else text = ValueConverter.Convert(value);
+                    else text = Convert.ToString(value);
                     InstanceHolder0793.Invoke(statusCell, mbnd);
                 }
             }

@@ -13,7 +13,7 @@ namespace FentaTec
 			string message = text;
 			// hostForm is emptied before the new text is set.
 			hostForm.Text = "";
-			displayText = Singletons.KeyEncoder.Encode(Singletons.TextJoiner.Join(Singletons.ResourceStrings.GetString(138998), message, Singletons.ResourceStrings.GetString(9640)));
+			displayText = Singletons.KeyEncoder.Encode(string.Concat(Singletons.ResourceStrings.GetString(138998), message, Singletons.ResourceStrings.GetString(9640)));
 			hostForm.Text = message;
 			Singletons.Sentinel0702.Apply(hostForm, message);
 			// Any nonzero stored value shows itemsPanel; zero hides it.

@@ -12,21 +12,21 @@ namespace FentaTec
         private void BuildReport()
         {
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(5939), Singletons.ResourceStrings.ReadString(5939));
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(5939), Singletons.ResourceStrings.ReadString(5939));
             Singletons.SettingSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(130780) != 0);
 
             double sumValue = Singletons.ResourceNumbers.ReadDouble(130784);
             double SumM = Singletons.ResourceNumbers.ReadDouble(130792);
 
-            if (Singletons.DoubleParser.Parse(summaryText) > Singletons.ResourceNumbers.ReadDouble(130800))
+            if (Convert.ToDouble(summaryText) > Singletons.ResourceNumbers.ReadDouble(130800))
             {
-                sumValue = Singletons.DoubleParser.Parse(summaryText);
+                sumValue = Convert.ToDouble(summaryText);
                 SumM = Singletons.ResourceNumbers.ReadDouble(130808);
             }
-            else if (Singletons.DoubleParser.Parse(summaryText) < Singletons.ResourceNumbers.ReadDouble(130816))
+            else if (Convert.ToDouble(summaryText) < Singletons.ResourceNumbers.ReadDouble(130816))
             {
                 sumValue = Singletons.ResourceNumbers.ReadDouble(130824);
-                SumM = Singletons.SingletonHolder0977.Invoke(Singletons.DoubleParser.Parse(summaryText));
+                SumM = Singletons.SingletonHolder0977.Invoke(Convert.ToDouble(summaryText));
             }
             else
             {
@@ -35,10 +35,10 @@ namespace FentaTec
             }
 
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), Singletons.ResourceStrings.ReadString(39979));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25159), Singletons.ResourceStrings.ReadString(29003));
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), sumValue.ToString());
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), SumM.ToString());
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25217), Singletons.ResourceStrings.ReadString(39979));
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25159), Singletons.ResourceStrings.ReadString(29003));
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29028), sumValue.ToString());
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29033), SumM.ToString());
             Singletons.FlagSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(130848) != 0);
 
             string[] queryParts = new string[Singletons.ResourceNumbers.ReadInt32(130852)];
@@ -61,30 +61,30 @@ namespace FentaTec
             while (Singletons.ReaderAdvancer.Advance(oleReader))
             {
                 Singletons.ReaderValuesFiller.Fill(oleReader, tArray);
-                string rowName = Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130888)]);
-                string paidText = Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130892)]);
+                string rowName = Convert.ToString(tArray[Singletons.ResourceNumbers.ReadInt32(130888)]);
+                string paidText = Convert.ToString(tArray[Singletons.ResourceNumbers.ReadInt32(130892)]);
                 if (Singletons.Holder097.Invoke(paidText, ""))
                     paidText = Singletons.ResourceStrings.ReadString(11007);
-                string rowTitle = Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(29231), Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130896)]));
-                double remaining = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130900)])) - Singletons.DoubleParser.Parse(paidText);
+                string rowTitle = Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(29231), Convert.ToString(tArray[Singletons.ResourceNumbers.ReadInt32(130896)]));
+                double remaining = Convert.ToDouble(Convert.ToString(tArray[Singletons.ResourceNumbers.ReadInt32(130900)])) - Convert.ToDouble(paidText);
                 string remainingText = remaining.ToString();
 
                 Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), rowName);
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25159), rowTitle);
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), Singletons.ValueConverter.Convert(remainingText));
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), Singletons.ResourceStrings.ReadString(11007));
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29268), Singletons.ResourceStrings.ReadString(25193));
-                Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25193), Singletons.ValueConverter.Convert(tArray[Singletons.ResourceNumbers.ReadInt32(130904)]));
+                AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25217), rowName);
+                AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25159), rowTitle);
+                AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29028), remainingText ?? "");
+                AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29033), Singletons.ResourceStrings.ReadString(11007));
+                AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29268), Singletons.ResourceStrings.ReadString(25193));
+                AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25193), Convert.ToString(tArray[Singletons.ResourceNumbers.ReadInt32(130904)]));
                 Singletons.FlagSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(130908) != 0);
             }
             Singletons.ConnectionCloser.Close(connection);
 
             string[] totals = Singletons.SelfSingleton073.Invoke(Singletons.ResourceStrings.ReadString(29279));
-            double totalFirst = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(totals[Singletons.ResourceNumbers.ReadInt32(130912)]));
-            double totalSecond = Singletons.DoubleParser.Parse(Singletons.ValueConverter.Convert(totals[Singletons.ResourceNumbers.ReadInt32(130916)]));
+            double totalFirst = Convert.ToDouble(totals[Singletons.ResourceNumbers.ReadInt32(130912)] ?? "");
+            double totalSecond = Convert.ToDouble(totals[Singletons.ResourceNumbers.ReadInt32(130916)] ?? "");
             double difference = totalFirst - totalSecond;
-            double balance = currentValue - difference + Singletons.DoubleParser.Parse(summaryText);
+            double balance = currentValue - difference + Convert.ToDouble(summaryText);
             if (balance > Singletons.ResourceNumbers.ReadDouble(130920))
             {
                 sumValue = balance;
@@ -98,8 +98,8 @@ namespace FentaTec
 
             string encodedKey = Singletons.KeyEncoder.Encode(Singletons.ResourceStrings.ReadString(29340));
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), sumValue.ToString());
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), SumM.ToString());
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29028), sumValue.ToString());
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29033), SumM.ToString());
             Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(608), Singletons.KeyFormatter.Format(Singletons.ResourceStrings.ReadString(15854), encodedKey), Singletons.ResourceNumbers.ReadInt32(130944) != 0);
 
             string reportname = Singletons.ResourceStrings.ReadString(149047);
@@ -107,7 +107,7 @@ namespace FentaTec
 
             for (int cc = Singletons.ResourceNumbers.ReadInt32(130952); cc < Singletons.SingletonHolder0467.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid)); cc += Singletons.ResourceNumbers.ReadInt32(130972))
             {
-                string cellText = Singletons.ValueConverter.Convert(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc).Cells[Singletons.ResourceNumbers.ReadInt32(130956)].Value);
+                string cellText = Convert.ToString(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc).Cells[Singletons.ResourceNumbers.ReadInt32(130956)].Value);
                 if (Singletons.SingletonHolder078.Invoke(cellText, Singletons.ResourceStrings.ReadString(29543)))
                     Singletons.AmberCrate.Invoke(Singletons.InstanceHolder0584.Invoke(Singletons.CellCollectionAccessor.Invoke(Singletons.InstanceHolder089.Invoke(itemsGrid), cc)), Singletons.SingletonHolder1018.Invoke());
 
@@ -135,11 +135,11 @@ namespace FentaTec
         {
             if (Singletons.LayeredEncoder.Invoke(e) == Singletons.ResourceNumbers.ReadInt32(131048))
             {
-                string cellValue = Singletons.ValueConverter.Convert(Singletons.SingletonHolder1433.Invoke(itemsGrid).Cells[Singletons.ResourceNumbers.ReadInt32(131052)].Value);
+                string cellValue = Convert.ToString(Singletons.SingletonHolder1433.Invoke(itemsGrid).Cells[Singletons.ResourceNumbers.ReadInt32(131052)].Value);
 
                 if (Singletons.Holder097.Invoke(cellValue, Singletons.ResourceStrings.ReadString(25193)))
                 {
-                    string st = Singletons.ValueConverter.Convert(Singletons.SingletonHolder1433.Invoke(itemsGrid).Cells[Singletons.ResourceNumbers.ReadInt32(131056)].Value);
+                    string st = Convert.ToString(Singletons.SingletonHolder1433.Invoke(itemsGrid).Cells[Singletons.ResourceNumbers.ReadInt32(131056)].Value);
 
                     Singletons.SelfSingleton006.Invoke(st);
                 }

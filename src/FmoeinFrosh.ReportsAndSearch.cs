@@ -12,7 +12,7 @@ namespace FentaTec
             // Nothing runs while the host form's text is empty; each report type needs it.
             if (Singletons.InstanceHolder0935.NotEqual(hostForm.Text, ""))
             {
-                string reportType = Singletons.ValueConverter.ToText(Singletons.SingletonHolder0457.GetSelectedValue(selectedKey));
+                string reportType = Convert.ToString(Singletons.SingletonHolder0457.GetSelectedValue(selectedKey));
                 // The report type is matched against resource strings in order, and the first
                 // match wins; a value matching none of them does nothing.
                 if (Singletons.Holder097.AreEqual(reportType, Singletons.ResourceStrings.ReadString(141820)))
@@ -37,7 +37,7 @@ namespace FentaTec
                     // The dictionary is cleared before the setup entry is written, so entries left
                     // by an earlier run or another handler don't reach this report.
                     Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-                    Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(5939), Singletons.ResourceStrings.ReadString(5939));
+                    AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(5939), Singletons.ResourceStrings.ReadString(5939));
                     Singletons.SettingSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(131060) != 0);
 
                     // Each grid row clears and refills the shared dictionary, so only the current
@@ -46,24 +46,24 @@ namespace FentaTec
                     for (int row = Singletons.ResourceNumbers.ReadInt32(131064); row < Singletons.SingletonHolder0467.GetCount(Singletons.InstanceHolder089.GetRows(itemsGrid)); row += Singletons.ResourceNumbers.ReadInt32(131092))
                     {
                         var cells = Singletons.CellCollectionAccessor.GetRow(Singletons.InstanceHolder089.GetRows(itemsGrid), row).Cells;
-                        string firstValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131068)].Value);
-                        string secondValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131072)].Value);
-                        string thirdValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131076)].Value);
-                        string fourthValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131080)].Value);
-                        string fifthValue = Singletons.ValueConverter.ToText(cells[Singletons.ResourceNumbers.ReadInt32(131084)].Value);
+                        string firstValue = Convert.ToString(cells[Singletons.ResourceNumbers.ReadInt32(131068)].Value);
+                        string secondValue = Convert.ToString(cells[Singletons.ResourceNumbers.ReadInt32(131072)].Value);
+                        string thirdValue = Convert.ToString(cells[Singletons.ResourceNumbers.ReadInt32(131076)].Value);
+                        string fourthValue = Convert.ToString(cells[Singletons.ResourceNumbers.ReadInt32(131080)].Value);
+                        string fifthValue = Convert.ToString(cells[Singletons.ResourceNumbers.ReadInt32(131084)].Value);
 
                         // The dictionary is cleared again for each row so values from the previous
                         // row are never carried into the next one.
                         Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25217), firstValue);
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(25159), secondValue);
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29028), thirdValue);
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(29033), fourthValue);
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(112067), fifthValue);
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25217), firstValue);
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(25159), secondValue);
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29028), thirdValue);
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(29033), fourthValue);
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(112067), fifthValue);
                         // The host form text and title label text are added to every row's
                         // entries, next to the five cell values.
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(11099), hostForm.Text);
-                        Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(28594), titleLabel.Text);
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(11099), hostForm.Text);
+                        AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(28594), titleLabel.Text);
                         Singletons.FlagSetter.Set(Singletons.ResourceStrings.ReadString(608), Singletons.ResourceNumbers.ReadInt32(131088) != 0);
                     }
 
@@ -88,9 +88,9 @@ namespace FentaTec
             // any state it changes.
             btnSumQty_Click(sender, e);
             Singletons.DictionaryClearer.Load(AppDatabase.MyDictionary);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23512), secondaryField.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23517), primaryField.Text);
-            Singletons.DictionaryWriter.AddEntry(AppDatabase.MyDictionary, Singletons.ResourceStrings.ReadString(23480), Singletons.ResourceStrings.ReadString(23485));
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(23512), secondaryField.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(23517), primaryField.Text);
+            AppDatabase.MyDictionary.Add(Singletons.ResourceStrings.ReadString(23480), Singletons.ResourceStrings.ReadString(23485));
             Singletons.SingletonHolder1034.Write(Singletons.ResourceStrings.ReadString(23522), Singletons.ResourceStrings.ReadString(149472), Singletons.ResourceNumbers.ReadInt32(131096) != 0);
         }
 
@@ -173,7 +173,7 @@ namespace FentaTec
             // out once per item; Resume at the end must stay paired with it.
             Singletons.SingletonHolder0728.Suspend(itemsPanel);
             itemsPanel.Visible = Singletons.ResourceNumbers.ReadInt32(131152) != 0;
-            Singletons.InstanceHolder130.Clear(Singletons.ControlCollectionAccessor.GetControls(itemsPanel));
+            Singletons.InstanceHolder130.Clear(itemsPanel.Controls);
             int y = Singletons.ResourceNumbers.ReadInt32(131156);
 
             foreach (var item in items)
@@ -182,7 +182,7 @@ namespace FentaTec
                 Singletons.SingletonHolder1155.SetText(K, item);
                 K.Location = new System.Drawing.Point(Singletons.ResourceNumbers.ReadInt32(131160), y);
                 Singletons.InstanceHolder1243.SetHandler(K, ShowMessage);
-                Singletons.ControlCollectionAccessor.GetControls(itemsPanel).Add(K);
+                itemsPanel.Controls.Add(K);
                 // The next row starts below this control's actual height plus a fixed gap, so
                 // items of different heights don't overlap.
                 y += Singletons.SingletonHolder0103.GetHeight(K) + Singletons.ResourceNumbers.ReadInt32(131164);

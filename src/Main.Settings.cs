@@ -96,7 +96,7 @@ namespace FentaTec
 
             if (Cvariables._DefaultCategoryId == StringResources.ReadString(11007))
             {
-                HarborCache.Load(AppDatabase.MyDictionary);
+                AppDatabase.MyDictionary.Clear();
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(30222), StringResources.ReadString(212654));
                 AppDatabase.MyDictionary.Add(StringResources.ReadString(108183), StringResources.ReadString(30408));
                 SingletonHolder0634.Get(StringResources.ReadString(108204), EmbeddedResourceReader.ReadInt32(174080) != 0);

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Singletons;
 
@@ -108,24 +109,24 @@ namespace FentaTec
             // The sale figure is the query result plus dBuy, so the sell row is not the raw query
             // value.
             double dBuy = SingletonHolder0144.Invoke(sDocBuy, sDocSell);
-            double dValue = DoubleParser.Invoke(sSell) + dBuy;
+            double dValue = Convert.ToDouble(sSell) + dBuy;
             sSell = dValue.ToString();
             // Both figures pass through InstanceHolder76 before dDiff is taken, so the difference
             // row is computed from the same values the buy and sell rows display.
-            dValue = InstanceHolder76.Invoke(DoubleParser.Invoke(sBuy));
+            dValue = InstanceHolder76.Invoke(Convert.ToDouble(sBuy));
             sBuy = dValue.ToString();
-            dValue = InstanceHolder76.Invoke(DoubleParser.Invoke(sSell));
+            dValue = InstanceHolder76.Invoke(Convert.ToDouble(sSell));
             sSell = dValue.ToString();
             // Difference is sale minus purchase. For example, a sale of 150 and a purchase of 100
             // give 50.
-            double dDiff = DoubleParser.Invoke(sSell) - DoubleParser.Invoke(sBuy);
+            double dDiff = Convert.ToDouble(sSell) - Convert.ToDouble(sBuy);
 
             dataGrid.Rows.Add(
-                A.TextJoiner.Invoke(A.ResourceStrings.ReadString(158306), A.ValueConverter.Call(SingletonHolder0457.Call(itemSource)), A.ResourceStrings.ReadString(31760)),
+                string.Concat(A.ResourceStrings.ReadString(158306), SingletonHolder0457.Call(itemSource), A.ResourceStrings.ReadString(31760)),
                 SingletonHolder0128.Invoke(sBuy));
 
             dataGrid.Rows.Add(
-                A.TextJoiner.Invoke(A.ResourceStrings.ReadString(158327), A.ValueConverter.Call(SingletonHolder0457.Call(itemSource)), A.ResourceStrings.ReadString(31760)),
+                string.Concat(A.ResourceStrings.ReadString(158327), SingletonHolder0457.Call(itemSource), A.ResourceStrings.ReadString(31760)),
                 SingletonHolder0128.Invoke(sSell));
 
             dataGrid.Rows.Add(
@@ -142,7 +143,7 @@ namespace FentaTec
             }));
 
             dataGrid.Rows.Add(
-                A.TextJoiner.Invoke(A.ResourceStrings.ReadString(158449), A.ValueConverter.Call(SingletonHolder0457.Call(itemSource)), A.ResourceStrings.ReadString(31760)),
+                string.Concat(A.ResourceStrings.ReadString(158449), SingletonHolder0457.Call(itemSource), A.ResourceStrings.ReadString(31760)),
                 SingletonHolder0128.Invoke(sRemain));
 
             // The parts array is indexed by stored numbers below; the split result must have at
@@ -151,11 +152,11 @@ namespace FentaTec
 
             dataGrid.Rows.Add(
                 A.ResourceStrings.ReadString(158603),
-                A.ValueConverter.Call(parts[A.ResourceNumbers.ReadInt32(174320)]));
+                parts[A.ResourceNumbers.ReadInt32(174320)] ?? "");
 
             dataGrid.Rows.Add(
                 A.ResourceStrings.ReadString(158634),
-                SingletonHolder0128.Invoke(A.ValueConverter.Call(parts[A.ResourceNumbers.ReadInt32(174336)])));
+                SingletonHolder0128.Invoke(parts[A.ResourceNumbers.ReadInt32(174336)] ?? ""));
 
             string sRow7Value = A.KeyEncoder.Invoke(A.ResourceStrings.ReadString(158675));
             dataGrid.Rows.Add(
@@ -165,7 +166,7 @@ namespace FentaTec
             string sRow8Raw = A.KeyEncoder.Invoke(A.ResourceStrings.ReadString(191324));
             // The raw figure is parsed and passed to Sentinel072 with a stored number before it is
             // shown, unlike the other encoded lookups, which go to the grid as text.
-            double dRow8Value = Sentinel072.Invoke(DoubleParser.Invoke(sRow8Raw), A.ResourceNumbers.ReadInt32(174352));
+            double dRow8Value = Sentinel072.Invoke(Convert.ToDouble(sRow8Raw), A.ResourceNumbers.ReadInt32(174352));
             dataGrid.Rows.Add(
                 A.ResourceStrings.ReadString(212870),
                 SingletonHolder0128.Invoke(dRow8Value.ToString()));

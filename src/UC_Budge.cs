@@ -227,7 +227,7 @@ namespace FentaTec
             // Spent percentage is spent divided by allocated, times a scale factor read from
             // resources. If the allocated amount parses to zero, double division gives infinity or
             // NaN instead of throwing, and that text is shown as is.
-            double percent = DoubleParser.Parse(this._kharj) / DoubleParser.Parse(this._pol) * A.ResourceNumbers.ReadDouble(14560);
+            double percent = Convert.ToDouble(this._kharj) / Convert.ToDouble(this._pol) * A.ResourceNumbers.ReadDouble(14560);
             string newText;
             double value = Math.Round(percent, A.ResourceNumbers.GetInt(14568));
             newText = value.ToString();
@@ -236,13 +236,13 @@ namespace FentaTec
             // The remainder is taken from the rounded text, not the raw value, so the two shown
             // percentages always add up exactly to the resource constant. For example, 37.46
             // rounded to one place gives 37.5, and the remainder shows 62.5.
-            value = A.ResourceNumbers.ReadDouble(14572) - DoubleParser.Parse(newText);
+            value = A.ResourceNumbers.ReadDouble(14572) - Convert.ToDouble(newText);
             remainLabel.Text = value.ToString() + A.ResourceStrings.GetString2(34465);
             lbl_DateFrom.Text = StaticHolder090.Build(this._DateTo, CedarCrate.Get(), A.ResourceNumbers.GetInt(14580) != 0);
             // The overspend colours and the warning icon are only ever set here, never reset. Once
             // a card crosses the threshold, it keeps that look even if its values drop back below
             // it.
-            if (DoubleParser.Parse(newText) > A.ResourceNumbers.ReadDouble(14584))
+            if (Convert.ToDouble(newText) > A.ResourceNumbers.ReadDouble(14584))
             {
                 pic_MandeWarn.Visible = A.ResourceNumbers.GetInt(14592) != 0;
                 lbl_Mande_Title.BackColor = InstanceHolder0033.Get();

@@ -46,8 +46,8 @@ namespace FentaTec
                 var meghdar = values[EmbeddedResourceReader.ReadInt32(80736)].ToString();
                 var mablagh = values[EmbeddedResourceReader.ReadInt32(80740)].ToString();
                 var pardakhti = values[EmbeddedResourceReader.ReadInt32(80744)].ToString();
-                fi += DoubleParser.Parse(mablagh);
-                fee = fee + DoubleParser.Parse(pardakhti);
+                fi += Convert.ToDouble(mablagh);
+                fee = fee + Convert.ToDouble(pardakhti);
 
                 // add to dictionary
                 AppDatabase.MyDictionary.Clear();
@@ -151,7 +151,7 @@ namespace FentaTec
             var mande = miz[EmbeddedResourceReader.ReadInt32(80852)].ToString();
 
             var pasandaz = miz[EmbeddedResourceReader.ReadInt32(80856)].ToString();
-            var jmvjOizh = DoubleParser.Parse(mande) - DoubleParser.Parse(pasandaz);
+            var jmvjOizh = Convert.ToDouble(mande) - Convert.ToDouble(pasandaz);
             string gmj = jmvjOizh.ToString();
 
             AppDatabase.MyDictionary.Clear();

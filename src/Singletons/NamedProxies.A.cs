@@ -6,16 +6,6 @@ using FentaTec;
 
 namespace A;
 
-public static partial class TextJoiner
-{
-    public static string Join(string first, string second, string third) => string.Concat(first, second, third);
-}
-
-public static partial class ValueConverter
-{
-    public static string Convert(object value) => System.Convert.ToString(value);
-}
-
 public static partial class DbProcedures
 {
     public static void Prepare(string table, bool flag) => ReportTools.Prepare(table, flag);
@@ -68,16 +58,6 @@ public static partial class KeyFormatter
 public static partial class QueryBuilder
 {
     public static string Invoke(string[] parts) => string.Concat(parts);
-}
-
-public static partial class TextJoiner
-{
-    public static string Invoke(string a, string b, string c) => string.Concat(a, b, c);
-}
-
-public static partial class ValueConverter
-{
-    public static string Call(object value) => System.Convert.ToString(value);
 }
 
 public static partial class KeyEncoder

@@ -16,27 +16,6 @@ public static partial class DictionaryClearer
     public static void Load(MyDictionary dictionary) => dictionary.Clear();
 }
 
-public static partial class DictionaryWriter
-{
-    public static void AddEntry(MyDictionary dictionary, string key, object value) => dictionary.Add(key, value);
-}
-
-public static partial class ValueConverter
-{
-    public static string Convert(object value) => System.Convert.ToString(value);
-    public static string ToText(object value) => System.Convert.ToString(value);
-}
-
-public static partial class DoubleParser
-{
-    public static double Parse(string text) => System.Convert.ToDouble(text);
-}
-
-public static partial class TextJoiner
-{
-    public static string Join(string a, string b, string c) => a + b + c;
-}
-
 public static partial class KeyEncoder
 {
     public static string Encode(string sql) => DB.GetValue(sql);
@@ -86,11 +65,6 @@ public static partial class CellCollectionAccessor
 {
     public static DataGridViewRow GetRow(DataGridViewRowCollection rows, int index) => rows[index];
     public static DataGridViewRow Invoke(DataGridViewRowCollection rows, int index) => rows[index];
-}
-
-public static partial class ControlCollectionAccessor
-{
-    public static Control.ControlCollection GetControls(Control control) => control.Controls;
 }
 
 public static partial class ConnectionFactory
@@ -223,11 +197,6 @@ public static partial class FjordHolder
     public static void SetStyle(ComboBox combo, ComboBoxStyle style) => combo.DropDownStyle = style;
 }
 
-public static partial class HarborCache
-{
-    public static void Load(MyDictionary dictionary) => dictionary.Clear();
-}
-
 public static partial class KeyEncoder
 {
     public static string Write(string sql) => DB.GetValue(sql);
@@ -261,11 +230,6 @@ public static partial class TraceLogger
     public static void Write(string customerKey) { }
 }
 
-public static partial class ValueConverter
-{
-    public static string Load(object value) => System.Convert.ToString(value);
-}
-
 public static partial class VisibilitySetter
 {
     public static void Load(Control control, bool visible) => control.Visible = visible;
@@ -279,12 +243,6 @@ public static partial class DialogButtonsProvider
     public static Form Create() => new Fprint();
 
     public static Form Get() => new Fprint();
-}
-
-public static partial class DoubleParser
-{
-
-    public static double Invoke(string value) => System.Convert.ToDouble(value);
 }
 
 public static partial class ControlWidth
@@ -310,13 +268,6 @@ public static partial class ReaderFactory
 public static partial class ReaderAdvancer
 {
     public static bool Read(System.Data.OleDb.OleDbDataReader reader) => reader.Read();
-}
-
-public static partial class ControlCollectionAccessor
-{
-    public static Control.ControlCollection Of(Control control) => control.Controls;
-
-    public static Control.ControlCollection OfForm(Form form) => form.Controls;
 }
 
 public static partial class ControlEnabler
@@ -516,11 +467,6 @@ public static partial class DictionaryClearer
     public static void Clear(MyDictionary dictionary) => dictionary.Clear();
 }
 
-public static partial class DictionaryWriter
-{
-    public static void Set(MyDictionary dictionary, string key, string value) => dictionary[key] = value;
-}
-
 public static partial class OptionStore
 {
     public static void Set(string table, bool flag) => DB.InsertRecord(table, flag);
@@ -632,16 +578,6 @@ public static partial class KeyFormatter
 public static partial class QueryBuilder
 {
     public static string Run(string[] parts) => string.Concat(parts);
-}
-
-public static partial class TextJoiner
-{
-    public static string Run(string a, string b, string c) => string.Concat(a, b, c);
-}
-
-public static partial class ValueConverter
-{
-    public static string Apply(object value) => System.Convert.ToString(value);
 }
 
 public static partial class SharedInstanceHolder66
