@@ -45,7 +45,7 @@ namespace FentaTec
             ChapShemare.Close();
         }
 
-        private static string EscapeSql(string value)
+        internal static string EscapeSql(string value)
         {
             return value?.Replace("'", "''");
         }

@@ -88,14 +88,9 @@ namespace FentaTec
     //[چاپ صورت حساب روزانه]
     public static class CchapRozane
     {
-        private static string EscapeSql(string s)
-        {
-            return s == null ? null : s.Replace("'", "''");
-        }
-
         public static void Chap(string AZ, string TA)
         {
-            string query = StringResources.ReadString(116341) + EscapeSql(AZ) + StringResources.ReadString(27214) + EscapeSql(TA) + StringResources.ReadString(116489);
+            string query = StringResources.ReadString(116341) + ChesabTaraf.EscapeSql(AZ) + StringResources.ReadString(27214) + ChesabTaraf.EscapeSql(TA) + StringResources.ReadString(116489);
             var tMbgh = StringResources.ReadString(116526) + AZ + StringResources.ReadString(40620) + TA;
             OleDbConnection conn = new OleDbConnection(Cvariables.ConnectionString);
             conn.Open();
@@ -144,7 +139,7 @@ namespace FentaTec
 
 
 
-            string q = StringResources.ReadString(116592) + EscapeSql(AZ) + StringResources.ReadString(27214) + EscapeSql(TA) +
+            string q = StringResources.ReadString(116592) + ChesabTaraf.EscapeSql(AZ) + StringResources.ReadString(27214) + ChesabTaraf.EscapeSql(TA) +
                        StringResources.ReadString(9640);
             var miz = SelfSingleton073.Fetch(q);
 
@@ -178,16 +173,11 @@ namespace FentaTec
 
     public static class ChesabMoshtari
     {
-        private static string EscapeSql(string s)
-        {
-            return s == null ? null : s.Replace("'", "''");
-        }
-
         public static void ChapVaziatChekha(string Fk_moshtari, string AZ, string TA)
         {
             string query =
-                StringResources.ReadString(116795) + EscapeSql(Fk_moshtari) + StringResources.ReadString(116999)
-                + EscapeSql(AZ) + StringResources.ReadString(117048) + EscapeSql(TA) + StringResources.ReadString(108937);
+                StringResources.ReadString(116795) + ChesabTaraf.EscapeSql(Fk_moshtari) + StringResources.ReadString(116999)
+                + ChesabTaraf.EscapeSql(AZ) + StringResources.ReadString(117048) + ChesabTaraf.EscapeSql(TA) + StringResources.ReadString(108937);
 
             Cvariables._ReportQuery = query;
             Cvariables._ReportTable = StringResources.ReadString(469);
@@ -205,7 +195,7 @@ namespace FentaTec
         {
             Cvariables._ReportTable = StringResources.ReadString(591);
             string query =
-                StringResources.ReadString(117099) + EscapeSql(Fk_moshtari) + StringResources.ReadString(29163) + EscapeSql(AZ) + StringResources.ReadString(27214) + EscapeSql(TA) + StringResources.ReadString(88518);
+                StringResources.ReadString(117099) + ChesabTaraf.EscapeSql(Fk_moshtari) + StringResources.ReadString(29163) + ChesabTaraf.EscapeSql(AZ) + StringResources.ReadString(27214) + ChesabTaraf.EscapeSql(TA) + StringResources.ReadString(88518);
             Cvariables._ReportQuery = query;
 
             Cvariables._ReportDescription =
