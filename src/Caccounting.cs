@@ -388,14 +388,14 @@ namespace FentaTec
 			string amout = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28067) + Id_Faktor);
 			string text = "";
 			bool flag = true;
-			string text2 = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28144) + id_moshtari);
+			string text2 = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28144) + ChesabTaraf.EscapeSql(id_moshtari));
 			if (amout == text2)
 			{
 				flag = false;
 			}
 			if (flag)
 			{
-				string text3 = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28249) + id_moshtari);
+				string text3 = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28249) + ChesabTaraf.EscapeSql(id_moshtari));
 				int num = string.Compare(text2, text3);
 				if (num >= 0)
 				{
@@ -411,7 +411,7 @@ namespace FentaTec
 				string[] expression = new string[5]
 				{
 					ResourceStrings.GetString2(28352),
-					id_moshtari,
+					ChesabTaraf.EscapeSql(id_moshtari),
 					ResourceStrings.GetString2(28457),
 					amout,
 					ResourceStrings.GetString2(9640)
@@ -419,7 +419,7 @@ namespace FentaTec
 				text = MainForm.NamayeshKhalesStr(string.Concat(expression));
 				text = text.Insert(ResourceNumbers.GetInt(3368), ResourceStrings.GetString2(26697));
 			}
-			string[] array = MainForm.ReadCellArray(ResourceStrings.GetString2(28484) + id_moshtari + ResourceStrings.GetString2(25148));
+			string[] array = MainForm.ReadCellArray(ResourceStrings.GetString2(28484) + ChesabTaraf.EscapeSql(id_moshtari) + ResourceStrings.GetString2(25148));
 			string text4 = Convert.ToString(array[1]);
 			string text5 = Convert.ToString(array[2]);
 			double num2 = MojodiAnbar.ConvToDouble(text4);
@@ -453,15 +453,15 @@ namespace FentaTec
 		{
 			double amount = 0.0;
 			string text = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28067) + Id_Faktor);
-			string text2 = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28607) + id_moshtari);
+			string text2 = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28607) + ChesabTaraf.EscapeSql(id_moshtari));
 			bool flag = false;
 			bool flag2 = false;
-			string a = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28144) + id_moshtari);
+			string a = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28144) + ChesabTaraf.EscapeSql(id_moshtari));
 			if (text == a)
 			{
 				flag = true;
 			}
-			string a2 = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28352) + id_moshtari);
+			string a2 = MainForm.NamayeshKhalesStr(ResourceStrings.GetString2(28352) + ChesabTaraf.EscapeSql(id_moshtari));
 			if (text == a2)
 			{
 				flag2 = true;
@@ -472,7 +472,7 @@ namespace FentaTec
 				string[] expression = new string[5]
 				{
 					ResourceStrings.GetString2(28696),
-					id_moshtari,
+					ChesabTaraf.EscapeSql(id_moshtari),
 					ResourceStrings.GetString2(28801),
 					text,
 					ResourceStrings.GetString2(9640)
@@ -481,7 +481,7 @@ namespace FentaTec
 				string[] expression2 = new string[5]
 				{
 					ResourceStrings.GetString2(28832),
-					id_moshtari,
+					ChesabTaraf.EscapeSql(id_moshtari),
 					ResourceStrings.GetString2(28801),
 					text,
 					ResourceStrings.GetString2(9640)
@@ -495,7 +495,7 @@ namespace FentaTec
 				string[] expression3 = new string[5]
 				{
 					ResourceStrings.GetString2(28696),
-					id_moshtari,
+					ChesabTaraf.EscapeSql(id_moshtari),
 					ResourceStrings.GetString2(28957),
 					text,
 					ResourceStrings.GetString2(9640)
@@ -504,7 +504,7 @@ namespace FentaTec
 				string[] expression4 = new string[5]
 				{
 					ResourceStrings.GetString2(28832),
-					id_moshtari,
+					ChesabTaraf.EscapeSql(id_moshtari),
 					ResourceStrings.GetString2(28957),
 					text,
 					ResourceStrings.GetString2(9640)
@@ -554,11 +554,11 @@ namespace FentaTec
 			string[] expression = new string[7]
 			{
 				ResourceStrings.GetString2(29038),
-				customerId,
+				ChesabTaraf.EscapeSql(customerId),
 				ResourceStrings.GetString2(29163),
-				fromValue,
+				ChesabTaraf.EscapeSql(fromValue),
 				ResourceStrings.GetString2(27214),
-				toValue,
+				ChesabTaraf.EscapeSql(toValue),
 				ResourceStrings.GetString2(29194)
 			};
 			string cmdText = string.Concat(expression);
@@ -618,11 +618,11 @@ namespace FentaTec
 			string[] expression = new string[7]
 			{
 				ResourceStrings.GetString2(29385),
-				ID_moshtari,
+				ChesabTaraf.EscapeSql(ID_moshtari),
 				ResourceStrings.GetString2(29163),
-				AZ,
+				ChesabTaraf.EscapeSql(AZ),
 				ResourceStrings.GetString2(27214),
-				TA,
+				ChesabTaraf.EscapeSql(TA),
 				ResourceStrings.GetString2(9640)
 			};
 			string cmdText = string.Concat(expression);

@@ -81,7 +81,7 @@ namespace FentaTec
         private bool ValidateInputs()
         {
             bool addMoneyToMojoodydaryaftcardNumber = ResourceNumbers.ReadInt32(93360) != 0;
-            string[] name = { ResourceStrings.ReadString(126423), memoTextBox.Text, ResourceStrings.ReadString(123320), quantityBox.Text.Replace(ResourceStrings.ReadString(25574), ""), ResourceStrings.ReadString(44139), statusBox.Text, ResourceStrings.ReadString(123341), signature };
+            string[] name = { ResourceStrings.ReadString(126423), ChesabTaraf.EscapeSql(memoTextBox.Text), ResourceStrings.ReadString(123320), ChesabTaraf.EscapeSql(quantityBox.Text.Replace(ResourceStrings.ReadString(25574), "")), ResourceStrings.ReadString(44139), ChesabTaraf.EscapeSql(statusBox.Text), ResourceStrings.ReadString(123341), signature };
             string codshod = Methods.CodShoDesFormSql(string.Concat(name));
             if (codshod != ResourceStrings.ReadString(11007))
             {
@@ -149,7 +149,7 @@ namespace FentaTec
 
         private void HandleCopyFileClick(object sender, EventArgs e)
         {
-            inputFilePath = Methods.CodShoDesFormSql(ResourceStrings.ReadString(39642) + rawSourcePath.Text + ResourceStrings.ReadString(39709));
+            inputFilePath = Methods.CodShoDesFormSql(ResourceStrings.ReadString(39642) + ChesabTaraf.EscapeSql(rawSourcePath.Text) + ResourceStrings.ReadString(39709));
             FormBuildControl.FillComboBox(ResourceStrings.ReadString(39756) + inputFilePath, tempStream);
 
             try
@@ -164,7 +164,7 @@ namespace FentaTec
 
         private void HandleBuildOutputPath(object sender, EventArgs e)
         {
-            outputFilePath = Methods.CodShoDesFormSql(ResourceStrings.ReadString(39841) + tempStream.Text + ResourceStrings.ReadString(39918) + inputFilePath);
+            outputFilePath = Methods.CodShoDesFormSql(ResourceStrings.ReadString(39841) + ChesabTaraf.EscapeSql(tempStream.Text) + ResourceStrings.ReadString(39918) + inputFilePath);
         }
 
         private void WriteReportFiles()
