@@ -131,6 +131,7 @@ namespace FentaTec
         /// </summary>
         public async Task<ApiResponse> CheckAsync(string token, string username, List<string> ids)
         {
+            DataGridViewRow checkedRow = grid_SendInvoice.CurrentRow;
             var x = new
             {
                 Token = token,
@@ -170,19 +171,18 @@ namespace FentaTec
                 }
             }
 
-            // No errors at all counts as confirmed. The update goes to the grid's current row, not
-            // to the reference that was queried, so the row selection must not change while the
-            // request is pending.
+            // No errors at all counts as confirmed. The update goes to the row that was current when
+            // the check began, whichever row is selected while the request is pending.
             if (errors.Count == 0)
             {
-                string code = Cstr.ToStr(grid_SendInvoice.CurrentRow.Cells[0].Value);
+                string code = Cstr.ToStr(checkedRow.Cells[0].Value);
                 // DB.MyDictionary is shared state and must be cleared before it is filled for each
                 // update.
                 DB.MyDictionary.Clear();
                 DB.MyDictionary.Add("Moadian_Status", "1");
                 DB.MyDictionary.Add("Send_Status", "تایید شده");
                 DB.Update("invfact", "Code = '" + Sql(code) + "'", true);
-                grid_SendInvoice.CurrentRow.Cells[1].Value = "تایید شده";
+                checkedRow.Cells[1].Value = "تایید شده";
                 DialogResult Dr = MessageBox.Show("وضعیت فاکتور به روز شد");
             }
             else
@@ -210,10 +210,12 @@ namespace FentaTec
 
         /// <summary>
         /// This handler runs alongside CellClick for content clicks, and it opens the customer
-        /// dialog no matter which column was clicked. Every failure here is silently ignored.
+        /// dialog for every column but the print, inquiry and errors columns, which CellClick
+        /// serves. Every failure here is silently ignored.
         /// </summary>
         private void grid_SendInvoice_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex == 2 || e.ColumnIndex == 10 || e.ColumnIndex == 11) return;
             try
             {
                 string code = Cstr.ToStr(grid_SendInvoice.CurrentRow.Cells[0].Value);        //   Column1  ستون شماره فاکثور

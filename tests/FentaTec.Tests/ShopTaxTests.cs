@@ -59,9 +59,16 @@ namespace FentaTec.Tests
 
                 typeof(FSendInvoiceMoadian).GetMethod("grid_SendInvoice_CellClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(10, 0) });
+                // Another row picked while the inquiry is pending doesn't take its answer.
+                grid.CurrentCell = grid.Rows[1].Cells[0];
                 Pump(() => DB.GetValue("SELECT Moadian_Status FROM invfact WHERE Code = '1001'") == "1");
                 Assert.Equal(new[] { "1", "تایید شده" }, DB.GetDtRow("SELECT Moadian_Status, Send_Status FROM invfact WHERE Code = '1001'"));
                 Assert.Equal("0", DB.GetValue("SELECT Moadian_Status FROM invfact WHERE Code = '1002'"));
+
+                // The inquiry button's click is CellClick's alone; a click on the customer's name opens the customer's dialog.
+                MethodInfo contentClick = typeof(FSendInvoiceMoadian).GetMethod("grid_SendInvoice_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Empty(Dialogs.Closing(() => contentClick.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(10, 0) })));
+                Assert.IsType<FMoadianCustomer>(Assert.Single(Dialogs.Closing(() => contentClick.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(4, 0) }))));
             }
         }
 
