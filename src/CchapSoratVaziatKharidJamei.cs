@@ -73,7 +73,7 @@ namespace FentaTec
                 }
                 if (hasShIn)
                 {
-                    lst.Remove(NoHasShIn);
+                    lst.Remove(itempacket);
                 }
             }
             if (lst.Count() == 0)
