@@ -77,7 +77,7 @@ namespace FentaTec
 
             string query =
                 "SELECT TOP 10 Name+'__'+Code as name FROM [JozeHesabVaUser].[dbo].[fct_seller] " +
-                "WHERE (Name LIKE @Search OR Code LIKE @Search) " +
+                "WHERE (Name LIKE ? OR Code LIKE ?) " +
                 "ORDER BY Name";
 
             using (OleDbConnection connection = new OleDbConnection(Cvariables.ConnectionString))
@@ -90,7 +90,6 @@ namespace FentaTec
                     // code.
                     command.Parameters.AddWithValue("@Search", "%" + searchText + "%"); // Contains
                     command.Parameters.AddWithValue("@Search", "%" + searchText + "%");
-                    command.Parameters.AddWithValue("@SearchStart", searchText + "%");
 
                     using (OleDbDataReader reader = command.ExecuteReader())
                     {

@@ -48,6 +48,9 @@ namespace FentaTec
 
         private void BtnSave_Click(object sender, EventArgs e)
         {
+            // SaveData reads the amount as a number: one that can't be read stops the save before
+            // a cheque or payment is written.
+            if (!double.TryParse(txtSum.Text, out _)) { txtSum.Focus(); return; }
             string IdCheck = "";
             if (cbxPayType.Text != Strings.Get(54954))
             {
@@ -100,6 +103,7 @@ namespace FentaTec
 
         private void BtnSave_ClickA(object sender, EventArgs e)
         {
+            if (!double.TryParse(txtSum.Text, out _)) { txtSum.Focus(); return; }
             string IdCheck = Strings.Get(4152);
             string LastId = DB.ExecScalarStr(string.Concat(Strings.Get(113961), forID));
             if (LastId != Strings.Get(4152))
